@@ -21,6 +21,9 @@ namespace FenveLia.FA1010
         ResponseChangeMultipleParameter,
         RequestEventDataLoad,
         ResponseEventDataLoad,
-        RequestEventDataSave
+        RequestEventDataSave,
+        ResponseCommandStatus = ResponseCommadStatus,
+        RequestChangeEventLoad = CallEventSave,
+        RequestEventDataReadRaw = CallEventLoad
     }
 }
