@@ -14,7 +14,7 @@ namespace FenveLia.StandIn
     /// The unit's word memory (PARAM words then STATUS words), its event memories and the TCP
     /// server over them.
     /// </summary>
-    public class UnitStandIn : IDisposable
+    public partial class UnitStandIn : IDisposable
     {
         // Command codes of 002's Command enum (implicit ordinals there).
         private const int RequestChangeParameter = 0, ResponseChangeParameter = 1, RequestUnitInformation = 2,
@@ -48,6 +48,8 @@ namespace FenveLia.StandIn
                     case "param": paramCount = ParseNumber(f[1]); break;
                     case "status": statusCount = ParseNumber(f[1]); break;
                     case "channel": ChannelOffset = ParseNumber(f[1]); ChannelSize = ParseNumber(f[2]); break;
+                    case "gammanames": nameOffsets["gamma"] = ParseNumber(f[1]); break;
+                    case "gamutnames": nameOffsets["gamut"] = ParseNumber(f[1]); break;
                     default:
                         for (int i = 1; i < f.Length; i++)
                         {
@@ -83,10 +85,12 @@ namespace FenveLia.StandIn
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 5000;
             string file = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.txt");
+            int httpPort = args.Length > 2 ? int.Parse(args[2]) : 80;
             using (var unit = new UnitStandIn(file))
             {
                 unit.Start(port);
-                Console.WriteLine("Unit stand-in listening on 127.0.0.1:" + unit.Port);
+                unit.StartHttp(httpPort);
+                Console.WriteLine("Unit stand-in listening on 127.0.0.1:{0} (TCP) and :{1} (HTTP)", unit.Port, httpPort);
                 Thread.Sleep(Timeout.Infinite);
             }
         }
@@ -129,6 +133,7 @@ namespace FenveLia.StandIn
         public void Dispose()
         {
             listener?.Stop();
+            http?.Close();
             DropClients();
         }
 
