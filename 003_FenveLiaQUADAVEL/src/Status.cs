@@ -45,7 +45,7 @@ namespace FenveLia.QUADAVEL
                 audios[i] = new EmbedAudioStatusWrapper(status, i);
                 // Each AncillaryStatus points at its own element of anci5, so index i here matches
                 // index i of the IP status arrays.
-                ancillaries[i] = new AncillaryStatus(&status->anci5[i]);
+                ancillaries[i] = new AncillaryStatus(&status->anci5 + i);
             }
             // The lists are read-only views over these arrays, so callers cannot replace entries,
             // though the native data underneath can still change.
@@ -60,7 +60,7 @@ namespace FenveLia.QUADAVEL
         {
             // Only the value 1 counts as installed; any other value, including an unexpected one,
             // reads as No.
-            get { return status->rps == 1; }
+            get { return status->rps == 1 ? YesNo.Yes : YesNo.No; }
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace FenveLia.QUADAVEL
                     for (int i = 0; i < 4; i++)
                     {
                         // SlotOptionの初期化
-                        info[i] = new SlotInformation(&status->slot_opt[i]);
+                        info[i] = new SlotInformation(&status->slot_opt + i);
                     }// for end
                     // ReadOnlyコレクションに代入
                     slots = Array.AsReadOnly(info);
@@ -169,7 +169,7 @@ namespace FenveLia.QUADAVEL
             get
             {
                 // This reads the post field; only the value 1 reports the UD option as installed.
-                return status->post == 1;
+                return status->post == 1 ? YesNo.Yes : YesNo.No;
             }
         }
 
@@ -178,7 +178,7 @@ namespace FenveLia.QUADAVEL
         /// <summary>
         /// 入力映像信号のフォーマットを取得します。
         /// </summary>
-        public ReadOnlyCollection<VideoFormat> InputFormat
+        public IList<VideoFormat> InputFormat
         {
             get
             {
@@ -215,7 +215,7 @@ namespace FenveLia.QUADAVEL
         /// <summary>
         /// 出力映像信号のフォーマットを取得します。
         /// </summary>
-        public ReadOnlyCollection<VideoFormat> OutputFormat
+        public IList<VideoFormat> OutputFormat
         {
             get
             {
@@ -377,7 +377,7 @@ namespace FenveLia.QUADAVEL
                     DistributeOutputStatus[] rtn = new DistributeOutputStatus[4];
                     for (int i = 0; i < 4; i++)
                     {
-                        rtn[i] = new DistributeOutputStatus(&status->sts_DO[i]);
+                        rtn[i] = new DistributeOutputStatus(&status->sts_DO + i);
                     }
                     this.fa10do = Array.AsReadOnly(rtn);
                 }
@@ -419,7 +419,7 @@ namespace FenveLia.QUADAVEL
                     DigitalAudioStatus[] ret = new DigitalAudioStatus[4];
                     for (int i = 0; i < 4; i++)
                     {
-                        ret[i] = new DigitalAudioStatus(&status->status_aes[i]);
+                        ret[i] = new DigitalAudioStatus(&status->status_aes + i);
                     }
                     this.fa10aes = Array.AsReadOnly(ret);
                 }
@@ -638,6 +638,48 @@ namespace FenveLia.QUADAVEL
         ReadOnlyCollection<string> gamutNames;
 
         /// <summary>
+        /// User Gammaの名前を取得します。(独自仕様)
+        /// </summary>
+        public ReadOnlyCollection<string> GammaNames
+        {
+            get
+            {
+                // Below firmware word value 512, where GammmaMaxValues is also replaced, a shared
+                // list of five empty names is returned instead of reading native memory.
+                if (this.version.ToWordValue() < 512)
+                {
+                    #region 互換性対応
+                    if (DummyValues.gammaNames == null)
+                    {
+                        IList<string> value = new string[5];
+                        for (int index = 0; index < 5; index++)
+                        {
+                            value[index] = string.Empty;
+                        }// for end
+                        DummyValues.gammaNames = new ReadOnlyCollection<string>(value);
+                    }
+                    #endregion
+                    return DummyValues.gammaNames;
+                }// if end
+                else
+                {
+                    if (gammaNames == null)
+                    {
+                        // Five names of up to 16 bytes each are read from gamma_name.
+                        StringArrayWrapper array =
+                            new StringArrayWrapper(
+                            status->gamma_name, 16, 5, true);
+                        this.gammaNames =
+                            new ReadOnlyCollection<string>(array);
+                    }// if end
+                    return gammaNames;
+                }// else end
+            }// get end
+        }// プロパティ end
+
+        ReadOnlyCollection<string> gammaNames;
+
+        /// <summary>
         /// Gamma Input Maxの値を取得します。(独自仕様)
         /// </summary>
         public ReadOnlyCollection<int> GammaInputMaxValues
@@ -721,12 +763,13 @@ namespace FenveLia.QUADAVEL
 namespace FenveLia.QUADAVEL.Compatibility
 {
     /// <summary>
-    /// Shared placeholder collections used only for firmware older than word value 517; each one is
-    /// built the first time it is needed and then reused.
+    /// Shared placeholder collections used only for firmware older than word value 517 (512 for
+    /// gammaNames); each one is built the first time it is needed and then reused.
     /// </summary>
     internal static class DummyValues
     {
         internal static ReadOnlyCollection<string> gamutNames;
+        internal static ReadOnlyCollection<string> gammaNames;
         internal static ReadOnlyCollection<int> gammaInputMax;
         internal static ReadOnlyCollection<int> gammaOutputMax;
     }

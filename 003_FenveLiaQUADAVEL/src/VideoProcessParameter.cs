@@ -16,7 +16,7 @@ namespace FenveLia.QUADAVEL
         private unsafe CONTROL_CH* param;
         /// <summary>
         /// Firmware version that decides which fields exist and what their ranges are. ToWordValue
-        /// is compared against values such as 0x0512, 0x0517 and 0x0525.
+        /// is compared against values such as 512, 517 and 525.
         /// </summary>
         private Version version;
         
@@ -286,13 +286,13 @@ namespace FenveLia.QUADAVEL
         [Category("Video Level Clip")]
         public unsafe Int32 RgbWhiteClip
         {
-            // Stored unsigned. From 0x0512 on the range is 500..1500, earlier 500..3000, and
+            // Stored unsigned. From 512 on the range is 500..1500, earlier 500..3000, and
             // either way the value is truncated to a multiple of 5, so 1503 reads as 1500.
             // HighKneePoint uses this value as its upper bound.
             get 
             {
                 Int32 value = (*(UInt16*)(((Byte*)param) + 0x42));
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip(value, 500, 1500);
                 else
                     value = Helper.Clip(value, 500, 3000);
@@ -303,7 +303,7 @@ namespace FenveLia.QUADAVEL
             set
             {
                 value = value / 5 * 5;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, 500, 1500, (UInt16*)(((Byte*)param) + 0x42));
                 else
                     Helper.TryParse(value, 500, 3000, (UInt16*)(((Byte*)param) + 0x42));
@@ -316,27 +316,27 @@ namespace FenveLia.QUADAVEL
         [Category("Video Level Clip")]
         public unsafe Int32 RgbBlackClip
         {
-            // Stored signed. From 0x0512 on the range is -500..500, earlier -2000..500. Below
-            // 0x0517 it is truncated toward zero to a multiple of 5, so -503 reads as -500.
+            // Stored signed. From 512 on the range is -500..500, earlier -2000..500. Below
+            // 517 it is truncated toward zero to a multiple of 5, so -503 reads as -500.
             // LowKneePoint uses this value as its lower bound.
             get 
             {
                 Int32 value = (*(Int16*)(((Byte*)param) + 0x44));
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip(value, -500, 500);
                 else
                     value = Helper.Clip(value, -2000, 500);
-                if (version.ToWordValue() < 0x0517)
+                if (version.ToWordValue() < 517)
                     value = (value / 5) * 5;
                 return value;
             }
-            // Snapping to 5 applies only below 0x0517. Clamping uses the same version range as the
+            // Snapping to 5 applies only below 517. Clamping uses the same version range as the
             // getter.
             set
             {
-                if (version.ToWordValue() < 0x0517)
+                if (version.ToWordValue() < 517)
                     value = value / 5 * 5;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, -500, 500, (Int16*)(((Byte*)param) + 0x44));
                 else
                     Helper.TryParse(value, -2000, 500, (Int16*)(((Byte*)param) + 0x44));
@@ -349,18 +349,18 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe ColorSpace InputColorSpace
         {
-            // Below 0x0512 the field is not read and Rec709 is always reported; writes on that
+            // Below 512 the field is not read and Rec709 is always reported; writes on that
             // firmware are ignored.
             get
             {
                 Int32 value = (int)ColorSpace.Rec709;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4A)), ColorSpace.Rec709);
                 return (ColorSpace)value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x4A));
             }
         }
@@ -371,18 +371,18 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe GammaFunction InputDegamma
         {
-            // Below 0x0512 the field is not read and Rec709 is reported, even though the clip
+            // Below 512 the field is not read and Rec709 is reported, even though the clip
             // fallback for out-of-range stored values is Bypass.
             get 
             {
                 Int32 value = (int)GammaFunction.Rec709;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4E)), GammaFunction.Bypass);
                 return (GammaFunction)value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x4E));
             }
         }
@@ -396,13 +396,13 @@ namespace FenveLia.QUADAVEL
             get
             {
                 Int32 value = (int)ColorSpace.Rec709;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4C)), ColorSpace.Rec709);
                 return (ColorSpace)value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x4C));
             }
         }
@@ -416,13 +416,13 @@ namespace FenveLia.QUADAVEL
             get 
             {
                 Int32 value = (int)GammaFunction.Rec709;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x50)), GammaFunction.Bypass);
                 return (GammaFunction)value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x50));
             }
         }
@@ -435,11 +435,11 @@ namespace FenveLia.QUADAVEL
         {
             // The upper bound is the current RgbWhiteClip, so the knee point can never read above
             // the white clip. If RgbWhiteClip is lowered, a larger stored knee point reads back as
-            // the new limit while memory keeps the old value. Below 0x0512 it reports 1000.
+            // the new limit while memory keeps the old value. Below 512 it reports 1000.
             get
             {
                 Int32 value = 1000/5*5;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x52)), 500, RgbWhiteClip);
                 return value / 5 * 5;
             }
@@ -447,7 +447,7 @@ namespace FenveLia.QUADAVEL
             // first when changing both, or the knee point is clamped to the old limit.
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value / 5 * 5, 500, RgbWhiteClip, (UInt16*)(((Byte*)param) + 0x52));
             }
         }
@@ -461,13 +461,13 @@ namespace FenveLia.QUADAVEL
             get
             {
                 Int32 value = 0;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x56)), 0, 15);
                 return value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, 0, 15, (UInt16*)(((Byte*)param) + 0x56));
             }
         }
@@ -479,15 +479,15 @@ namespace FenveLia.QUADAVEL
         public unsafe Int32 LowKneePoint
         {
             // The lower bound is the current RgbBlackClip, so the low knee can never read below
-            // the black clip. Below 0x0517 it is truncated toward zero to a multiple of 5, so -7
-            // reads as -5. Below 0x0512 it reports 0.
+            // the black clip. Below 517 it is truncated toward zero to a multiple of 5, so -7
+            // reads as -5. Below 512 it reports 0.
             get
             {
                 Int32 value = 0;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                 {
                     value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x54)), RgbBlackClip, 500);
-                    if (this.version.ToWordValue() < 0x0517)
+                    if (this.version.ToWordValue() < 517)
                         value = (value / 5) * 5;
                 }
                 return value;
@@ -496,9 +496,9 @@ namespace FenveLia.QUADAVEL
             // first when changing both.
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                 {
-                    if (version.ToWordValue() < 0x0517)
+                    if (version.ToWordValue() < 517)
                         value = value / 5 * 5;
                     Helper.TryParse(value, RgbBlackClip, 500, (Int16*)(((Byte*)param) + 0x54));
                 }
@@ -514,13 +514,13 @@ namespace FenveLia.QUADAVEL
             get
             {
                 Int32 value = 0;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x58)), 0, 15);
                 return value;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value, 0, 15, (UInt16*)(((Byte*)param) + 0x58));
             }
         }
@@ -531,21 +531,21 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe Int32 PqNormalizeLevel
         {
-            // Only firmware from 0x0512 through 0x0516 inclusive reads this field; every other
+            // Only firmware from 512 through 516 inclusive reads this field; every other
             // version reports 640. The value is clamped to 10..640 and then truncated to a
             // multiple of 5, so a stored 13 reads as 10.
             get 
             {
                 Int32 value = 640/5*5;
-                if ((0x0512 <= version.ToWordValue()) && (version.ToWordValue() <= 0x0516))
+                if ((512 <= version.ToWordValue()) && (version.ToWordValue() <= 516))
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5A)), 10, 640);
                 return value / 5 * 5;
             }
-            // Writes are ignored outside 0x0512..0x0516. The value is truncated to a multiple of 5
+            // Writes are ignored outside 512..516. The value is truncated to a multiple of 5
             // before clamping, so 642 becomes 640.
             set
             {
-                if ((0x0512 <= version.ToWordValue()) && (version.ToWordValue() <= 0x0516))
+                if ((512 <= version.ToWordValue()) && (version.ToWordValue() <= 516))
                     Helper.TryParse(value / 5 * 5, 10, 640, (UInt16*)(((Byte*)param) + 0x5A));
             }
         }
@@ -556,29 +556,29 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe Int32 DynamicRangeControl
         {
-            // The range and step of this field change at 0x0517. From 0x0517 on it is 50..10000
-            // truncated to tens, so 1234 reads as 1230; from 0x0512 up to that it is 5..650
-            // truncated to fives, so 123 reads as 120. Below 0x0512 it reports 10.
+            // The range and step of this field change at 517. From 517 on it is 50..10000
+            // truncated to tens, so 1234 reads as 1230; from 512 up to that it is 5..650
+            // truncated to fives, so 123 reads as 120. Below 512 it reports 10.
             get
             {
                 Int32 value = 10;
                 Int32 version = this.version.ToWordValue();
-                if (0x0512 <= version)
+                if (512 <= version)
                 {
-                    if (0x0517 <= version)
+                    if (517 <= version)
                         value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5C)), 50, 10000) / 10 * 10;
                     else
                         value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5C)), 5, 650) / 5 * 5;
                 }
                 return value;
             }
-            // Writes follow the same version split as the getter. Below 0x0512 nothing is written.
+            // Writes follow the same version split as the getter. Below 512 nothing is written.
             set
             {
                 Int32 version = this.version.ToWordValue();
-                if (0x0512 <= version)
+                if (512 <= version)
                 {
-                    if (0x0517 <= version)
+                    if (517 <= version)
                         Helper.TryParse(value / 10 * 10, 50, 10000, (UInt16*)(((Byte*)param) + 0x5C));
                     else
                         Helper.TryParse(value / 5 * 5, 5, 650, (UInt16*)(((Byte*)param) + 0x5C));
@@ -592,17 +592,17 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 GammaRange
         {
-            // Clamped to 250..1000 and truncated to a multiple of 5. Below 0x0512 it reports 1000.
+            // Clamped to 250..1000 and truncated to a multiple of 5. Below 512 it reports 1000.
             get
             {
                 Int32 value = 1000 / 5 * 5;
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5E)), 250, 1000);
                 return value / 5 * 5;
             }
             set
             {
-                if (0x0512 <= version.ToWordValue())
+                if (512 <= version.ToWordValue())
                     Helper.TryParse(value / 5 * 5, 250, 1000, (UInt16*)(((Byte*)param) + 0x5E));
             }
         }
@@ -613,27 +613,27 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 InputWhiteClip
         {
-            // Below 0x0517 the field is not read at all and 1000 is reported. From 0x0525 the
-            // value is clamped to 5..1000 as stored, for example 7 stays 7; between 0x0517 and
-            // 0x0525 it is clamped to 500..1500 and truncated to a multiple of 5.
+            // Below 517 the field is not read at all and 1000 is reported. From 525 the
+            // value is clamped to 5..1000 as stored, for example 7 stays 7; between 517 and
+            // 525 it is clamped to 500..1500 and truncated to a multiple of 5.
             get
             {
                 Int32 value = 1000;
                 Int32 version = this.version.ToWordValue();
-                if (0x0525 <= version)
+                if (525 <= version)
                     value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x68)), 5, 1000);
-                else if (0x0517 <= version)
+                else if (517 <= version)
                     value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x68)), 500, 1500) / 5 * 5;
                 return value;
             }
-            // From 0x0525 on the range is 5..1000 and is not snapped to steps of 5; from 0x0517 up
+            // From 525 on the range is 5..1000 and is not snapped to steps of 5; from 517 up
             // to that it is 500..1500 in steps of 5. Older firmware ignores the write.
             set
             {
                 Int32 version = this.version.ToWordValue();
-                if (0x0525 <= version)
+                if (525 <= version)
                     Helper.TryParse(value, 5, 1000, (Int16*)(((Byte*)param) + 0x68));
-                else if (0x0517 <= version)
+                else if (517 <= version)
                     Helper.TryParse(value / 5 * 5, 500, 1500, (Int16*)(((Byte*)param) + 0x68));
             }
         }
@@ -644,18 +644,18 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 InputBlackClip
         {
-            // Clamped to -500..500 and truncated toward zero to a multiple of 5. Below 0x0517 it
+            // Clamped to -500..500 and truncated toward zero to a multiple of 5. Below 517 it
             // reports 0 and writes are ignored.
             get
             {
                 Int32 value = 0;
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x6A)), -500, 500) / 5 * 5;
                 return value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value / 5 * 5, -500, 500, (Int16*)(((Byte*)param) + 0x6A));
             }
         }
@@ -666,18 +666,18 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe LuminancePeak InputLuminancePeak
         {
-            // Below 0x0517 this reports ClipRGB without reading memory. From that version on, an
-            // out-of-range stored value falls back to Maximum.
+            // Below 517 this reports Maximum without reading memory. From that version on, an
+            // out-of-range stored value falls back to Maximum too.
             get
             {
-                Int32 value = (int)LuminancePeak.ClipRGB;
-                if (0x0517 <= version.ToWordValue())
+                Int32 value = (int)LuminancePeak.Maximum;
+                if (517 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x60)), LuminancePeak.Maximum);
                 return (LuminancePeak)value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x60));
             }
         }
@@ -689,17 +689,17 @@ namespace FenveLia.QUADAVEL
         public unsafe Int32 InputLuminanceVariablePeak
         {
             // Range 100..60000 requires the unsigned 16-bit read; a signed read would turn values
-            // above 32767 negative. Below 0x0517 it reports 10000.
+            // above 32767 negative. Below 517 it reports 10000.
             get
             {
                 Int32 value = 10000;
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x64)), 100, 60000);
                 return value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, 100, 60000, (UInt16*)(((Byte*)param) + 0x64));
             }
         }
@@ -712,14 +712,14 @@ namespace FenveLia.QUADAVEL
         {
             get
             {
-                Int32 value = (int)LuminancePeak.ClipRGB;
-                if (0x0517 <= version.ToWordValue())
+                Int32 value = (int)LuminancePeak.Maximum;
+                if (517 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x62)), LuminancePeak.Maximum);
                 return (LuminancePeak)value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x62));
             }
         }
@@ -734,13 +734,13 @@ namespace FenveLia.QUADAVEL
             get
             {
                 Int32 value = 10000;
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x66)), 100, 60000);
                 return value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, 100, 60000, (UInt16*)(((Byte*)param) + 0x66));
             }
         }
@@ -751,19 +751,19 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe GammaFunctionV2 InputGammaCurveV2
         {
-            // This and InputDegamma use the same offset 0x4E with different enums. From 0x0517 on
+            // This and InputDegamma use the same offset 0x4E with different enums. From 517 on
             // both read the same stored value, so a write through either property changes what the
             // other reports.
             get
             {
                 Int32 value = (int)GammaFunctionV2.Bypass;
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4E)), GammaFunctionV2.Bypass);
                 return (GammaFunctionV2)value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x4E));
             }
         }
@@ -774,18 +774,18 @@ namespace FenveLia.QUADAVEL
         [Category("Color Space")]
         public unsafe GammaFunctionV2 OutputGammaCurveV2
         {
-            // Shares offset 0x50 with OutputGamma. From 0x0517 on both properties read and write
+            // Shares offset 0x50 with OutputGamma. From 517 on both properties read and write
             // the same field.
             get
             {
                 Int32 value = (int)GammaFunctionV2.Bypass;
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x50)), GammaFunctionV2.Bypass);
                 return (GammaFunctionV2)value;
             }
             set
             {
-                if (0x0517 <= version.ToWordValue())
+                if (517 <= version.ToWordValue())
                     Helper.TryParse(value, (UInt16*)(((Byte*)param) + 0x50));
             }
         }

@@ -48,6 +48,13 @@ namespace FenveLia.StandIn
                     case "param": paramCount = ParseNumber(f[1]); break;
                     case "status": statusCount = ParseNumber(f[1]); break;
                     case "channel": ChannelOffset = ParseNumber(f[1]); ChannelSize = ParseNumber(f[2]); break;
+                    case "text":
+                        byte[] text = System.Text.Encoding.ASCII.GetBytes(line.Substring(line.IndexOf(f[2], f[0].Length + f[1].Length)) + "\0");
+                        for (int i = 0; i < text.Length; i += 2)
+                        {
+                            initial.Add(new[] { ParseNumber(f[1]) + i / 2, text[i] | (i + 1 < text.Length ? text[i + 1] << 8 : 0) });
+                        }
+                        break;
                     case "gammanames": nameOffsets["gamma"] = ParseNumber(f[1]); break;
                     case "gamutnames": nameOffsets["gamut"] = ParseNumber(f[1]); break;
                     default:

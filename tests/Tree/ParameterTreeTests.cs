@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Net;
+using System.Runtime.InteropServices;
+using FenveLia.FA1010;
+using FenveLia.StandIn;
+using Xunit;
+using Tree = FenveLia.QUADAVEL.ParameterWrapper.ParameterWrapper;
+
+namespace FenveLia.QUADAVEL.Tests
+{
+    /// <summary>The parameter tree over the stand-in's memory, loaded and sent back through 002.</summary>
+    public class ParameterTreeTests : IDisposable
+    {
+        private readonly UnitStandIn unit = StandIn.Start();
+        private readonly RemoteControl control = new RemoteControl();
+        private readonly BlockingCollection<Tree> loaded = new BlockingCollection<Tree>();
+
+        public ParameterTreeTests()
+        {
+            control.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
+            control.AllParameterRecived += (s, e) => loaded.Add(new Tree(e.Parameters));
+            control.RemoteIpAddress = IPAddress.Loopback;
+            control.RemotePort = unit.Port;
+            control.ConnectPermission = true;
+        }
+
+        public void Dispose()
+        {
+            control.Close();
+            unit.Dispose();
+        }
+
+        private Tree Load()
+        {
+            Assert.True(loaded.TryTake(out Tree tree, 15000));
+            return tree;
+        }
+
+        private static int IndexOf(string field)
+        {
+            return (int)Marshal.OffsetOf(typeof(PARAM), field) / 2;
+        }
+
+        [Fact]
+        public void ChangesThroughPropertiesReachTheUnit()
+        {
+            Tree tree = Load();
+            Assert.Equal(unit.Words.Length, (Marshal.SizeOf(typeof(PARAM)) + Marshal.SizeOf(typeof(STATUS))) / 2);
+
+            tree.System.FS4KEnable = !tree.System.FS4KEnable;
+            tree.System.UnitName = "Studio A";
+            tree.Channels[2].FrameDelay = 3;
+            Assert.True(tree.SendChanges(control));
+
+            var reloaded = new Tree(unit.Words.Select(w => (short)w).ToArray());
+            Assert.Equal(tree.System.FS4KEnable, reloaded.System.FS4KEnable);
+            Assert.Equal("Studio A", reloaded.System.UnitName);
+            Assert.Equal(3, reloaded.Channels[2].FrameDelay);
+            Assert.Equal(0, reloaded.Channels[1].FrameDelay);
+        }
+
+        [Fact]
+        public void TriggerIsSentEachTime()
+        {
+            Tree tree = Load();
+            int take = IndexOf("switch_take");
+            for (int i = 0; i < 2; i++)
+            {
+                unit.Words[take] = 0;
+                tree.Generic.SwitchTake();
+                Assert.True(tree.SendChanges(control));
+                Assert.Equal(1, unit.Words[take]);
+            }
+        }
+
+        [Fact]
+        public void ChangeReportedByTheUnitShows()
+        {
+            Tree tree = Load();
+            var applied = new BlockingCollection<int>();
+            control.ParameterChanged += (s, e) => { tree.Apply(e.Param); applied.Add(e.Param.Index); };
+
+            int delay = IndexOf("ch0") + (int)Marshal.OffsetOf(typeof(CONTROL_CH), "frame_delay") / 2;
+            unit.Change(delay, 7);
+            Assert.True(applied.TryTake(out int index, 15000));
+            Assert.Equal(7, tree.Channels[0].FrameDelay);
+            var offline = new RemoteControl();
+            Assert.True(tree.SendChanges(offline));
+            offline.Close();
+        }
+
+        [Fact]
+        public void NothingChangedSendsNothing()
+        {
+            var offline = new RemoteControl();
+            var tree = new Tree(new short[0]);
+            Assert.True(tree.SendChanges(offline));
+            tree.System.StartupEvent = 5;
+            Assert.False(tree.SendChanges(offline));
+            offline.Close();
+        }
+    }
+}
