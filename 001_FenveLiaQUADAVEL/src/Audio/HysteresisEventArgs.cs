@@ -1,7 +1,4 @@
 using System;
-using FenveLia.QUADAVEL.EventLogger;
-using FenveLia.QUADAVEL.ParameterManager;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.QUADAVEL.Audio
 {

@@ -1,4 +1,3 @@
-using FenveLia.QUADAVEL.Utility;
 
 namespace FenveLia.QUADAVEL.Misc
 {

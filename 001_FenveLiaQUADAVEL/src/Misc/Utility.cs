@@ -9,7 +9,7 @@ using System.Xml.XPath;
 namespace FenveLia.QUADAVEL.Misc
 {
   /// <summary>ユーティリティ</summary>
-  internal static partial class Utility
+  internal static class Utility
   {
     /// <summary>Field 2 のオフセットライン（NTSC）</summary>
     internal const int NtscField2Offset = 263;
@@ -172,14 +172,14 @@ namespace FenveLia.QUADAVEL.Misc
     {
       switch (format)
       {
-      // Only these six "_AS" formats count as Level B. Every other format, including unlisted
-      // ones, returns false.
-      case VideoFormat.NTSC720_59_AS:
-      case VideoFormat.NTSC720_5994_AS:
-      case VideoFormat.NTSC1280_59_AS:
-      case VideoFormat.NTSC1280_5994_AS:
-      case VideoFormat.PAL720_50_AS:
-      case VideoFormat.PAL1280_50_AS:
+      // Only these six formats count as Level B. Every other format, including unlisted ones,
+      // returns false.
+      case VideoFormat.Format1080P59B:
+      case VideoFormat.Format1080P60B:
+      case VideoFormat.Format1080P59B2x:
+      case VideoFormat.Format1080P60B2x:
+      case VideoFormat.Format1080P50B:
+      case VideoFormat.Format1080P50B2x:
         return true;
       }
 
@@ -302,5 +302,17 @@ namespace FenveLia.QUADAVEL.Misc
     }
 
     #endregion enum ユーティリティ
+
+    /// <summary>レベル B 用の Line Level テーブル</summary>
+    internal static readonly int[] LineLevelTable = new int[] 
+    {
+      -10, 0, 4, 8
+    };
+
+    /// <summary>レベル B 用の Microphone Level テーブル</summary>
+    internal static readonly int[] MicrophoneLevelTable = new int[]
+    {
+      -55, -50, -45, -40, -35, -30
+    };
   }
 }
