@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Net;
+using System.Runtime.InteropServices;
+using FenveLia.FA1010;
+using FenveLia.StandIn;
+using Xunit;
+
+namespace FenveLia.QUADAVEL.Tests
+{
+    /// <summary>
+    /// ControlFormBase joined to the unit's stand-in, as the program joins it: the windows' own
+    /// handlers write Parameter and SendCommand carries the change to Unit.
+    /// </summary>
+    public class Connected : IDisposable
+    {
+        public Connected()
+        {
+            Unit = StandIn.Start();
+            var loaded = new BlockingCollection<ParameterWrapper.ParameterWrapper>();
+            Control = new RemoteControl();
+            Control.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
+            Control.AllParameterRecived += (s, e) => loaded.Add(new ParameterWrapper.ParameterWrapper(e.Parameters));
+            Control.RemoteIpAddress = IPAddress.Loopback;
+            Control.RemotePort = Unit.Port;
+            Control.ConnectPermission = true;
+            Assert.True(loaded.TryTake(out ParameterWrapper.ParameterWrapper parameter, 15000));
+            ControlFormBase.Parameter = parameter;
+            ControlFormBase.RemoteControler = Control;
+        }
+
+        public UnitStandIn Unit { get; private set; }
+        public RemoteControl Control { get; private set; }
+
+        /// <summary>The stand-in's word of a PARAM field (its index as NativeStructs lays it out).</summary>
+        public int Word(string field)
+        {
+            return Unit.Words[(int)Marshal.OffsetOf(typeof(PARAM), field) / 2];
+        }
+
+        /// <summary>The stand-in's word of a field of FS fs's CONTROL_CH.</summary>
+        public int ChannelWord(int fs, string field)
+        {
+            int index = ((int)Marshal.OffsetOf(typeof(PARAM), "ch0") + fs * Marshal.SizeOf(typeof(CONTROL_CH))
+                + (int)Marshal.OffsetOf(typeof(CONTROL_CH), field)) / 2;
+            return Unit.Words[index];
+        }
+
+        /// <summary>Calls a window's private handler, as its control's event would.</summary>
+        public static void Invoke(object window, string handler, params object[] args)
+        {
+            window.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .Invoke(window, args);
+        }
+
+        public void Dispose()
+        {
+            ControlFormBase.Parameter = null;
+            ControlFormBase.RemoteControler = null;
+            Control.Close();
+            Unit.Dispose();
+        }
+    }
+}
