@@ -52,15 +52,15 @@ namespace FenveLia.StandIn
                         byte[] text = System.Text.Encoding.ASCII.GetBytes(line.Substring(line.IndexOf(f[2], f[0].Length + f[1].Length)) + "\0");
                         for (int i = 0; i < text.Length; i += 2)
                         {
-                            initial.Add(new[] { ParseNumber(f[1]) + i / 2, text[i] | (i + 1 < text.Length ? text[i + 1] << 8 : 0) });
+                            initial.Add(new[] { ParseIndex(f[1], paramCount) + i / 2, text[i] | (i + 1 < text.Length ? text[i + 1] << 8 : 0) });
                         }
                         break;
-                    case "gammanames": nameOffsets["gamma"] = ParseNumber(f[1]); break;
-                    case "gamutnames": nameOffsets["gamut"] = ParseNumber(f[1]); break;
+                    case "gammanames": nameOffsets["gamma"] = ParseIndex(f[1], paramCount); break;
+                    case "gamutnames": nameOffsets["gamut"] = ParseIndex(f[1], paramCount); break;
                     default:
                         for (int i = 1; i < f.Length; i++)
                         {
-                            initial.Add(new[] { ParseNumber(f[0]) + i - 1, ParseNumber(f[i]) });
+                            initial.Add(new[] { ParseIndex(f[0], paramCount) + i - 1, ParseNumber(f[i]) });
                         }
                         break;
                 }
@@ -304,6 +304,12 @@ namespace FenveLia.StandIn
             sum = (sum & 0xFFFF) + (sum >> 16);
             sum = (sum & 0xFFFF) + (sum >> 16);
             return (ushort)sum;
+        }
+
+        // "S+n" is word n of the STATUS block.
+        private static int ParseIndex(string text, int paramCount)
+        {
+            return text.StartsWith("S+") ? paramCount + ParseNumber(text.Substring(2)) : ParseNumber(text);
         }
 
         private static int ParseNumber(string text)
