@@ -27,7 +27,7 @@ namespace FenveLia.QUADAVEL.Video
         /// </summary>
         private void InitializeComponent()
         {
-            this.fsTarget = new FenveLia.QUADAVEL.FSSelector();
+            this.fsTarget = new FenveLia.QUADAVEL.Video.FSSelector();
             this.fsLink = new FenveLia.QUADAVEL.FSLinkSelector();
             this.chkLock = new System.Windows.Forms.CheckBox();
             this.cmsMode = new FenveLia.QUADAVEL.Video.ClipModeSelect();
