@@ -8,8 +8,6 @@ using System.IO;
 using FenveLia;
 using FenveLia.QUADAVEL;
 using FenveLia.QUADAVEL.ParameterWrapper;
-using FenveLia.QUADAVEL.ParameterWrapper.DsParameterTableAdapters;
-using FenveLia.QUADAVEL.Backup;
 
 
 namespace FenveLia.QUADAVEL
@@ -36,7 +34,7 @@ namespace FenveLia.QUADAVEL
 
 		#region - Constructor -- 掃き出し禁止
 
-		private ParameterWrapper _Parameter;
+		private ParameterWrapper.ParameterWrapper _Parameter;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -231,7 +229,7 @@ namespace FenveLia.QUADAVEL
 		/// <summary>
 		/// コントロールにパターンを設定します。
 		/// </summary>
-		public ParameterWrapper Parameter
+		public ParameterWrapper.ParameterWrapper Parameter
 		{
 			get
 			{
