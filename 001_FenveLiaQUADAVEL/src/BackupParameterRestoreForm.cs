@@ -627,12 +627,10 @@ namespace FenveLia.QUADAVEL {
                                     inputUltraHDMode = InputUltraHDMode.Auto;
                                     break;
                                 case "SQD":
-                                    inputUltraHDMode = InputUltraHDMode.SQD;
+                                    inputUltraHDMode = InputUltraHDMode.SquareQuadDivision;
                                     break;
                                 case "2SI":
-                                    // The CSV text "2SI" maps to the TwoSiSpare input mode; the
-                                    // output side below maps it to TwoSi.
-                                    inputUltraHDMode = InputUltraHDMode.TwoSiSpare;
+                                    inputUltraHDMode = InputUltraHDMode.TwoSampleInterleave;
                                     break;
                                 default:
                                     break;
@@ -650,10 +648,10 @@ namespace FenveLia.QUADAVEL {
                             switch (strValue)
                             {
                                 case "SQD":
-                                    outputUltraHDMode = OutputUltraHDMode.SQD;
+                                    outputUltraHDMode = OutputUltraHDMode.SquareQuadDivision;
                                     break;
                                 case "2SI":
-                                    outputUltraHDMode = OutputUltraHDMode.TwoSi;
+                                    outputUltraHDMode = OutputUltraHDMode.TwoSampleInterleave;
                                     break;
                                 default:
                                     break;
@@ -668,7 +666,7 @@ namespace FenveLia.QUADAVEL {
                         if (ApplyParameter && SupportFunction.GpioExtension <= ControlFormBase.Parameter.System.SoftVersion)
                         {
                             // 内蔵GPIが実装されている場合
-                            if (ControlFormBase.Parameter.Status.Slots.Any(x => x.OptionType == OptionType.GPI_AssyA))
+                            if (ControlFormBase.Parameter.Status.Slots.Any(x => x.OptionType == OptionType.FA10GPI))
                             {
                                 // The value is a binary string, e.g. "101" becomes 5 (bits 0 and 2
                                 // set).
@@ -761,11 +759,11 @@ namespace FenveLia.QUADAVEL {
                     break;
                 case "CaptionHD":
                     isValid = false;
-                    type = PacketAncillaryType.CaptionHD;
+                    type = PacketAncillaryType.HDCaption;
                     break;
                 case "AFD":
                     isValid = false;
-                    type = PacketAncillaryType.AFD;
+                    type = PacketAncillaryType.Afd;
                     break;
                 case "ATC(VITC)":
                     isValid = false;
@@ -864,11 +862,11 @@ namespace FenveLia.QUADAVEL {
                         break;
                     case "CaptionHD":
                         isValid = false;
-                        type = PacketAncillaryType.CaptionHD;
+                        type = PacketAncillaryType.HDCaption;
                         break;
                     case "AFD":
                         isValid = false;
-                        type = PacketAncillaryType.AFD;
+                        type = PacketAncillaryType.Afd;
                         break;
                     case "ATC(VITC)":
                         isValid = false;
@@ -1333,7 +1331,7 @@ namespace FenveLia.QUADAVEL {
                             }
                             else if (Enum.TryParse(strValue, out oldConvMode))
                             {
-                                param.ConvertMode = oldConvMode;
+                                param.ConvertMode = (ConvertMode)oldConvMode;
                             }
                         }
                         bRet = true;
@@ -2139,17 +2137,17 @@ namespace FenveLia.QUADAVEL {
                     DigitalAudioParameterWrapper param = ControlFormBase.Parameter.Slots[slot].FA10AES;
                     OptionType option = ControlFormBase.Parameter.Status.Slots[slot].OptionType;
                     apply &= ApplyParameter;
-                    apply &= (option == OptionType.FA10_DAU || option == OptionType.FA10_DAM || option == OptionType.FA10_DAI);
+                    apply &= (option == OptionType.FA10AES_BL || option == OptionType.FA10AES_UBL || option == OptionType.FA10AES_UBLC);
                     switch (keys[2])
                     {
                         case "IsOutput1":
                             // The input/output switch exists only on the DAM variant.
-                            if (apply && option == OptionType.FA10_DAM)
+                            if (apply && option == OptionType.FA10AES_UBL)
                             { param.IsOutputMode[0] = bool.Parse(value); }
                             bRet = true;
                             break;
                         case "IsOutput2":
-                            if (apply && option == OptionType.FA10_DAM)
+                            if (apply && option == OptionType.FA10AES_UBL)
                             { param.IsOutputMode[1] = bool.Parse(value); }
                             bRet = true;
                             break;
@@ -2259,7 +2257,7 @@ namespace FenveLia.QUADAVEL {
                 // Analog audio is restored only for slot 3, and only when that slot holds
                 // FA10_ANA. All analog settings live on the Generic parameters, not on the slot.
                 bool apply = (slot == 3);
-                apply &= ControlFormBase.Parameter.Status.Slots[3].OptionType == OptionType.FA10_ANA;
+                apply &= ControlFormBase.Parameter.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD;
                 apply &= ApplyParameter;
                 GenericParameterWrapper param = ControlFormBase.Parameter.Generic;
                 switch (keys[2])
@@ -2447,7 +2445,7 @@ namespace FenveLia.QUADAVEL {
                 {
                     case "InputLevel1":
                         // GPI/DO内蔵対応により、固定番号でタリーの設定は行わない
-                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.GPI_AssyA)
+                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.FA10GPI)
                         {
                             GpioParameter param = ControlFormBase.Parameter.Slots[slotSub].FA10GPI;
                             int i = int.Parse(keys[4]);
@@ -2462,7 +2460,7 @@ namespace FenveLia.QUADAVEL {
                         bRet = true;
                         break;
                     case "InputLevel2":
-                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.GPI_AssyA)
+                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.FA10GPI)
                         {
                             GpioParameter param = ControlFormBase.Parameter.Slots[slotSub].FA10GPI;
                             int i1 = int.Parse(keys[4]);
@@ -2474,7 +2472,7 @@ namespace FenveLia.QUADAVEL {
                         break;
                     case "OutputLevel1":
                         // GPI/DO内蔵対応により、固定番号でタリーの設定は行わない
-                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.GPI_AssyA)
+                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.FA10GPI)
                         {
                             GpioParameter param = ControlFormBase.Parameter.Slots[slotSub].FA10GPI;
                             int i = int.Parse(keys[4]);
@@ -2487,7 +2485,7 @@ namespace FenveLia.QUADAVEL {
                         bRet = true;
                         break;
                     case "OutputLevel2":
-                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.GPI_AssyA)
+                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.FA10GPI)
                         {
                             GpioParameter param = ControlFormBase.Parameter.Slots[slotSub].FA10GPI;
                             int i1 = int.Parse(keys[4]);
@@ -2498,7 +2496,7 @@ namespace FenveLia.QUADAVEL {
                         bRet = true;
                         break;
                     case "OutputInvert":
-                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.GPI_AssyA)
+                        if (ApplyParameter && ControlFormBase.Parameter.Status.Slots[slotSub].OptionType == OptionType.FA10GPI)
                         {
                             GpioParameter param = ControlFormBase.Parameter.Slots[slotSub].FA10GPI;
                             // Only the low ten bits are kept, one per output.
@@ -2633,7 +2631,7 @@ namespace FenveLia.QUADAVEL {
             {
                 int slot = int.Parse(keys[3]);
                 // DO settings apply only when the slot holds a DO_AssyA option.
-                bool apply = ControlFormBase.Parameter.Status.Slots[slot].OptionType == OptionType.DO_AssyA;
+                bool apply = ControlFormBase.Parameter.Status.Slots[slot].OptionType == OptionType.FA10DO;
                 apply &= ApplyParameter;
                 DistributeOutputParameter param = ControlFormBase.Parameter.Slots[slot].FA10DO;
                 bool change = false;
@@ -2822,7 +2820,7 @@ namespace FenveLia.QUADAVEL {
             {
                 return false;
             }
-            return ControlFormBase.Parameter.Status.Slots.Any(x => x.OptionType == OptionType.GPI_AssyA);
+            return ControlFormBase.Parameter.Status.Slots.Any(x => x.OptionType == OptionType.FA10GPI);
         }
 
         #endregion

@@ -118,8 +118,8 @@ namespace FenveLia.QUADAVEL
                     {
                         // Empty or unsupported slots are skipped entirely, with no header and no
                         // blank line.
-                        case OptionType.なし:
-                        case OptionType.非対応:
+                        case OptionType.None:
+                        case OptionType.Unknown:
                             continue;
                         default:
                             break;
@@ -129,28 +129,28 @@ namespace FenveLia.QUADAVEL
                     OutputLine(writer, "<Slot " + (char)(65 + i) + " [ " + optiontype.EnumToString() + " ]>");
                     switch (optiontype)
                     {
-                        case OptionType.BalancedAudio2Ch_AES:
+                        case OptionType.FA10AES_BL:
                             OutputLine(writer, "Slot.FPGA1 Version." + i, si.Fpga1Version);
                             OutputLine(writer, "Slot.FPGA2 Version." + i, si.Fpga2Version);
                             OutputBalancedFA10AES(i, writer);
                             break;
-                        case OptionType.UnbalancedAudio2Ch_AES_WithCable:
-                        case OptionType.UnbalancedAudio2Ch_AES:
+                        case OptionType.FA10AES_UBLC:
+                        case OptionType.FA10AES_UBL:
                             // Only the variant without a cable writes the IsOutput1 and IsOutput2
                             // lines.
-                            bool withCable = optiontype == OptionType.UnbalancedAudio2Ch_AES_WithCable;
+                            bool withCable = optiontype == OptionType.FA10AES_UBLC;
                             OutputLine(writer, "Slot.FPGA1 Version." + i, si.Fpga1Version);
                             OutputLine(writer, "Slot.FPGA2 Version." + i, si.Fpga2Version);
                             OutputUnbalancedFA10AES(i, writer, withCable);
                             break;
-                        case OptionType.UnbalancedAudio2Ch_ANA:
+                        case OptionType.FA10ANA_AUD:
                             // OutputFA10ANA writes nothing unless the slot index is 3.
                             OutputFA10ANA(i, writer);
                             break;
-                        case OptionType.GPI:
+                        case OptionType.FA10GPI:
                             OutputFA10GPI(i, writer);
                             break;
-                        case OptionType.GPO:
+                        case OptionType.FA10DO:
                             OutputFA10DO(i, writer);
                             break;
                     }
@@ -159,7 +159,7 @@ namespace FenveLia.QUADAVEL
 
                 // The extended GPIO block needs firmware at or above GpioExtension and at least
                 // one GPI card in some slot.
-                if ((SupportFunction.GpioExtension <= Parameter.System.SoftVersion) && Parameter.Status.Slots.Any(x => x.OptionType == OptionType.GPI))
+                if ((SupportFunction.GpioExtension <= Parameter.System.SoftVersion) && Parameter.Status.Slots.Any(x => x.OptionType == OptionType.FA10GPI))
                 {
                     ExportExtendedGpio(writer);
                 }
@@ -444,7 +444,7 @@ namespace FenveLia.QUADAVEL
             OutputLine(writer, "System.AllAudioTestSignal", Parameter.System.AllAudioTestSignal.ToString());
 
             // The LockGPI line is written only when a GPI card is installed in some slot.
-            if (Parameter.Status.Slots.Any(x => x.OptionType == OptionType.GPI))
+            if (Parameter.Status.Slots.Any(x => x.OptionType == OptionType.FA10GPI))
             {
                 OutputLine(writer, "System.LockGPI", Parameter.System.GpiLocked);
             }
@@ -462,10 +462,10 @@ namespace FenveLia.QUADAVEL
                     case InputUltraHDMode.Auto:
                         inputUltra = "Auto";
                         break;
-                    case InputUltraHDMode.SQD:
+                    case InputUltraHDMode.SquareQuadDivision:
                         inputUltra = "SQD";
                         break;
-                    case InputUltraHDMode.TwoSI:
+                    case InputUltraHDMode.TwoSampleInterleave:
                         inputUltra = "2SI";
                         break;
                 }
@@ -474,10 +474,10 @@ namespace FenveLia.QUADAVEL
                 inputUltra = string.Empty;
                 switch (Parameter.System.OutputUltraHDMode)
                 {
-                    case OutputUltraHDMode.SQD:
+                    case OutputUltraHDMode.SquareQuadDivision:
                         inputUltra = "SQD";
                         break;
-                    case OutputUltraHDMode.TwoSI:
+                    case OutputUltraHDMode.TwoSampleInterleave:
                         inputUltra = "2SI";
                         break;
                 }
@@ -769,9 +769,9 @@ namespace FenveLia.QUADAVEL
 
             // SD captions use only index 0 (525/60). HD captions use indices 2 to 6, which are
             // 1080i through 1080p, five formats. AFD covers all seven formats.
-            ExportPakcetAnciillaryMultiplexer(writer, "CaptionSD", PacketAncillaryType.CaptionSD, new[] { 0 });
-            ExportPakcetAnciillaryMultiplexer(writer, "CaptionHD", PacketAncillaryType.CaptionHD, Enumerable.Range(2, embedEnableFormat.Length - 2));
-            ExportPakcetAnciillaryMultiplexer(writer, "AFD", PacketAncillaryType.Wide, Enumerable.Range(0, embedEnableFormat.Length));
+            ExportPakcetAnciillaryMultiplexer(writer, "CaptionSD", PacketAncillaryType.SDCaption, new[] { 0 });
+            ExportPakcetAnciillaryMultiplexer(writer, "CaptionHD", PacketAncillaryType.HDCaption, Enumerable.Range(2, embedEnableFormat.Length - 2));
+            ExportPakcetAnciillaryMultiplexer(writer, "AFD", PacketAncillaryType.Afd, Enumerable.Range(0, embedEnableFormat.Length));
 
             ExportLevelAnciillaryMultiplexer(writer, "VI.525/60", n => channels[n].VI525, true);
             ExportLevelAnciillaryMultiplexer(writer, "VI.625/50", n => channels[n].VI625, true);
@@ -790,17 +790,17 @@ namespace FenveLia.QUADAVEL
             // first two (525/60 and 625/50).
             for (int j = 0; j < embedEnableFormat.Length; j++)
                 for (int i = 0; i < 5; i++)
-                    OutputLine(writer, string.Format(provider, "Channel.EmbedEnable.ATC(VITC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.VITC_SD].Embedding[j]);
+                    OutputLine(writer, string.Format(provider, "Channel.EmbedEnable.ATC(VITC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.AtcVitc].Embedding[j]);
             for (int j = 0; j < 2; j++)
                 for (int i = 0; i < 5; i++)
-                    OutputLine(writer, string.Format(provider, "Channel.EmbedLine.ATC(VITC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.VITC_SD].EmbeddingLine[j]);
+                    OutputLine(writer, string.Format(provider, "Channel.EmbedLine.ATC(VITC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.AtcVitc].EmbeddingLine[j]);
 
             for (int j = 0; j < embedEnableFormat.Length; j++)
                 for (int i = 0; i < 5; i++)
-                    OutputLine(writer, string.Format(provider, "Channel.EmbedEnable.ATC(LTC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.LTC].Embedding[j]);
+                    OutputLine(writer, string.Format(provider, "Channel.EmbedEnable.ATC(LTC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.AtcLtc].Embedding[j]);
             for (int j = 0; j < 2; j++)
                 for (int i = 0; i < 5; i++)
-                    OutputLine(writer, string.Format(provider, "Channel.EmbedLine.ATC(LTC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.LTC].EmbeddingLine[j]);
+                    OutputLine(writer, string.Format(provider, "Channel.EmbedLine.ATC(LTC).{0}.{1}", embedEnableFormat[j], i), channels[i].PacketAncillary[PacketAncillaryType.AtcLtc].EmbeddingLine[j]);
             OutputLine(writer);
         }
 
