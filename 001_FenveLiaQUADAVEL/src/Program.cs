@@ -46,7 +46,7 @@ namespace FenveLia.QUADAVEL
 		/// <summary>
 		/// アセンブリバージョン.
 		/// </summary>
-		public static Version AppVersion
+		public static System.Version AppVersion
 		{
 			get;
 			private set;

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using FenveLia.FA1010;
+using FenveLia.QUADAVEL.Properties;
+
+namespace FenveLia.QUADAVEL
+{
+	public partial class MainForm
+	{
+		/// <summary>
+		/// The link to the unit; the same object is ControlFormBase.RemoteControler.
+		/// </summary>
+		private readonly RemoteControl controler = new RemoteControl();
+
+		/// <summary>
+		/// The unit rows: IP address and name.
+		/// </summary>
+		private readonly IList<KeyValuePair<IpAddressTextBox, TextBox>> textUnits;
+
+		/// <summary>
+		/// The window locks as the user sets them; saved on close, in force from the next start.
+		/// </summary>
+		private readonly IDictionary<string, bool> windowLock = ParseWindowLock(Settings.Default.WindowLock);
+
+		private readonly List<ControlFormBase> subWindows = new List<ControlFormBase>();
+
+		public MainForm()
+		{
+			this.InitializeComponent();
+			this.textUnits = new[]
+			{
+				new KeyValuePair<IpAddressTextBox, TextBox>(this.txtUnitAddress1, this.txtUnitName1),
+				new KeyValuePair<IpAddressTextBox, TextBox>(this.txtUnitAddress2, this.txtUnitName2),
+				new KeyValuePair<IpAddressTextBox, TextBox>(this.txtUnitAddress3, this.txtUnitName3),
+				new KeyValuePair<IpAddressTextBox, TextBox>(this.txtUnitAddress4, this.txtUnitName4),
+			};
+			this.cmbImportGamma.SelectedIndex = 0;
+			this.cmbImportGamut.SelectedIndex = 0;
+
+			// The link's events arrive on its own threads; the windows are changed on this one.
+			RemoteControler = this.controler;
+			this.controler.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
+			this.controler.AllParameterRecived += (s, e) => this.BeginInvoke(new Action<short[]>(this.ParameterLoaded), e.Parameters.ToArray());
+			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new[] { e.Param });
+			this.controler.MultipleParameterRecived += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), e.Values);
+			this.controler.ConnectionLost += (s, e) => this.BeginInvoke(new Action(this.ConnectionLost));
+
+			this.CreateSubWindows();
+		}
+
+		/// <summary>
+		/// Attaches each sub-window to its button.
+		/// </summary>
+		private void CreateSubWindows()
+		{
+		}
+
+		private void AttachSubWindow(Button button, ControlFormBase form)
+		{
+			form.TemporaryOwner = this;
+			this.subWindows.Add(form);
+			button.Tag = form;
+			button.Enabled = true;
+			button.Click += new EventHandler(this.OpenSubWindowClick);
+		}
+
+		private void OpenSubWindowClick(object sender, EventArgs e)
+		{
+			var form = (ControlFormBase)((Control)sender).Tag;
+			// A window shows the unit's parameters, so it opens only once they are loaded.
+			if (Parameter == null)
+			{
+				return;
+			}
+			form.Show();
+			form.RefreshValue();
+			form.Activate();
+		}
+
+		private void ConnectClick(object sender, EventArgs e)
+		{
+			int row = Array.IndexOf(new[] { this.btnConnect1, this.btnConnect2, this.btnConnect3, this.btnConnect4 }, sender);
+			IPAddress address;
+			if (!IPAddress.TryParse(this.textUnits[row].Key.Text, out address))
+			{
+				MessageBox.Show(Messages.InvalidIPAddress, "QUADAVEL");
+				return;
+			}
+			// A link to another unit is closed first, so that the next one starts anew.
+			this.controler.ConnectPermission = false;
+			SpinWait.SpinUntil(() => this.controler.ControlState == ControlState.Disconnected, 5000);
+			this.controler.RemoteIpAddress = address;
+			this.controler.RemotePort = Settings.Default.PortNumber;
+			this.connectedRow = row;
+			this.lblStatus.Text = string.Format("Connecting to {0} : {1} ...", address, this.controler.RemotePort);
+			this.controler.ConnectPermission = true;
+		}
+
+		private int connectedRow = -1;
+
+		/// <summary>
+		/// Every parameter arrived: on connect and after an event memory load.
+		/// </summary>
+		private void ParameterLoaded(short[] words)
+		{
+			Parameter = new ParameterWrapper.ParameterWrapper(words);
+			if (0 <= this.connectedRow)
+			{
+				this.textUnits[this.connectedRow].Value.Text = Parameter.System.UnitName;
+			}
+			this.lblStatus.Text = string.Format("Connected: {0} ( {1} : {2} )", Parameter.System.UnitName, this.controler.RemoteIpAddress, this.controler.RemotePort);
+			this.RefreshValue();
+		}
+
+		private void ParameterReported(IList<SendRcvParameter> values)
+		{
+			if (Parameter == null)
+			{
+				return;
+			}
+			foreach (SendRcvParameter value in values)
+			{
+				Parameter.Apply(value);
+			}
+			this.RefreshValue();
+		}
+
+		private void ConnectionLost()
+		{
+			this.lblStatus.Text = string.Format("Connection lost: {0} ( {1} : {2} ), retrying ...", this.textUnits[Math.Max(this.connectedRow, 0)].Value.Text, this.controler.RemoteIpAddress, this.controler.RemotePort);
+		}
+
+		/// <summary>
+		/// Shows the unit's parameters here and in every open sub-window.
+		/// </summary>
+		public override void RefreshValue()
+		{
+			this.chkQuadLink.Checked = Parameter.System.FS4KEnable;
+			this.fsSelector.Set4kGroup(Parameter.System.FS4KEnable);
+			this.cmbExportGamma.DataSource = Parameter.Status.GammaNames.ToList();
+			this.cmbExportGamut.DataSource = Parameter.Status.GamutNames.ToList();
+			foreach (ControlFormBase form in this.subWindows.Where(x => x.Visible))
+			{
+				form.RefreshValue();
+			}
+		}
+
+		/// <summary>
+		/// The unit's JSON answer holds key with the value true when the request was done.
+		/// </summary>
+		private bool ResponseCheck(XmlDictionaryReader reader, string key)
+		{
+			while (reader.Read())
+			{
+				if (reader.NodeType == XmlNodeType.Element && reader.LocalName == key)
+				{
+					return string.Equals(reader.ReadElementContentAsString(), "true", StringComparison.OrdinalIgnoreCase);
+				}
+			}
+			return false;
+		}
+
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			Settings.Default.WindowLock = string.Join(";", this.windowLock.Select(x => x.Key + "=" + x.Value).ToArray());
+			Settings.Default.Save();
+			this.controler.Close();
+			base.OnFormClosed(e);
+		}
+	}
+}
