@@ -144,9 +144,49 @@ namespace FenveLia.QUADAVEL
 			this.fsSelector.Set4kGroup(Parameter.System.FS4KEnable);
 			this.cmbExportGamma.DataSource = Parameter.Status.GammaNames.ToList();
 			this.cmbExportGamut.DataSource = Parameter.Status.GamutNames.ToList();
+			this.eventControl.Parameter = Parameter;
+			this.eventControl.StartUpEventID = Parameter.System.StartupEvent;
+			this.eventDataBackupControl.Parameter = Parameter;
 			foreach (ControlFormBase form in this.subWindows.Where(x => x.Visible))
 			{
 				form.RefreshValue();
+			}
+		}
+
+		/// <summary>
+		/// Carries a request of the event control to the unit: the start-up event is a parameter,
+		/// a load or save is a command of its own.
+		/// </summary>
+		private void EventControlChanged(object sender, EventControlChangedEventArgs e)
+		{
+			if (Parameter == null)
+			{
+				return;
+			}
+			switch (e.Detail)
+			{
+				case EventControlChangedEventArgs.EventDetail.StartUpEvent:
+					Parameter.System.StartupEvent = e.EventID;
+					SendCommand();
+					break;
+				case EventControlChangedEventArgs.EventDetail.EventLoad:
+					if (this.controler.EventMemoryLoad(e.EventID, e.TargetFsID))
+					{
+						Misc.Utility.ShowMessage(Messages.EventLoadSucceeded);
+					}
+					break;
+				case EventControlChangedEventArgs.EventDetail.EventSave:
+					if (this.controler.EventMemorySave(e.EventID))
+					{
+						Misc.Utility.ShowMessage(Messages.EventSaveSucceeded);
+					}
+					break;
+				case EventControlChangedEventArgs.EventDetail.EventNameEdit:
+					using (var form = new EventNameForm())
+					{
+						form.ShowDialog(this);
+					}
+					break;
 			}
 		}
 

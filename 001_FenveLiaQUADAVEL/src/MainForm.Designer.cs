@@ -91,6 +91,10 @@ namespace FenveLia.QUADAVEL
 			this.btnEmbeddedOutput = new System.Windows.Forms.Button();
 			this.btnAudioInputStatus = new System.Windows.Forms.Button();
 			this.btnAudioOutputStatus = new System.Windows.Forms.Button();
+			this.grpEvent = new System.Windows.Forms.GroupBox();
+			this.eventControl = new FenveLia.QUADAVEL.EventControl();
+			this.grpEventData = new System.Windows.Forms.GroupBox();
+			this.eventDataBackupControl = new FenveLia.QUADAVEL.EventDataBackupControl();
 			this.menuStrip.SuspendLayout();
 			this.grpUnits.SuspendLayout();
 			this.grpSystem.SuspendLayout();
@@ -100,6 +104,8 @@ namespace FenveLia.QUADAVEL
 			this.grpAudio.SuspendLayout();
 			this.flowVideo.SuspendLayout();
 			this.flowAudio.SuspendLayout();
+			this.grpEvent.SuspendLayout();
+			this.grpEventData.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// menuStrip
@@ -715,12 +721,45 @@ namespace FenveLia.QUADAVEL
 			this.grpAudio.TabStop = false;
 			this.grpAudio.Text = "Audio";
 			// 
+			// eventControl
+			// 
+			this.eventControl.Location = new System.Drawing.Point(8, 16);
+			this.eventControl.Name = "eventControl";
+			this.eventControl.TabIndex = 0;
+			this.eventControl.EventControlChanged += new System.EventHandler<FenveLia.QUADAVEL.EventControlChangedEventArgs>(this.EventControlChanged);
+			// 
+			// grpEvent
+			// 
+			this.grpEvent.Controls.Add(this.eventControl);
+			this.grpEvent.Location = new System.Drawing.Point(790, 30);
+			this.grpEvent.Name = "grpEvent";
+			this.grpEvent.Size = new System.Drawing.Size(555, 245);
+			this.grpEvent.TabIndex = 7;
+			this.grpEvent.TabStop = false;
+			this.grpEvent.Text = "Event Memory";
+			// 
+			// eventDataBackupControl
+			// 
+			this.eventDataBackupControl.Location = new System.Drawing.Point(8, 16);
+			this.eventDataBackupControl.Name = "eventDataBackupControl";
+			this.eventDataBackupControl.TabIndex = 0;
+			// 
+			// grpEventData
+			// 
+			this.grpEventData.Controls.Add(this.eventDataBackupControl);
+			this.grpEventData.Location = new System.Drawing.Point(790, 285);
+			this.grpEventData.Name = "grpEventData";
+			this.grpEventData.Size = new System.Drawing.Size(555, 130);
+			this.grpEventData.TabIndex = 8;
+			this.grpEventData.TabStop = false;
+			this.grpEventData.Text = "Event Data Backup";
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(792, 680);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.menuStrip });
+			this.ClientSize = new System.Drawing.Size(1357, 680);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.grpEvent, this.grpEventData, this.menuStrip });
 			this.MainMenuStrip = this.menuStrip;
 			this.Name = "MainForm";
 			this.Text = "QUADAVEL Remote Control";
@@ -732,6 +771,10 @@ namespace FenveLia.QUADAVEL
 			this.grpAudio.ResumeLayout(false);
 			this.flowVideo.ResumeLayout(false);
 			this.flowAudio.ResumeLayout(false);
+			this.grpEvent.ResumeLayout(false);
+			this.grpEvent.PerformLayout();
+			this.grpEventData.ResumeLayout(false);
+			this.grpEventData.PerformLayout();
 			this.menuStrip.ResumeLayout(false);
 			this.menuStrip.PerformLayout();
 			this.ResumeLayout(false);
@@ -816,5 +859,9 @@ namespace FenveLia.QUADAVEL
 		private System.Windows.Forms.Button btnEmbeddedOutput;
 		private System.Windows.Forms.Button btnAudioInputStatus;
 		private System.Windows.Forms.Button btnAudioOutputStatus;
+		private System.Windows.Forms.GroupBox grpEvent;
+		private FenveLia.QUADAVEL.EventControl eventControl;
+		private System.Windows.Forms.GroupBox grpEventData;
+		private FenveLia.QUADAVEL.EventDataBackupControl eventDataBackupControl;
 	}
 }
