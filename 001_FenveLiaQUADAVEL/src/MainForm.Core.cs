@@ -46,7 +46,7 @@ namespace FenveLia.QUADAVEL
 			RemoteControler = this.controler;
 			this.controler.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
 			this.controler.AllParameterRecived += (s, e) => this.BeginInvoke(new Action<short[]>(this.ParameterLoaded), e.Parameters.ToArray());
-			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new[] { e.Param });
+			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new object[] { new[] { e.Param } });
 			this.controler.MultipleParameterRecived += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), e.Values);
 			this.controler.ConnectionLost += (s, e) => this.BeginInvoke(new Action(this.ConnectionLost));
 
@@ -142,12 +142,22 @@ namespace FenveLia.QUADAVEL
 		{
 			this.chkQuadLink.Checked = Parameter.System.FS4KEnable;
 			this.fsSelector.Set4kGroup(Parameter.System.FS4KEnable);
-			this.cmbExportGamma.DataSource = Parameter.Status.GammaNames.ToList();
-			this.cmbExportGamut.DataSource = Parameter.Status.GamutNames.ToList();
+			ShowNames(this.cmbExportGamma, Parameter.Status.GammaNames);
+			ShowNames(this.cmbExportGamut, Parameter.Status.GamutNames);
 			foreach (ControlFormBase form in this.subWindows.Where(x => x.Visible))
 			{
 				form.RefreshValue();
 			}
+		}
+
+		/// <summary>
+		/// The names of the stored tables, keeping the selected slot.
+		/// </summary>
+		private static void ShowNames(ComboBox comboBox, IList<string> names)
+		{
+			int selected = Math.Max(comboBox.SelectedIndex, 0);
+			comboBox.DataSource = names.ToList();
+			comboBox.SelectedIndex = Math.Min(selected, names.Count - 1);
 		}
 
 		/// <summary>

@@ -450,7 +450,7 @@ namespace FenveLia.QUADAVEL
 					{
 						return new KeyValuePair<IPAddress, string>(ipAddress, txtUnit.Value.Text);
 					}
-					return new KeyValuePair<IPAddress, string>(IPAddress.Any, String.Empty);
+					return new KeyValuePair<IPAddress, string>(new IPAddress(IPAddress.Any.GetAddressBytes()), String.Empty);
 				});
 			foreach (var item in hostCollection)
 			{

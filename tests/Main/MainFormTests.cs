@@ -1,0 +1,208 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using FenveLia.QUADAVEL.Properties;
+using FenveLia.StandIn;
+using Xunit;
+
+namespace FenveLia.QUADAVEL.Tests
+{
+    /// <summary>The main window's own jobs, from its handlers, against the unit's stand-in.</summary>
+    public class MainFormTests : IDisposable
+    {
+        private readonly UnitStandIn unit = StandIn.Start();
+        private readonly Dialogs dialogs = new Dialogs();
+        private readonly MainForm form;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        public MainFormTests()
+        {
+            Directory.CreateDirectory(folder);
+            // The program's URLs name no port, so the stand-in's HTTP part takes 80, waiting for
+            // another test run to free it.
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    unit.StartHttp(80);
+                    break;
+                }
+                catch (System.Net.Sockets.SocketException) when (i < 600)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+            Settings.Default.PortNumber = unit.Port;
+            form = new MainForm();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+            ControlFormBase.Parameter = null;
+            dialogs.Dispose();
+            unit.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private void Click(string handler, object sender = null)
+        {
+            Connected.Invoke(form, handler, sender, EventArgs.Empty);
+        }
+
+        private void Connect()
+        {
+            Field<TextBox>("txtUnitAddress1").Text = "127.0.0.1";
+            Click("ConnectClick", Field<Button>("btnConnect1"));
+            Dialogs.Pump(() => ControlFormBase.Parameter != null);
+        }
+
+        private int Word(string field)
+        {
+            return (int)Marshal.OffsetOf(typeof(PARAM), field) / 2;
+        }
+
+        [Fact]
+        public void ConnectShowsTheUnitAndFollowsItsChanges()
+        {
+            Connect();
+            Assert.Equal("Stand-in unit", Field<TextBox>("txtUnitName1").Text);
+
+            unit.Change(Word("fs4k_enable"), 1);
+            Dialogs.Pump(() => Field<CheckBox>("chkQuadLink").Checked);
+        }
+
+        [Fact]
+        public void QuadLinkChangesTheUnit()
+        {
+            Connect();
+            Field<CheckBox>("chkQuadLink").Checked = true;
+            Assert.Equal(1, unit.Words[Word("fs4k_enable")]);
+            Assert.False(Field<Video.FSSelector>("fsSelector").Controls[0].Controls[1].Visible);
+        }
+
+        [Fact]
+        public void RebootDropsTheLink()
+        {
+            Connect();
+            Click("RebootClick");
+            Assert.Contains(Messages.ProcessingRestart, dialogs.Shown);
+            Dialogs.Pump(() => Field<Label>("lblStatus").Text.StartsWith("Connection lost"));
+        }
+
+        [Fact]
+        public void GammaTableImportsAndExportsBack()
+        {
+            Connect();
+            string lut = Path.Combine(folder, "Curve.lut");
+            File.WriteAllText(lut, string.Concat(Enumerable.Range(0, 1024).Select(i => (i * 64) + "\r\n")));
+            Field<TextBox>("txtImportGamma").Text = lut;
+            Field<ComboBox>("cmbImportGamma").SelectedIndex = 2;
+            Click("ImportGammaFileClick");
+            Assert.Contains(Messages.ImportLookupTableSuccess, dialogs.Shown);
+
+            var export = Field<ComboBox>("cmbExportGamma");
+            Dialogs.Pump(() => ControlFormBase.Parameter.Status.GammaNames[2] == "Curve");
+            export.SelectedIndex = 0;
+            Assert.False(Field<Button>("btnExportGamma").Enabled);
+            export.SelectedIndex = 2;
+            Assert.True(Field<Button>("btnExportGamma").Enabled);
+            dialogs.FileName = Path.Combine(folder, "Back.lut");
+            Click("ExportGammaFileClick");
+            Assert.Contains(Messages.ExportGammaCurveSuccess, dialogs.Shown);
+            Assert.Equal(File.ReadAllBytes(lut), File.ReadAllBytes(dialogs.FileName));
+        }
+
+        [Fact]
+        public void GamutMatrixImportsAndExportsBack()
+        {
+            Connect();
+            string gmt = Path.Combine(folder, "Wide.gmt");
+            File.WriteAllText(gmt, "# FENVELIA Gamut Parameter Version 1.0" + Environment.NewLine + "# comment\r\n1 0 0\r\n0 1 0\r\n0 0 1" + Environment.NewLine);
+            Field<TextBox>("txtGamutFile").Text = gmt;
+            Click("ImportGamutFileClick");
+            Assert.Contains(Messages.ImportGamutMatrixSuccess, dialogs.Shown);
+
+            Dialogs.Pump(() => ControlFormBase.Parameter.Status.GamutNames[0] == "Wide");
+            Field<ComboBox>("cmbExportGamut").SelectedIndex = 0;
+            dialogs.FileName = Path.Combine(folder, "Back.gmt");
+            Click("ExportGamutFileClick");
+            Assert.Equal(File.ReadAllText(gmt).Replace("# comment\r\n", ""), File.ReadAllText(dialogs.FileName));
+        }
+
+        [Fact]
+        public void GamutFileWithAWrongHeaderIsRefused()
+        {
+            Connect();
+            string gmt = Path.Combine(folder, "Bad.gmt");
+            File.WriteAllText(gmt, "# Gamut\r\n1 0 0\r\n");
+            Field<TextBox>("txtGamutFile").Text = gmt;
+            Click("ImportGamutFileClick");
+            Assert.Equal(new[] { Messages.InvalidFileType }, dialogs.Shown);
+            Assert.Equal(string.Empty, ControlFormBase.Parameter.Status.GamutNames[0]);
+        }
+
+        [Fact]
+        public void GuiSettingsExportAndImportIntoAFreshStart()
+        {
+            Field<TextBox>("txtUnitAddress1").Text = "127.0.0.1";
+            Field<TextBox>("txtUnitName1").Text = "Studio";
+            Field<TextBox>("txtUnitName2").Text = "no address";
+            Field<System.Collections.Generic.IDictionary<string, bool>>("windowLock")["FrameDelay"] = true;
+            dialogs.FileName = Path.Combine(folder, "gui.xml");
+            Click("ExportConfigClick");
+
+            Settings.Default.PortNumber = 1234;
+            var fresh = new MainForm();
+            fresh.Show();
+            fresh.Controls.Find("txtUnitName2", true)[0].Text = "kept?";
+            Connected.Invoke(fresh, "ImportConfigClick", null, EventArgs.Empty);
+            Assert.Equal("Studio", fresh.Controls.Find("txtUnitName1", true)[0].Text);
+            Assert.Equal(string.Empty, fresh.Controls.Find("txtUnitName2", true)[0].Text);
+            Assert.Equal(unit.Port, Settings.Default.PortNumber);
+            var locks = (System.Collections.Generic.IDictionary<string, bool>)typeof(MainForm)
+                .GetField("windowLock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fresh);
+            Assert.True(locks["FrameDelay"]);
+
+            // The locks are kept across a restart: closing saves them where the next start reads them.
+            fresh.Close();
+            Assert.True(ControlFormBase.ParseWindowLock(Settings.Default.WindowLock)["FrameDelay"]);
+        }
+
+        [Fact]
+        public void PortSettingAndAboutOpen()
+        {
+            using (var port = new RemotePortNumberForm())
+            {
+                port.Controls.OfType<NumericUpDown>().Single().Value = 6001;
+                Connected.Invoke(port, "OKClick", null, EventArgs.Empty);
+            }
+            Assert.Equal(6001, Settings.Default.PortNumber);
+
+            typeof(Program).GetProperty("AppVersion").SetValue(null, new System.Version(1, 2, 3));
+            Click("ApplicationAboutClick");
+            Assert.Equal(new[] { Resources.AboutTitle }, dialogs.Shown);
+        }
+
+        [Fact]
+        public void SendCommandWithNothingChangedSendsNothing()
+        {
+            Connect();
+            var offline = new FenveLia.FA1010.RemoteControl();
+            ControlFormBase.RemoteControler = offline;
+            Assert.True(form.SendCommand());
+            ControlFormBase.Parameter.System.StartupEvent = 3;
+            Assert.False(form.SendCommand());
+            offline.Close();
+        }
+    }
+}
