@@ -49,6 +49,10 @@ namespace FenveLia.QUADAVEL
         /// </summary>
         NoSignal = 0,
         PalM = 40,
-        Unknown = 0x23
+        Unknown = 0x23,
+        Asterisk = 0x29,
+        Dash = 0x2a,
+        Frame = 0x2b,
+        None60i = 0x2c
     }
 }
