@@ -7,13 +7,17 @@ namespace FenveLia.QUADAVEL.ParameterWrapper
 {
 	/// <summary>
 	/// The unit's parameter memory and the tree of wrappers over it. The words are the PARAM
-	/// block then the STATUS block, as ResponseGetAllParameters carries them; the memory lives as
-	/// long as this object. A word's index in that array is the index the unit uses.
+	/// block then the STATUS block, as ResponseGetAllParameters carries them. A word's index in
+	/// that array is the index the unit uses.
 	/// </summary>
 	public sealed unsafe class ParameterWrapper
 	{
-		readonly IntPtr memory;
-		readonly short* words;
+		/// <summary>
+		/// One memory for the program: each full load writes into it, so a wrapper that a window
+		/// kept from an earlier tree still reads and writes the unit's current words.
+		/// </summary>
+		static readonly IntPtr memory = Marshal.AllocHGlobal(sizeof(PARAM) + sizeof(STATUS));
+		readonly short* words = (short*)memory;
 		readonly int paramWords = sizeof(PARAM) / 2;
 		readonly int totalWords = (sizeof(PARAM) + sizeof(STATUS)) / 2;
 		/// <summary>
@@ -28,8 +32,6 @@ namespace FenveLia.QUADAVEL.ParameterWrapper
 		/// </summary>
 		public ParameterWrapper(IList<short> received)
 		{
-			memory = Marshal.AllocHGlobal(totalWords * 2);
-			words = (short*)memory;
 			for (int i = 0; i < totalWords; i++)
 			{
 				words[i] = i < received.Count ? received[i] : (short)0;
@@ -56,11 +58,6 @@ namespace FenveLia.QUADAVEL.ParameterWrapper
 			}
 			Slots = Array.AsReadOnly(slots);
 			Status = new Status(param, status);
-		}
-
-		~ParameterWrapper()
-		{
-			Marshal.FreeHGlobal(memory);
 		}
 
 		public SystemParameterWrapper System { get; private set; }

@@ -49,16 +49,18 @@ namespace FenveLia.QUADAVEL.Tests
             Tree tree = Load();
             Assert.Equal(unit.Words.Length, (Marshal.SizeOf(typeof(PARAM)) + Marshal.SizeOf(typeof(STATUS))) / 2);
 
-            tree.System.FS4KEnable = !tree.System.FS4KEnable;
+            tree.System.FS4KEnable = true;
             tree.System.UnitName = "Studio A";
             tree.Channels[2].FrameDelay = 3;
             Assert.True(tree.SendChanges(control));
 
-            var reloaded = new Tree(unit.Words.Select(w => (short)w).ToArray());
-            Assert.Equal(tree.System.FS4KEnable, reloaded.System.FS4KEnable);
-            Assert.Equal("Studio A", reloaded.System.UnitName);
-            Assert.Equal(3, reloaded.Channels[2].FrameDelay);
-            Assert.Equal(0, reloaded.Channels[1].FrameDelay);
+            Assert.Equal(1, unit.Words[IndexOf("fs4k_enable")]);
+            var name = new byte[16];
+            Buffer.BlockCopy(unit.Words, IndexOf("unit_name") * 2, name, 0, 16);
+            Assert.Equal("Studio A", System.Text.Encoding.ASCII.GetString(name).TrimEnd('\0'));
+            int delay = IndexOf("ch0") + (int)Marshal.OffsetOf(typeof(CONTROL_CH), "frame_delay") / 2;
+            int channel = Marshal.SizeOf(typeof(CONTROL_CH)) / 2;
+            Assert.Equal(new ushort[] { 0, 3 }, new[] { unit.Words[delay + channel], unit.Words[delay + 2 * channel] });
         }
 
         [Fact]
