@@ -1,47 +1,26 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace FenveLia.QUADAVEL.Tests
 {
+    /// <summary>Event memory, event names and event data backup, from their own handlers, against the stand-in.</summary>
     public class Issue11Tests : IDisposable
     {
+        private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly Connected unit = new Connected();
+        private readonly Dialogs dialogs = new Dialogs();
         private readonly string file = Path.GetTempFileName();
 
-        /// <summary>Calls a handler and answers each message box it shows with OK; returns their texts.</summary>
-        private static List<string> Answering(object window, string handler, Type declaring = null)
+        public void Dispose()
         {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box));
-                        box.AcceptButton.PerformClick();
-                    }
-                };
-                timer.Start();
-                (declaring ?? window.GetType()).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(window, new object[] { null, EventArgs.Empty });
-            }
-            return texts;
+            dialogs.Dispose();
+            unit.Dispose();
+            File.Delete(file);
         }
-
-        /// <summary>The main window's event control, with the window carrying its requests over the fixture's link.</summary>
-        private EventControl EventControlOf(MainForm main)
-        {
-            typeof(MainForm).GetField("controler", Flags).SetValue(main, unit.Control);
-            ControlFormBase.RemoteControler = unit.Control;
-            return (EventControl)typeof(MainForm).GetField("eventControl", Flags).GetValue(main);
-        }
-
-        private const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
 
         private static void Select(object control, string comboBox, int index)
         {
@@ -49,22 +28,27 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
-        public void EventMemoryIsSavedLoadedAndChosenForStartUp()
+        public void EventMemoryIsChosenForStartUpSavedAndLoaded()
         {
             using (var main = new MainForm())
             {
-                EventControl events = EventControlOf(main);
+                // The main window carries its event control's requests over the fixture's link.
+                typeof(MainForm).GetField("controler", Flags).SetValue(main, unit.Control);
+                ControlFormBase.RemoteControler = unit.Control;
+                var events = (EventControl)typeof(MainForm).GetField("eventControl", Flags).GetValue(main);
+
                 Select(events, "cbStartUp", 6);
                 Assert.Equal(6, unit.Word("startup_event"));
 
                 Select(events, "cbEventSave", 4);
-                Assert.Equal(Messages.EventSaveSucceeded, Answering(events, "btnSave_Click").Last());
+                Connected.Invoke(events, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(Messages.EventSaveSucceeded, dialogs.Shown.Last());
                 Assert.Equal(unit.Unit.Words.Take(unit.Unit.ParamCount), unit.Unit.EventMemories[5]);
 
                 unit.Unit.EventMemories[5][0] = 4321;
                 Select(events, "cbEventLoad", 5);
-                Select(events, "cbLoadMode", 0);
-                Assert.Equal(Messages.EventLoadSucceeded, Answering(events, "btnLoad_Click").Last());
+                Connected.Invoke(events, "btnLoad_Click", null, EventArgs.Empty);
+                Assert.Equal(Messages.EventLoadSucceeded, dialogs.Shown.Last());
                 Assert.Equal(4321, unit.Unit.Words[0]);
             }
         }
@@ -75,31 +59,28 @@ namespace FenveLia.QUADAVEL.Tests
             using (var names = new EventNameForm())
             {
                 ((TextBox)typeof(EventNameForm).GetField("txb00", Flags).GetValue(names)).Text = "AB";
-                Assert.Equal(new[] { Messages.EventNameChangeSucceeded }, Answering(names, "btnOk_Click"));
+                Connected.Invoke(names, "btnOk_Click", null, EventArgs.Empty);
             }
+            Assert.Equal(new[] { Messages.EventNameChangeSucceeded }, dialogs.Shown);
             Assert.Equal('A' | 'B' << 8, unit.Word("event_name"));
         }
 
         [Fact]
         public void EventDataBackupRestoresTheSavedMemories()
         {
+            MethodInfo tick = typeof(EventDataBackupSaveForm).GetMethod("timerOneShot_Tick", Flags);
             unit.Unit.EventMemories[7][3] = 1234;
             using (var save = new EventDataBackupSaveForm { SaveFilePath = file })
             {
-                Assert.Equal(new[] { Messages.EventBackupSucceeded }, Answering(save, "timerOneShot_Tick"));
+                tick.Invoke(save, new object[] { null, EventArgs.Empty });
             }
             unit.Unit.EventMemories[7][3] = 0;
             using (var restore = new EventDataBackupRestoreForm { RestoreFilePath = file })
             {
-                Assert.Equal(new[] { Messages.EventRestoreSucceeded }, Answering(restore, "timerOneShot_Tick", typeof(EventDataBackupSaveForm)));
+                tick.Invoke(restore, new object[] { null, EventArgs.Empty });
             }
+            Assert.Equal(new[] { Messages.EventBackupSucceeded, Messages.EventRestoreSucceeded }, dialogs.Shown);
             Assert.Equal(1234, unit.Unit.EventMemories[7][3]);
-        }
-
-        public void Dispose()
-        {
-            unit.Dispose();
-            File.Delete(file);
         }
     }
 }
