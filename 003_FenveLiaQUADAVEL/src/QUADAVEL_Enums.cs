@@ -1250,30 +1250,40 @@ namespace FenveLia.QUADAVEL
         /// </summary>
         [FieldLabel("FA-10GPI")]
         FA10GPI = 10,
+        [FieldLabel("FA-10GPI")]
+        GPI = FA10GPI,
 
         /// <summary>
         /// FA-10ANA-AUD
         /// </summary>
         [FieldLabel("FA-10ANA-AUD")]
         FA10ANA_AUD = 9,
+        [FieldLabel("FA-10ANA-AUD")]
+        ANALOG = FA10ANA_AUD,
 
         /// <summary>
         /// FA-10AES-UBLC
         /// </summary>
         [FieldLabel("FA-10AES-UBL/UBLC")]
         FA10AES_UBLC = 8,
+        [FieldLabel("FA-10AES-UBL/UBLC")]
+        ANALOG_INPUT_OUTPUT_MULTI = FA10AES_UBLC,
 
         /// <summary>
         /// FA-10AES-UBL
         /// </summary>
         [FieldLabel("FA-10AES-UBL")]
         FA10AES_UBL = 7,
+        [FieldLabel("FA-10AES-UBL")]
+        ANALOG_INPUT_OUTPUT = FA10AES_UBL,
 
         /// <summary>
         /// FA-10AES BL
         /// </summary>
         [FieldLabel("FA-10AES-BL")]
         FA10AES_BL = 6,
+        [FieldLabel("FA-10AES-BL")]
+        AES4_IO = FA10AES_BL,
 
         /// <summary>
         /// FA-95ALA

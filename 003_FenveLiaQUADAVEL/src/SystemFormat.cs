@@ -64,6 +64,17 @@ namespace FenveLia.QUADAVEL
         [FieldLabel("1080/60p")]
         Format720P60 = 10,
         [FieldLabel("2x1080/60i(Level-B)")]
-        Format1080I60B2x = 0x15
+        Format1080I60B2x = 0x15,
+        // Formats the extended GPIO panel names; their codes here follow on from the others.
+        HD_720P_60_P24_LEVEL_A = 0x1c,
+        HD_720P_59_P23_LEVEL_A = 0x1d,
+        HD_720P_50_P30_LEVEL_B = 0x1e,
+        HD_720P_47_P24_LEVEL_B = 0x1f,
+        HD_720P_25_P25_LEVEL_B = 0x20,
+        HD_720P_24_P24_LEVEL_B = 0x21,
+        HD_1080P_29_P23_LEVEL_B = 0x22,
+        HD_1080P_24_P24_LEVEL_B = 0x23,
+        HD_1080P_23_P23_LEVEL_B = 0x24,
+        HD_1080P_30_P23_LEVEL_B = 0x25
     }
 }

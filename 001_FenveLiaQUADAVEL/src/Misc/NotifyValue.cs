@@ -60,9 +60,17 @@ namespace FenveLia.QUADAVEL.Misc
                     //値を変更したことを発火させる。
                     OnPropertyChanged(valueString
                         );
+                    if (ValueChanged != null)
+                        ValueChanged(this, EventArgs.Empty);
                 }
             }
         }
+
+        /// <summary>
+        /// Raised with PropertyChanged for Value: Mono's data binding follows a ValueChanged event,
+        /// not INotifyPropertyChanged.
+        /// </summary>
+        public event EventHandler ValueChanged;
 
         private PropertyChangedEventHandler gp;
 

@@ -1,5 +1,3 @@
-using FenveLia.QUADAVEL.UIControls.Properties;
-
 namespace FenveLia.QUADAVEL.UIControls
 {
 	partial class GpioNormalPanel

@@ -2,10 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using FenveLia.QUADAVEL.ControlPanel.Model;
-using FenveLia.QUADAVEL.Resource;
-using FenveLia.QUADAVEL.UIControls.Views.TabParameters;
-
 namespace FenveLia.QUADAVEL.UIControls
 {
 	/// <summary>

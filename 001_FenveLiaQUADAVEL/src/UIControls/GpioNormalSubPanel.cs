@@ -120,9 +120,9 @@ namespace FenveLia.QUADAVEL.UIControls {
                 return;
             }
 
-            // Without parameters the id is kept, and OnCreateControl calls this again with it.
+            // The id is kept, and OnCreateControl calls this again with it.
+            this.slotId = slotId;
             if ( ControlFormBase.Parameter == null ) {
-                this.slotId = slotId;
                 return;
             }
 
@@ -328,9 +328,9 @@ namespace FenveLia.QUADAVEL.UIControls {
                     new string[] { "RequireDigital = -1" },
                     param.Status.Slots
                         .Select( ( x, index ) => {
-                            var optionType = (x.OptionType == OptionType.FA_50_OPT_SIGNAL_TRANSLATOR_WW);
-                            optionType |= (x.OptionType == OptionType.FA_50_OPT_SIGNAL_TRANSLATOR_AW);
-                            optionType |= (x.OptionType == OptionType.FA_50_OPT_GPI_AG);
+                            var optionType = (x.OptionType == OptionType.FA10AES_BL);
+                            optionType |= (x.OptionType == OptionType.FA10AES_UBL);
+                            optionType |= (x.OptionType == OptionType.FA10AES_UBLC);
                             return new { State = optionType, Query = string.Format( "RequireDigital = {0}", index ) };
                         } )
                         .Where( x => x.State )
@@ -342,7 +342,7 @@ namespace FenveLia.QUADAVEL.UIControls {
             // column. Only slot 3 is checked for the analog card.
             var filterRequireA = string.Format(
                 "(RequireAnalog = false OR RequireAnalog = {0})",
-                param.Status.Slots[3].OptionType == OptionType.FA_50_OPT_DA_MADI );
+                param.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD );
             var filterRequireP = string.Format( "(RequirePs = false OR RequirePs = {0})", param.Status.IsInstalledRps == YesNo.Yes );
 
 			// The version, digital, analog and power-supply conditions must all hold fenvelia Level
