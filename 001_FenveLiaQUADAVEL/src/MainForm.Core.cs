@@ -115,6 +115,7 @@ namespace FenveLia.QUADAVEL
 			}
 			this.lblStatus.Text = string.Format("Connected: {0} ( {1} : {2} )", Parameter.System.UnitName, this.controler.RemoteIpAddress, this.controler.RemotePort);
 			this.RefreshValue();
+			this.tabGpio.Visible = true;
 		}
 
 		private void ParameterReported(IList<SendRcvParameter> values)

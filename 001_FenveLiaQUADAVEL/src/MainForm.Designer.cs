@@ -60,6 +60,9 @@ namespace FenveLia.QUADAVEL
 			this.flowVideo = new System.Windows.Forms.FlowLayoutPanel();
 			this.grpAudio = new System.Windows.Forms.GroupBox();
 			this.flowAudio = new System.Windows.Forms.FlowLayoutPanel();
+			this.tabGpio = new System.Windows.Forms.TabControl();
+			this.tabGpioNormal = new System.Windows.Forms.TabPage();
+			this.gpioNormalPanel = new FenveLia.QUADAVEL.UIControls.GpioNormalPanel();
 			this.btnFSInput = new System.Windows.Forms.Button();
 			this.btnFSOutput = new System.Windows.Forms.Button();
 			this.btnLossMode = new System.Windows.Forms.Button();
@@ -715,12 +718,32 @@ namespace FenveLia.QUADAVEL
 			this.grpAudio.TabStop = false;
 			this.grpAudio.Text = "Audio";
 			// 
+			// tabGpio: shown once the unit's parameters are loaded
+			// 
+			this.tabGpio.Controls.Add(this.tabGpioNormal);
+			this.tabGpio.Location = new System.Drawing.Point(12, 675);
+			this.tabGpio.Name = "tabGpio";
+			this.tabGpio.Size = new System.Drawing.Size(1256, 490);
+			this.tabGpio.TabIndex = 7;
+			this.tabGpio.Visible = false;
+			// 
+			// tabGpioNormal
+			// 
+			this.tabGpioNormal.Controls.Add(this.gpioNormalPanel);
+			this.tabGpioNormal.Name = "tabGpioNormal";
+			this.tabGpioNormal.Text = "GPIO";
+			// 
+			// gpioNormalPanel
+			// 
+			this.gpioNormalPanel.Location = new System.Drawing.Point(3, 3);
+			this.gpioNormalPanel.Name = "gpioNormalPanel";
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(792, 680);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.menuStrip });
+			this.ClientSize = new System.Drawing.Size(1280, 1175);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.tabGpio, this.menuStrip });
 			this.MainMenuStrip = this.menuStrip;
 			this.Name = "MainForm";
 			this.Text = "QUADAVEL Remote Control";
@@ -816,5 +839,8 @@ namespace FenveLia.QUADAVEL
 		private System.Windows.Forms.Button btnEmbeddedOutput;
 		private System.Windows.Forms.Button btnAudioInputStatus;
 		private System.Windows.Forms.Button btnAudioOutputStatus;
+		private System.Windows.Forms.TabControl tabGpio;
+		private System.Windows.Forms.TabPage tabGpioNormal;
+		private FenveLia.QUADAVEL.UIControls.GpioNormalPanel gpioNormalPanel;
 	}
 }
