@@ -1409,7 +1409,10 @@ namespace FenveLia.QUADAVEL
         /// <summary>
         /// Invert
         /// </summary>
-        Invert = 0x01
+        Invert = 0x01,
+
+        Norm = Normal,
+        Inv = Invert
     }
 
     /// <summary>

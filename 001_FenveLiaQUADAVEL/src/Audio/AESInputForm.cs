@@ -176,7 +176,7 @@ namespace FenveLia.QUADAVEL.Audio
                     switch (ControlFormBase.Parameter.Status.Slots[nSlot].OptionType)
                     {
                         // FA-10AES-BL
-                        case OptionType.FA909:
+                        case OptionType.FA10AES_BL:
                             //IN/OUT設定の描画を設定
                             for (int nCh = 0; nCh < this.aaicOption[nSlot].acbAll.Length; nCh++)
                             {
@@ -184,7 +184,7 @@ namespace FenveLia.QUADAVEL.Audio
                                 this.aaicOption[nSlot].acbAll[nCh].Checked = false;
                                 this.aaicOption[nSlot].acbAll[nCh].Text = "Input";
                             }
-                            // Only the panel follows the lock state here, because the four I/O
+                            // Only the panel follows the lock state here, because the two I/O
                             // checkboxes stay disabled and fixed at "Input" for this option type.
                             this.aaicOption[nSlot].Enabled = !this.chkLock.Checked;
 
@@ -197,7 +197,7 @@ namespace FenveLia.QUADAVEL.Audio
                             break;
 
                         // FA-10AES-IO
-                        case OptionType.FA910:
+                        case OptionType.FA10AES_UBL:
                             //IN/OUT設定の描画を設定
                             this.aaicOption[nSlot].Enabled = !this.chkLock.Checked;
                             this.aaicOption[nSlot].IsValidOption = true;
@@ -229,7 +229,7 @@ namespace FenveLia.QUADAVEL.Audio
                             break;
 
                         // PORT-PACK
-                        case OptionType.FA911:
+                        case OptionType.FA10AES_UBLC:
                             //IN/OUT設定の描画を設定
                             for (int nCh = 0; nCh < this.aaicOption[nSlot].acbAll.Length; nCh++)
                             {
@@ -247,7 +247,7 @@ namespace FenveLia.QUADAVEL.Audio
                             break;
 
                         // ANALOG AUDIO OPTION
-                        case OptionType.FA902:
+                        case OptionType.FA10ANA_AUD:
                             // The text for this option type and for an empty slot is set on every
                             // refresh, because the same control can show either state after the
                             // option type changes.

@@ -71,7 +71,7 @@ namespace FenveLia.QUADAVEL.Audio
 
                     switch (Parameter.Status.Slots[nSlot].OptionType)
                     {
-                        case OptionType.FA10_AES:   // On-Sync AES16
+                        case OptionType.FA10AES_BL:   // On-Sync AES16
                             // マスター入力 可視/有効
                             agcMaster.Value = Parameter.Slots[nSlot].FA10AES.MasterGain;
 
@@ -92,8 +92,8 @@ namespace FenveLia.QUADAVEL.Audio
                                 aagcCh[i].Enabled = true;
                             }
                             break;
-                        case OptionType.FA10_AVA:   // AVA-16
-                        case OptionType.FA10_AES2:  // AES16
+                        case OptionType.FA10AES_UBL:   // AVA-16
+                        case OptionType.FA10AES_UBLC:  // AES16
                             // マスター入力 可視/有効
                             agcMaster.Enabled = true;
                             agcMaster.Value = Parameter.Slots[nSlot].FA10AES.MasterGain;
@@ -110,7 +110,7 @@ namespace FenveLia.QUADAVEL.Audio
                                 aagcCh[i].Visible = false;
                             }
                             break;
-                        case OptionType.FA10_FAD:   // FAD-16
+                        case OptionType.FA10ANA_AUD:   // FAD-16
                             // マスター入力 可視/有効
                             agcMaster.Enabled = true;
                             // The analog card takes its master and first four channels from the
@@ -195,13 +195,13 @@ namespace FenveLia.QUADAVEL.Audio
                 RadioButton rb = arbOption[i];
                 switch (Parameter.Status.Slots[i].OptionType)
                 {
-                    case OptionType.FA10_AES:
-                    case OptionType.FA10_AES2:
-                    case OptionType.FA10_AVA:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_UBL:
                         rb.Text = "AES " + szOptName[i];
                         rb.Enabled = true;
                         break;
-                    case OptionType.FA10_FAD:
+                    case OptionType.FA10ANA_AUD:
                         rb.Text = "Analog";
                         rb.Enabled = true;
                         break;
@@ -298,9 +298,9 @@ namespace FenveLia.QUADAVEL.Audio
 
                 switch (Parameter.Status.Slots[nSlot].OptionType)
                 {
-                    case OptionType.FA10_AES:
-                    case OptionType.FA10_AES2:
-                    case OptionType.FA10_AVA:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_UBL:
                         if (agc.Name.Contains("Master"))
                         {
                             Parameter.Slots[nSlot].FA10AES.MasterGain = agc.Value;
@@ -313,7 +313,7 @@ namespace FenveLia.QUADAVEL.Audio
                             Parameter.Slots[nSlot].FA10AES.ChannelGain[nCh] = agc.Value - agcMaster.Value;
                         }
                         break;
-                    case OptionType.FA10_FAD:
+                    case OptionType.FA10ANA_AUD:
                         if (agc.Name.Contains("Master"))
                         {
                             Parameter.Generic.AnalogOutputMasterGain = agc.Value;

@@ -29,10 +29,10 @@ namespace FenveLia.QUADAVEL.Audio
 			// ControlStateの更新
 			switch (ControlFormBase.Parameter.Generic.AudioReferenceLevel)
 			{
-				case AudioReferenceLevel.DBFS_18DB:
+				case AudioReferenceLevel.Reference18dBFS:
 					this.radioRef18dB.Checked = true;
 					break;
-				case AudioReferenceLevel.DBFS_20DB:
+				case AudioReferenceLevel.Reference20dBFS:
 					this.radioRef20dB.Checked = true;
 					break;
 				default:
@@ -40,10 +40,10 @@ namespace FenveLia.QUADAVEL.Audio
 			}
 			switch (ControlFormBase.Parameter.Generic.AudioGrade)
 			{
-				case AudioGrade.PROFESSIONAL:
+				case AudioGrade.Professional:
 					this.radioGradeProfessional.Checked = true;
 					break;
-				case AudioGrade.CONSUMER:
+				case AudioGrade.Consumer:
 					this.radioGradeConsumer.Checked = true;
 					break;
 				default:
@@ -51,13 +51,13 @@ namespace FenveLia.QUADAVEL.Audio
 			}
 			switch (ControlFormBase.Parameter.Generic.AudioResolution)
 			{
-				case AudioResolution.AUDIO_RESOLUTION_16:
+				case AudioResolution.Resolution16Bit:
 					this.radioResolution16.Checked = true;
 					break;
-				case AudioResolution.AUDIO_RESOLUTION_20:
+				case AudioResolution.Resolution20Bit:
 					this.radioResolution20.Checked = true;
 					break;
-				case AudioResolution.AUDIO_RESOLUTION_24:
+				case AudioResolution.Resolution24Bit:
 					this.radioResolution24.Checked = true;
 					break;
 				default:
@@ -88,7 +88,7 @@ namespace FenveLia.QUADAVEL.Audio
 			}
 			
 			// DigitalAudioSlot の場合、アナログ音声無音格納レベルの設定を許可する.
-			if (ControlFormBase.Parameter.Status.Slots[3].OptionType == OptionType.DigitalAudioSlot)
+			if (ControlFormBase.Parameter.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD)
 			{
 				// アナログ音声無音格納レベルの設定を許可する.
 				this.lblAnalogLevel.Enabled = true;
@@ -143,11 +143,11 @@ namespace FenveLia.QUADAVEL.Audio
 				{
 					// The radio is chosen by a substring of its control name. Renaming a radio
 					// without updating these patterns stops it from taking effect.
-					level = AudioReferenceLevel.DBFS_18DB;
+					level = AudioReferenceLevel.Reference18dBFS;
 				}
 				else if (radio.Name.Contains("20dB"))
 				{
-					level = AudioReferenceLevel.DBFS_20DB;
+					level = AudioReferenceLevel.Reference20dBFS;
 				}
 
 				// 値が変わればコマンド送信
@@ -181,11 +181,11 @@ namespace FenveLia.QUADAVEL.Audio
 				// 選択されている方によって情報を更新
 				if (radio.Name.Contains("Professional"))
 				{
-					grade = AudioGrade.PROFESSIONAL;
+					grade = AudioGrade.Professional;
 				}
 				else if (radio.Name.Contains("Consumer"))
 				{
-					grade = AudioGrade.CONSUMER;
+					grade = AudioGrade.Consumer;
 				}
 
 				// 値が変わればコマンド送信
@@ -218,15 +218,15 @@ namespace FenveLia.QUADAVEL.Audio
 				{
 					// The "16" pattern is tested before "20" and "24", so each resolution radio's
 					// name must contain only its own number.
-					resolution = AudioResolution.AUDIO_RESOLUTION_16;
+					resolution = AudioResolution.Resolution16Bit;
 				}
 				else if (radio.Name.Contains("20"))
 				{
-					resolution = AudioResolution.AUDIO_RESOLUTION_20;
+					resolution = AudioResolution.Resolution20Bit;
 				}
 				else if (radio.Name.Contains("24"))
 				{
-					resolution = AudioResolution.AUDIO_RESOLUTION_24;
+					resolution = AudioResolution.Resolution24Bit;
 				}
 
 				// 値が変わればコマンド送信
@@ -269,26 +269,26 @@ namespace FenveLia.QUADAVEL.Audio
 		private void comboSilenceLevel_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// デフォルトは先頭項目のレベルとする.
-			SilenceLevel sl = SilenceLevel.DBFS_48DB;
+			SilenceLevel sl = SilenceLevel.Minus48dB;
 
 			// Index値と実際のレベルを変換しながら格納する.
 			switch ((sender as ComboBox).SelectedIndex)
 			{
 				// The index is mapped directly here: index 0 is -48 dBFS and index 4 is -72 dBFS.
 				case 0:
-					sl = SilenceLevel.DBFS_48DB;
+					sl = SilenceLevel.Minus48dB;
 					break;
 				case 1:
-					sl = SilenceLevel.DBFS_54DB;
+					sl = SilenceLevel.Minus54dB;
 					break;
 				case 2:
-					sl = SilenceLevel.DBFS_60DB;
+					sl = SilenceLevel.Minus60dB;
 					break;
 				case 3:
-					sl = SilenceLevel.DBFS_66DB;
+					sl = SilenceLevel.Minus66dB;
 					break;
 				case 4:
-					sl = SilenceLevel.DBFS_72DB;
+					sl = SilenceLevel.Minus72dB;
 					break;
 				default:
 					// Any other index, including -1 when nothing is selected, sends nothing.

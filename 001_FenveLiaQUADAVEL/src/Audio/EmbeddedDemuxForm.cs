@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
 using FenveLia.QUADAVEL.Properties;
 using FenveLia.QUADAVEL.Video;
@@ -108,9 +107,9 @@ namespace FenveLia.QUADAVEL.Audio{
                         // An AudioErrorCorrect value not listed here leaves the previous selection
                         // in place.
                         switch (Parameter.Generic.GetEmbeddedAudio(i).AudioErrorCorrect) {
-                            case AudioErrorCorrect.AES_ERR_COR_OFF: acbEs[i].SelectedIndex = 0; break;
-                            case AudioErrorCorrect.AES_ERR_COR_ON: acbEs[i].SelectedIndex = 1; break;
-                            case AudioErrorCorrect.AES_ERR_COR_SS: acbEs[i].SelectedIndex = 2; break;
+                            case AudioErrorCorrect.Disable: acbEs[i].SelectedIndex = 0; break;
+                            case AudioErrorCorrect.Normal: acbEs[i].SelectedIndex = 1; break;
+                            case AudioErrorCorrect.Sensitive: acbEs[i].SelectedIndex = 2; break;
                         }
                     }
 
@@ -157,9 +156,9 @@ namespace FenveLia.QUADAVEL.Audio{
                         break;
                     case "ES":
                         switch (cb.SelectedIndex) {
-                            case 0: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.AES_ERR_COR_OFF; break;
-                            case 1: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.AES_ERR_COR_ON; break;
-                            case 2: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.AES_ERR_COR_SS; break;
+                            case 0: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.Disable; break;
+                            case 1: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.Normal; break;
+                            case 2: Parameter.Generic.GetEmbeddedAudio(ch).AudioErrorCorrect = AudioErrorCorrect.Sensitive; break;
                         }
 
                         break;

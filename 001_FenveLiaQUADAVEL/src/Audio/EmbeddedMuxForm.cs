@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
 using FenveLia.QUADAVEL.Properties;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
 
 namespace FenveLia.QUADAVEL.Audio

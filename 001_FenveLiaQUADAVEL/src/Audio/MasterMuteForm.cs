@@ -114,9 +114,9 @@ namespace FenveLia.QUADAVEL.Audio
             {
                 switch (Parameter.Status.Slots[i].OptionType)
                 {
-                    case OptionType.FA10AES:
-                    case OptionType.FA10AES7:
-                    case OptionType.FA10AES_B:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         switch (i)
                         {
                             case 0:
@@ -152,7 +152,7 @@ namespace FenveLia.QUADAVEL.Audio
                         }
                         break;
 
-                    case OptionType.COMMON_AUDIO:
+                    case OptionType.FA10ANA_AUD:
                         switch (i)
                         {
                             case 0:
@@ -294,12 +294,12 @@ namespace FenveLia.QUADAVEL.Audio
             // change nothing, but the command is still sent.
             switch (Parameter.Status.Slots[slotNo].OptionType)
             {
-                case OptionType.FA10AES:
-                case OptionType.FA10AES7:
-                case OptionType.FA10AES_B:
+                case OptionType.FA10AES_BL:
+                case OptionType.FA10AES_UBL:
+                case OptionType.FA10AES_UBLC:
                     Parameter.Slots[slotNo].FA10AES.IsMute = wkCheckou.Checked;
                     break;
-                case OptionType.COMMON_AUDIO:
+                case OptionType.FA10ANA_AUD:
                     Parameter.Generic.IsAnalogAudioMute = wkCheckou.Checked;
                     break;
             }

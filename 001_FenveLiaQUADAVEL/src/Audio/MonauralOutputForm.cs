@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.Parameter;
 using FenveLia.QUADAVEL.Properties;
 using System;
 using System.Globalization;
@@ -134,7 +133,7 @@ namespace FenveLia.QUADAVEL.Audio
                 // but the command is still sent.
                 switch (Parameter.Status.Slots[num].OptionType) // option type
                 {
-                    case OptionType.FA10AnalogAudio:
+                    case OptionType.FA10ANA_AUD:
                         for (int ch = 0; ch < 2; ch++)
                         {
                             // Analog flags are kept in the generic parameters, not per slot, so
@@ -143,19 +142,19 @@ namespace FenveLia.QUADAVEL.Audio
                             Parameter.Generic.MonauralOutput[ch] = flg[ch];
                         }
                         break;
-                    case OptionType.FA10AudioLinear:
+                    case OptionType.FA10AES_BL:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             Parameter.Slots[num].FA10AES.IsMonaural[ch] = flg[ch];
                         }
                         break;
-                    case OptionType.FA10AudioMix:
+                    case OptionType.FA10AES_UBL:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             Parameter.Slots[num].FA10AES.IsMonaural[ch] = flg[ch];
                         }
                         break;
-                    case OptionType.FA10AudioSRC:
+                    case OptionType.FA10AES_UBLC:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             Parameter.Slots[num].FA10AES.IsMonaural[ch] = flg[ch];
@@ -184,14 +183,14 @@ namespace FenveLia.QUADAVEL.Audio
                 op.Option = sts.Slots[num].OptionType; // set option type
                 switch (op.Option)
                 {
-                    case OptionType.FA10AudioLinear:
-                    case OptionType.FA10AudioMix:
-                    case OptionType.FA10AudioSRC:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         // For example, num 2 gives 'C', so the name is "AES Op. C".
                         op.SlotName = string.Format(provider, "AES Op. {0}", (char)('A' + num));
                         op.Enabled = true;
                         break;
-                    case OptionType.FA10AnalogAudio:
+                    case OptionType.FA10ANA_AUD:
                         op.SlotName = "Analog";
                         op.Enabled = true;
                         break;
@@ -221,25 +220,25 @@ namespace FenveLia.QUADAVEL.Audio
                 bool[] flg = new bool[4];
                 switch (sts.Slots[num].OptionType)
                 {
-                    case OptionType.FA10AudioLinear:
+                    case OptionType.FA10AES_BL:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             flg[ch] = Parameter.Slots[num].FA10AES.IsMonaural[ch];
                         }
                         break;
-                    case OptionType.FA10AudioSRC:
+                    case OptionType.FA10AES_UBLC:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             flg[ch] = Parameter.Slots[num].FA10AES.IsMonaural[ch];
                         }
                         break;
-                    case OptionType.FA10AudioMix:
+                    case OptionType.FA10AES_UBL:
                         for (int ch = 0; ch < 4; ch++)
                         {
                             flg[ch] = Parameter.Slots[num].FA10AES.IsMonaural[ch];
                         }
                         break;
-                    case OptionType.FA10AnalogAudio:
+                    case OptionType.FA10ANA_AUD:
                         flg = new bool[2];
                         for (int ch = 0; ch < 2; ch++)
                         {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.Common;
 using FenveLia.QUADAVEL.ParameterWrapper;
 using FenveLia.QUADAVEL.UIControls;
 
@@ -240,9 +239,9 @@ namespace FenveLia.QUADAVEL.Audio
                 switch (Parameter.Status.Slots[i].OptionType)
                 {
                     // Both SDI option types share the FA10AES polarity parameter of their slot.
-                    case OptionType.FA10SDIi8o:
-                    case OptionType.FA10SDIe8o:
-                    case OptionType.FA10AES:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_BL:
                         switch (i)
                         {
                             case 0:
@@ -284,7 +283,7 @@ namespace FenveLia.QUADAVEL.Audio
                         }
                         break;
 
-                    case OptionType.FA10ANA:
+                    case OptionType.FA10ANA_AUD:
                         switch (i)
                         {
                             case 0:
@@ -451,9 +450,9 @@ namespace FenveLia.QUADAVEL.Audio
             // オプションパラメータの設定
             switch (Parameter.Status.Slots[slot].OptionType)
             {
-                case OptionType.FA10SDIi8o:
-                case OptionType.FA10SDIe8o:
-                case OptionType.FA10AES:
+                case OptionType.FA10AES_UBL:
+                case OptionType.FA10AES_UBLC:
+                case OptionType.FA10AES_BL:
                     if (cb.Checked == false)
                     {
                         Parameter.Slots[slot].FA10AES.Polarity[ch] = Polarity.Norm;
@@ -466,7 +465,7 @@ namespace FenveLia.QUADAVEL.Audio
 
                 // Analog writes go to the shared analog parameter, not to the slot, so they affect
                 // every analog slot.
-                case OptionType.FA10ANA:
+                case OptionType.FA10ANA_AUD:
                     if (cb.Checked == false)
                     {
                         Parameter.Generic.AnalogAudioPolarity[ch] = Polarity.Norm;

@@ -83,9 +83,9 @@ namespace FenveLia.QUADAVEL.Audio
             for (int iOpt = 0; iOpt < 4; iOpt++)
             {
                 // Only these three option types count as AES slots with editable SRC settings.
-                if (Parameter.Status.Slots[iOpt].OptionType == OptionType.FA10AES_96K ||
-                    Parameter.Status.Slots[iOpt].OptionType == OptionType.FA10AES_96K_LONG ||
-                    Parameter.Status.Slots[iOpt].OptionType == OptionType.OPT_96K)
+                if (Parameter.Status.Slots[iOpt].OptionType == OptionType.FA10AES_BL ||
+                    Parameter.Status.Slots[iOpt].OptionType == OptionType.FA10AES_UBL ||
+                    Parameter.Status.Slots[iOpt].OptionType == OptionType.FA10AES_UBLC)
                 {
                     switch (iOpt)
                     {
