@@ -46,7 +46,7 @@ namespace FenveLia.QUADAVEL
 			RemoteControler = this.controler;
 			this.controler.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
 			this.controler.AllParameterRecived += (s, e) => this.BeginInvoke(new Action<short[]>(this.ParameterLoaded), e.Parameters.ToArray());
-			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new[] { e.Param });
+			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new object[] { new[] { e.Param } });
 			this.controler.MultipleParameterRecived += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), e.Values);
 			this.controler.ConnectionLost += (s, e) => this.BeginInvoke(new Action(this.ConnectionLost));
 
