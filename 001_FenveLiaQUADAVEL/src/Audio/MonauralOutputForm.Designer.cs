@@ -145,7 +145,6 @@ namespace FenveLia.QUADAVEL.Audio
             // 
             grpEmbedded.AutoSize = true;
             grpEmbedded.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            tblLayout.SetColumnSpan(grpEmbedded, 2);
             grpEmbedded.Controls.Add(this.tblEmbedded);
             grpEmbedded.ForeColor = global::FenveLia.QUADAVEL.Properties.Settings.Default.ButtonForeColor;
             grpEmbedded.Location = new System.Drawing.Point(3, 33);
