@@ -87,7 +87,7 @@ namespace FenveLia.QUADAVEL.Audio
 				}
 			}
 			
-			// DigitalAudioSlot の場合、アナログ音声無音格納レベルの設定を許可する.
+			// FA10ANA_AUD の場合、アナログ音声無音格納レベルの設定を許可する.
 			if (ControlFormBase.Parameter.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD)
 			{
 				// アナログ音声無音格納レベルの設定を許可する.

@@ -238,7 +238,7 @@ namespace FenveLia.QUADAVEL.Audio
                 // are live, and which parameter is read.
                 switch (Parameter.Status.Slots[i].OptionType)
                 {
-                    // Both SDI option types share the FA10AES polarity parameter of their slot.
+                    // The three AES option types share the FA10AES polarity parameter of their slot.
                     case OptionType.FA10AES_UBL:
                     case OptionType.FA10AES_UBLC:
                     case OptionType.FA10AES_BL:
