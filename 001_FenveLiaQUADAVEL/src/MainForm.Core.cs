@@ -58,6 +58,16 @@ namespace FenveLia.QUADAVEL
 		/// </summary>
 		private void CreateSubWindows()
 		{
+			this.AttachSubWindow(this.btnAudioSystem, new Audio.AudioSystemForm());
+			this.AttachSubWindow(this.btnEmbeddedInput, new Audio.EmbeddedDemuxForm());
+			this.AttachSubWindow(this.btnAESInput, new Audio.AesInputForm());
+			this.AttachSubWindow(this.btnAnalogInput, new Audio.AnalogInputForm());
+			this.AttachSubWindow(this.btnSamplingRateConverter, new Audio.SrcForm());
+			this.AttachSubWindow(this.btnPolarity, new Audio.PolarityForm());
+			this.AttachSubWindow(this.btnMasterMute, new Audio.MasterMuteForm());
+			this.AttachSubWindow(this.btnMonaural, new Audio.MonauralOutputForm());
+			this.AttachSubWindow(this.btnAudioGain, new Audio.AudioGainForm());
+			this.AttachSubWindow(this.btnEmbeddedOutput, new Audio.EmbeddedMuxForm());
 		}
 
 		private void AttachSubWindow(Button button, ControlFormBase form)
@@ -115,6 +125,7 @@ namespace FenveLia.QUADAVEL
 			}
 			this.lblStatus.Text = string.Format("Connected: {0} ( {1} : {2} )", Parameter.System.UnitName, this.controler.RemoteIpAddress, this.controler.RemotePort);
 			this.RefreshValue();
+			this.tabGpio.Visible = true;
 		}
 
 		private void ParameterReported(IList<SendRcvParameter> values)

@@ -60,6 +60,9 @@ namespace FenveLia.QUADAVEL
 			this.flowVideo = new System.Windows.Forms.FlowLayoutPanel();
 			this.grpAudio = new System.Windows.Forms.GroupBox();
 			this.flowAudio = new System.Windows.Forms.FlowLayoutPanel();
+			this.tabGpio = new System.Windows.Forms.TabControl();
+			this.tabGpioNormal = new System.Windows.Forms.TabPage();
+			this.gpioNormalPanel = new FenveLia.QUADAVEL.UIControls.GpioNormalPanel();
 			this.btnFSInput = new System.Windows.Forms.Button();
 			this.btnFSOutput = new System.Windows.Forms.Button();
 			this.btnLossMode = new System.Windows.Forms.Button();
@@ -721,6 +724,26 @@ namespace FenveLia.QUADAVEL
 			this.grpAudio.TabStop = false;
 			this.grpAudio.Text = "Audio";
 			// 
+			// tabGpio: shown once the unit's parameters are loaded
+			// 
+			this.tabGpio.Controls.Add(this.tabGpioNormal);
+			this.tabGpio.Location = new System.Drawing.Point(12, 675);
+			this.tabGpio.Name = "tabGpio";
+			this.tabGpio.Size = new System.Drawing.Size(1256, 490);
+			this.tabGpio.TabIndex = 7;
+			this.tabGpio.Visible = false;
+			// 
+			// tabGpioNormal
+			// 
+			this.tabGpioNormal.Controls.Add(this.gpioNormalPanel);
+			this.tabGpioNormal.Name = "tabGpioNormal";
+			this.tabGpioNormal.Text = "GPIO";
+			// 
+			// gpioNormalPanel
+			// 
+			this.gpioNormalPanel.Location = new System.Drawing.Point(3, 3);
+			this.gpioNormalPanel.Name = "gpioNormalPanel";
+			// 
 			// eventControl
 			// 
 			this.eventControl.Location = new System.Drawing.Point(8, 16);
@@ -734,7 +757,7 @@ namespace FenveLia.QUADAVEL
 			this.grpEvent.Location = new System.Drawing.Point(790, 30);
 			this.grpEvent.Name = "grpEvent";
 			this.grpEvent.Size = new System.Drawing.Size(555, 245);
-			this.grpEvent.TabIndex = 7;
+			this.grpEvent.TabIndex = 8;
 			this.grpEvent.TabStop = false;
 			this.grpEvent.Text = "Event Memory";
 			// 
@@ -750,7 +773,7 @@ namespace FenveLia.QUADAVEL
 			this.grpEventData.Location = new System.Drawing.Point(790, 285);
 			this.grpEventData.Name = "grpEventData";
 			this.grpEventData.Size = new System.Drawing.Size(555, 130);
-			this.grpEventData.TabIndex = 8;
+			this.grpEventData.TabIndex = 9;
 			this.grpEventData.TabStop = false;
 			this.grpEventData.Text = "Event Data Backup";
 			// 
@@ -758,8 +781,8 @@ namespace FenveLia.QUADAVEL
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(1357, 680);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.grpEvent, this.grpEventData, this.menuStrip });
+			this.ClientSize = new System.Drawing.Size(1357, 1175);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.tabGpio, this.grpEvent, this.grpEventData, this.menuStrip });
 			this.MainMenuStrip = this.menuStrip;
 			this.Name = "MainForm";
 			this.Text = "QUADAVEL Remote Control";
@@ -859,6 +882,9 @@ namespace FenveLia.QUADAVEL
 		private System.Windows.Forms.Button btnEmbeddedOutput;
 		private System.Windows.Forms.Button btnAudioInputStatus;
 		private System.Windows.Forms.Button btnAudioOutputStatus;
+		private System.Windows.Forms.TabControl tabGpio;
+		private System.Windows.Forms.TabPage tabGpioNormal;
+		private FenveLia.QUADAVEL.UIControls.GpioNormalPanel gpioNormalPanel;
 		private System.Windows.Forms.GroupBox grpEvent;
 		private FenveLia.QUADAVEL.EventControl eventControl;
 		private System.Windows.Forms.GroupBox grpEventData;

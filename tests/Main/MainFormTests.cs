@@ -30,7 +30,7 @@ namespace FenveLia.QUADAVEL.Tests
                     unit.StartHttp(80);
                     break;
                 }
-                catch (System.Net.Sockets.SocketException) when (i < 600)
+                catch (System.Net.Sockets.SocketException) when (i < 3000)
                 {
                     System.Threading.Thread.Sleep(100);
                 }
