@@ -10,6 +10,205 @@ namespace FenveLia.QUADAVEL.Video
     /// </summary>
     public partial class CorrectionAndClip : ControlFormBase
     {
+        private enum TargetColor
+        {
+            WhiteGroup,
+            WhiteRed,
+            WhiteGreen,
+            WhiteBlue,
+            BlackGroup,
+            BlackRed,
+            BlackGreen,
+            BlackBlue,
+            GammaGroup,
+            GammaRange,
+            GammaRed,
+            GammaGreen,
+            GammaBlue,
+            GammaSepia,
+            SepiaLevel,
+            SepiaColor,
+            YbrWhite,
+            YbrBlack,
+            YbrChroma,
+            RgbWhite,
+            RgbBlack,
+            WhiteKneePoint,
+            BlackKneePoint
+        }
+        
+        /// <summary>
+        /// Integer value of GammaFunction.User1, read once, for use as an offset into
+        /// gamma-related values.
+        /// </summary>
+        private static readonly int UserGammaOffset = Convert.ToInt32(GammaFunction.User1);
+
+
+        /// <summary>
+        /// Any radio button change re-reads the values, so the shown controls follow the newly
+        /// selected target.
+        /// </summary>
+        private void RadioButtonCheckedChanged(object sender, EventArgs e)
+        {
+            RefreshValue();
+        }
+
+        /// <summary>
+        /// Wraps the enum's string form in a NotifyValue so it can be passed where a parameter
+        /// value is expected.
+        /// </summary>
+        private static NotifyValue<string> Param(GammaFunction e)
+        {
+            return new NotifyValue<string>(e.EnumToString());
+        }
+
+        private static NotifyValue<string> Param(ColorSpace e)
+        {
+            return new NotifyValue<string>(e.EnumToString());
+        }
+
+        /// <summary>ガンマカーブ選択のインデックス (Black, Center, White) と GammaCurve の値の対応 (どちら向きも同じ)</summary>
+        private static readonly int[] GammaCurveIndex = { 1, 0, 2 };
+
+        /// <summary>通常用とセピア用のスプリット</summary>
+        private BypassSplit[] bypSplit;
+
+        /// <summary>タイマー起動中に値が変更された</summary>
+        private bool valueChanged;
+
+        public CorrectionAndClip()
+        {
+            InitializeComponent();
+            fsLink.Parameter = Parameter;
+            bypSplit = new[] { this.bypassSplitN, this.bypassSplitS };
+            foreach (GammaFunction curve in Enum.GetValues(typeof(GammaFunction)))
+            {
+                this.cmbInputGammaCurve.Items.Add(Param(curve));
+                this.cmbOutputGammaCurve.Items.Add(Param(curve));
+            }
+            foreach (ColorSpace space in Enum.GetValues(typeof(ColorSpace)))
+            {
+                this.cmbInputGamut.Items.Add(Param(space));
+                this.cmbOutputGamut.Items.Add(Param(space));
+            }
+        }
+
+        public VideoProcessParameter VideoProcess
+        {
+            get { return Parameter.Channels[fsTarget.SelectedChannel].VideoProcess; }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (this.Visible)
+            {
+                chkLock.Checked = GetLockState("CCAndClip");
+            }
+        }
+
+        public override void RefreshValue()
+        {
+            VideoProcessParameter vp = this.VideoProcess;
+            bool locked = this.chkLock.Checked;
+            bool effective = !vp.ProcessBypass && !locked;
+            // 色空間、ニー、ガンマレンジは 2.00 以降
+            bool hdr = SupportFunction.HighDynamicRange <= Parameter.System.SoftVersion;
+
+            fsLink.Enabled = !locked;
+            foreach (BypassSplit bs in bypSplit)
+            {
+                bs.Enabled = !locked;
+                bs.ProsessBypass = vp.ProcessBypass;
+                bs.SplitMode = vp.SplitMode;
+            }
+
+            UpdateDropDownListValue(this.cmsCorrectMode, (int)vp.CorrectionMode);
+            this.vcWhiteLevelRed.Value = vp.WhiteLevelRed;
+            this.vcWhiteLevelGreen.Value = vp.WhiteLevelGreen;
+            this.vcWhiteLevelBlue.Value = vp.WhiteLevelBlue;
+            this.vcBlackLevelRed.Value = vp.BlackLevelRed;
+            this.vcBlackLevelGreen.Value = vp.BlackLevelGreen;
+            this.vcBlackLevelBlue.Value = vp.BlackLevelBlue;
+            this.vcGammaLevelRed.Value = vp.GammaLevelRed;
+            this.vcGammaLevelGreen.Value = vp.GammaLevelGreen;
+            this.vcGammaLevelBlue.Value = vp.GammaLevelBlue;
+            this.vcGammaLevelSepia.Value = vp.GammaLevelGreen;
+            this.vcSepiaLevel.Value = vp.SepiaLevel;
+            this.vcSepiaColor.Value = vp.SepiaColor;
+            this.vcGammaRangeN.Value = vp.GammaRange;
+            this.vcGammaRangeS.Value = vp.GammaRange;
+            this.gcsGammaCurveN.SelectedIndex = GammaCurveIndex[(int)vp.GammaCurve];
+
+            UpdateDropDownListValue(this.cmbInputGammaCurve, (int)vp.InputDegamma);
+            UpdateDropDownListValue(this.cmbInputGamut, (int)vp.InputColorSpace);
+            UpdateDropDownListValue(this.cmbOutputGammaCurve, (int)vp.OutputGamma);
+            UpdateDropDownListValue(this.cmbOutputGamut, (int)vp.OutputColorSpace);
+            this.vcPqNoamlizeLevel.Value = vp.PqNormalizeLevel;
+            this.nudDynamicRangeControl.Value = vp.DynamicRangeControl / 10m;
+            CalclurationDynamicRange();
+
+            this.rbClipOff.Checked = vp.ClipMode == ClipMode.Off;
+            this.rbYbrClip.Checked = vp.ClipMode == ClipMode.YbrClip;
+            this.rbRgbClip.Checked = vp.ClipMode == ClipMode.RgbClip;
+            this.tblYbrClip.Visible = this.rbYbrClip.Checked;
+            this.tblRgbClip.Visible = this.rbRgbClip.Checked;
+            this.vcYWhite.Value = vp.YbrWhiteClip;
+            this.vcYBlack.Value = vp.YbrBlackClip;
+            this.vcChroma.Value = vp.YbrChromaClip;
+            this.vcRgbWhiteClip.Value = vp.RgbWhiteClip;
+            this.vcRgbBlackClip.Value = vp.RgbBlackClip;
+            this.vcHighKneePoint.Value = vp.HighKneePoint;
+            this.vcLowKneePoint.Value = vp.LowKneePoint;
+            UpdateDropDownListValue(this.cmbHighKneeSlope, vp.HighKneeSlope);
+            UpdateDropDownListValue(this.cmbLowKneeSlope, vp.LowKneeSlope);
+
+            this.tblCorrectMode.Enabled = effective;
+            this.tblNormalValues.Enabled = effective;
+            this.tblSepiaValues.Enabled = effective;
+            this.vcGammaRangeN.Enabled = hdr;
+            this.vcGammaRangeS.Enabled = hdr;
+            this.tblColorSpace.Enabled = effective && hdr;
+            this.tblClipMode.Enabled = effective;
+            this.tblYbrClip.Enabled = effective;
+            this.tblRgbClip.Enabled = effective;
+            this.tblKnee.Enabled = hdr;
+
+            lblUnitInfo.Text = string.Format("{0} ( {1} : {2} )",
+                Parameter.System.UnitName, RemoteControler.RemoteIpAddress, RemoteControler.RemotePort);
+            lblSelectInfo.Text = string.Format("{1} ( FS {0} )",
+                fsTarget.SelectedChannel + 1, Parameter.System.FSNames[fsTarget.SelectedChannel]);
+        }
+
+        /// <summary>
+        /// コントロール名 (vcWhiteLevelRed など) から補正対象を決める。まとめて調整中は赤緑青のグループ、
+        /// セピアモードのガンマはセピアガンマ、ユニティはそのコントロールだけ。
+        /// </summary>
+        private TargetColor GetTargetColor(string name, CorrectionMode mode, bool isByUnity)
+        {
+            switch (name)
+            {
+                case "vcSepiaLevel":    return TargetColor.SepiaLevel;
+                case "vcSepiaColor":    return TargetColor.SepiaColor;
+                case "vcYWhite":        return TargetColor.YbrWhite;
+                case "vcYBlack":        return TargetColor.YbrBlack;
+                case "vcChroma":        return TargetColor.YbrChroma;
+                case "vcRgbWhiteClip":  return TargetColor.RgbWhite;
+                case "vcRgbBlackClip":  return TargetColor.RgbBlack;
+                case "vcHighKneePoint": return TargetColor.WhiteKneePoint;
+                case "vcLowKneePoint":  return TargetColor.BlackKneePoint;
+                case "vcGammaRangeN":
+                case "vcGammaRangeS":   return TargetColor.GammaRange;
+            }
+            // "vcWhiteLevelRed" -> "WhiteRed", "vcGammaLevelSepia" -> "GammaSepia"
+            string target = name.Substring(2).Replace("Level", string.Empty);
+            if (this.gasGroupAdjust.Checked && !isByUnity && mode != CorrectionMode.Sepia)
+            {
+                target = target.Substring(0, 5) + "Group";
+            }
+            return (TargetColor)Enum.Parse(typeof(TargetColor), target);
+        }
+
         #region メソッド
 
         // バリュー書き換え
@@ -406,12 +605,12 @@ namespace FenveLia.QUADAVEL.Video
 
             switch (this.cmsCorrectMode.SelectedIndex)
             {
-            case 0: cmMode = CorrectionMode.Normal;
+            case 0: cmMode = CorrectionMode.Balanced;
                 // tblNormalModeを表示
                 this.tblNormalMode.Visible = true;
                 this.tblSepiaMode.Visible = false;
                 break;
-            case 1: cmMode = CorrectionMode.NormalAdjust;
+            case 1: cmMode = CorrectionMode.Differential;
                 // tblNormalModeを表示
                 this.tblNormalMode.Visible = true;
                 this.tblSepiaMode.Visible = false;
@@ -450,9 +649,9 @@ namespace FenveLia.QUADAVEL.Video
                 // 選択インデックスによってガンマカーブの種類を決定
                 switch (nSelectedIndex)
                 {
-                case 0:     gcCurve = GammaCurve.Dcv;   break;
-                case 1:     gcCurve = GammaCurve.Cfs;   break;
-                case 2:     gcCurve = GammaCurve.Sepia; break;
+                case 0:     gcCurve = GammaCurve.Black;   break;
+                case 1:     gcCurve = GammaCurve.Center;   break;
+                case 2:     gcCurve = GammaCurve.White; break;
                 default:    return;
                 }
 
@@ -541,11 +740,11 @@ namespace FenveLia.QUADAVEL.Video
                 }
                 else if (object.ReferenceEquals(radio, this.rbYbrClip))
                 {
-                    mode = ClipMode.Ybr;
+                    mode = ClipMode.YbrClip;
                 }
                 else if (object.ReferenceEquals(radio, this.rbRgbClip))
                 {
-                    mode = ClipMode.Rgb;
+                    mode = ClipMode.RgbClip;
                 }
 
                 // クリップモードが変更されていたらコマンド発行
@@ -663,22 +862,22 @@ namespace FenveLia.QUADAVEL.Video
             // コンボボックスのカーブによって最大値を変更
             switch (curve)
             {
-                case GammaFunction.DCV:
-                case GammaFunction.FSG:
-                case GammaFunction.SONY:
+                case GammaFunction.Bypass:
+                case GammaFunction.Rec709:
+                case GammaFunction.Rec1886:
                     retValue = 10;
                     break;
-                case GammaFunction.CINE:
+                case GammaFunction.Hlg:
                     retValue = 399.375m;
                     break;
-                case GammaFunction.ARIB_RIO_STD:
-                    retValue = pqMax;  // ARIB RIO STD
+                case GammaFunction.S2084:
+                    retValue = pqMax;  // SMPTE ST 2084
                     break;
-                case GammaFunction.USER0:
-                case GammaFunction.USER1:
-                case GammaFunction.USER2:
-                case GammaFunction.USER3:
-                case GammaFunction.USER4:
+                case GammaFunction.User1:
+                case GammaFunction.User2:
+                case GammaFunction.User3:
+                case GammaFunction.User4:
+                case GammaFunction.User5:
                     // ユーザーガンマが未設定の場合
                     if (string.IsNullOrWhiteSpace(Parameter.Status.GammaNames[index - UserGammaOffset]))
                     {
@@ -694,8 +893,8 @@ namespace FenveLia.QUADAVEL.Video
                     break;
             }
 
-            // The switch works in tenths: the default and the DCV, FSG and SONY cases give 10,
-            // which returns 1.0. CINE gives 399.375, which returns 39.9375. ARIB_RIO_STD returns
+            // The switch works in tenths: the default and the Bypass, Rec709 and Rec1886 cases give 10,
+            // which returns 1.0. Hlg gives 399.375, which returns 39.9375. S2084 returns
             // the PQ normalize level divided by 10.
             return retValue / 10;
         }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using FenveLia.QUADAVEL.Misc;
 using System.Collections.Specialized;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.QUADAVEL.Video
 {
@@ -54,7 +53,154 @@ namespace FenveLia.QUADAVEL.Video
 			GammaRange,
 		}
 
+		/// <summary>ガンマカーブ選択のインデックス (Black, Center, White) と GammaCurve の値の対応 (どちら向きも同じ)</summary>
+		private static readonly int[] GammaCurveIndex = { 1, 0, 2 };
+
+		/// <summary>通常用とセピア用のスプリット</summary>
+		private BypassSplit[] bypSplit;
+
+		/// <summary>タイマー起動中に値が変更された</summary>
+		private bool valueChanged;
+
 		#endregion -- 定義と内部変数 --
+
+		#region -- コンストラクタ --
+
+		public CorrectionAndClipV2()
+		{
+			InitializeComponent();
+			fsLink.Parameter = Parameter;
+			bypSplit = new[] { this.bypassSplitN, this.bypassSplitS };
+			foreach (ComboBox combo in new[] { cmbInputGammaCurve, cmbOutputGammaCurve })
+			{
+				combo.Items.AddRange(Enum.GetValues(typeof(GammaFunctionV2)).Cast<GammaFunctionV2>().Select(v => v.EnumToString()).ToArray());
+			}
+			foreach (ComboBox combo in new[] { cmbInputGamut, cmbOutputGamut })
+			{
+				combo.Items.AddRange(Enum.GetValues(typeof(ColorSpace)).Cast<ColorSpace>().Select(v => v.EnumToString()).ToArray());
+			}
+			foreach (ComboBox combo in new[] { cmbInputPeak, cmbOutputPeak })
+			{
+				combo.Items.AddRange(Enum.GetValues(typeof(LuminancePeak)).Cast<LuminancePeak>().Select(v => v.EnumToString()).ToArray());
+			}
+		}
+
+		/// <summary>選択中のチャンネルのビデオ処理パラメータ</summary>
+		public VideoProcessParameter VideoProcess
+		{
+			get { return Parameter.Channels[fsTarget.SelectedChannel].VideoProcess; }
+		}
+
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			if (this.Visible)
+			{
+				chkLock.Checked = GetLockState("CCAndClip");
+			}
+		}
+
+		public override void RefreshValue()
+		{
+			VideoProcessParameter vp = VideoProcess;
+			bool locked = chkLock.Checked;
+			bool effective = !vp.ProcessBypass && !locked;
+			// 入力ホワイトクリップの範囲は 2.13 から 5..1000
+			bool newWhiteClip = SupportFunction.ChangeWhiteClip <= Parameter.System.SoftVersion;
+
+			fsLink.Enabled = !locked;
+			foreach (BypassSplit bs in bypSplit)
+			{
+				bs.Enabled = !locked;
+				bs.ProsessBypass = vp.ProcessBypass;
+				bs.SplitMode = vp.SplitMode;
+			}
+
+			UpdateDropDownListValue(cmsCorrectMode, (int)vp.CorrectionMode);
+			vcWhiteLevelRed.Value = vp.WhiteLevelRed;
+			vcWhiteLevelGreen.Value = vp.WhiteLevelGreen;
+			vcWhiteLevelBlue.Value = vp.WhiteLevelBlue;
+			vcBlackLevelRed.Value = vp.BlackLevelRed;
+			vcBlackLevelGreen.Value = vp.BlackLevelGreen;
+			vcBlackLevelBlue.Value = vp.BlackLevelBlue;
+			vcGammaLevelRed.Value = vp.GammaLevelRed;
+			vcGammaLevelGreen.Value = vp.GammaLevelGreen;
+			vcGammaLevelBlue.Value = vp.GammaLevelBlue;
+			vcGammaLevelSepia.Value = vp.GammaLevelGreen;
+			vcSepiaLevel.Value = vp.SepiaLevel;
+			vcSepiaColor.Value = vp.SepiaColor;
+			vcGammaRangeN.Value = vp.GammaRange;
+			vcGammaRangeS.Value = vp.GammaRange;
+			gcsGammaCurveN.SelectedIndex = GammaCurveIndex[(int)vp.GammaCurve];
+
+			videoControl1.MinimumValue = newWhiteClip ? 5 : 500;
+			videoControl1.MaximumValue = newWhiteClip ? 1000 : 1500;
+			videoControl1.Value = vp.InputWhiteClip;
+			videoControl2.Value = vp.InputBlackClip;
+			UpdateDropDownListValue(cmbInputGammaCurve, (int)vp.InputGammaCurveV2);
+			UpdateDropDownListValue(cmbInputGamut, (int)vp.InputColorSpace);
+			UpdateDropDownListValue(cmbInputPeak, (int)vp.InputLuminancePeak);
+			valInputVariablePeak.Value = vp.InputLuminanceVariablePeak;
+			UpdateDropDownListValue(cmbOutputGammaCurve, (int)vp.OutputGammaCurveV2);
+			UpdateDropDownListValue(cmbOutputGamut, (int)vp.OutputColorSpace);
+			UpdateDropDownListValue(cmbOutputPeak, (int)vp.OutputLuminancePeak);
+			valOutputVariablePeak.Value = vp.OutputLuminanceVariablePeak;
+			nudDynamicRangeControl.Value = vp.DynamicRangeControl;
+			CalclurationDynamicRange();
+
+			rbClipOff.Checked = vp.ClipMode == ClipMode.Off;
+			rbYbrClip.Checked = vp.ClipMode == ClipMode.YbrClip;
+			rbRgbClip.Checked = vp.ClipMode == ClipMode.RgbClip;
+			vcYWhite.Value = vp.YbrWhiteClip;
+			vcYBlack.Value = vp.YbrBlackClip;
+			vcChroma.Value = vp.YbrChromaClip;
+			vcRgbWhiteClip.Value = vp.RgbWhiteClip;
+			vcRgbBlackClip.Value = vp.RgbBlackClip;
+			vcHighKneePoint.Value = vp.HighKneePoint;
+			vcLowKneePoint.Value = vp.LowKneePoint;
+
+			tblCorrectMode.Enabled = effective;
+			tblNormalValues.Enabled = effective;
+			tblSepiaValues.Enabled = effective;
+			tblColorSpace.Enabled = effective;
+			tblClip.Enabled = effective;
+
+			lblUnitInfo.Text = string.Format("{0} ( {1} : {2} )",
+				Parameter.System.UnitName, RemoteControler.RemoteIpAddress, RemoteControler.RemotePort);
+			lblSelectInfo.Text = string.Format("{1} ( FS {0} )",
+				fsTarget.SelectedChannel + 1, Parameter.System.FSNames[fsTarget.SelectedChannel]);
+		}
+
+		/// <summary>コントロール名 (vcWhiteLevelRed など) から補正対象の色を決めます。</summary>
+		/// <remarks>
+		/// まとめて調整中は赤緑青のグループ、セピアモードのガンマはセピアガンマ、ユニティはそのコントロールだけが対象です。
+		/// </remarks>
+		private TargetColor GetTargetColor(string name, CorrectionMode mode, bool isByUnity)
+		{
+			switch (name)
+			{
+				case "vcSepiaLevel": return TargetColor.SepiaLevel;
+				case "vcSepiaColor": return TargetColor.SepiaColor;
+				case "vcYWhite": return TargetColor.YbrWhite;
+				case "vcYBlack": return TargetColor.YbrBlack;
+				case "vcChroma": return TargetColor.YbrChroma;
+				case "vcRgbWhiteClip": return TargetColor.RgbWhite;
+				case "vcRgbBlackClip": return TargetColor.RgbBlack;
+				case "vcHighKneePoint": return TargetColor.WhiteKneePoint;
+				case "vcLowKneePoint": return TargetColor.BlackKneePoint;
+				case "vcGammaRangeN":
+				case "vcGammaRangeS": return TargetColor.GammaRange;
+			}
+			// "vcWhiteLevelRed" -> "WhiteRed", "vcGammaLevelSepia" -> "GammaSepia"
+			string target = name.Substring(2).Replace("Level", string.Empty);
+			if (gasGroupAdjust.Checked && !isByUnity && mode != CorrectionMode.Sepia)
+			{
+				target = target.Substring(0, 5) + "Group";
+			}
+			return (TargetColor)Enum.Parse(typeof(TargetColor), target);
+		}
+
+		#endregion -- コンストラクタ --
 
 		#region -- イベントハンドラ --
 
@@ -272,7 +418,7 @@ namespace FenveLia.QUADAVEL.Video
 			}
 			// Enabling the manual peak controls is refreshed even when the value did not change,
 			// so the UI follows the combo box after a reload.
-			if (newValue == LuminancePeak.ManualInput)
+			if (newValue == LuminancePeak.Variable)
 			{
 				this.lblInputVariablePeak.Enabled = true;
 				this.valInputVariablePeak.Enabled = true;
@@ -295,7 +441,7 @@ namespace FenveLia.QUADAVEL.Video
 				VideoProcess.OutputLuminancePeak = newValue;
 				SendCommand();
 			}
-			if (newValue == LuminancePeak.ManualInput)
+			if (newValue == LuminancePeak.Variable)
 			{
 				this.lblOutputVariablePeak.Enabled = true;
 				this.valOutputVariablePeak.Enabled = true;
@@ -391,7 +537,7 @@ namespace FenveLia.QUADAVEL.Video
 		/// <param name="e">イベントデータ</param>
 		private void DynamicRangeControlLeave(object sender, EventArgs e)
 		{
-			nudDynamicRangeControl.LeavedVerifyUpDown();			
+			Utility.LeavedVerifyUpDown(nudDynamicRangeControl);			
 		}
 
 		/// <summary>値が変化したときに呼び出されます。</summary>
@@ -467,12 +613,12 @@ namespace FenveLia.QUADAVEL.Video
 			switch (cmsCorrectMode.SelectedIndex)
 			{
 				case 0:
-					newMode = CorrectionMode.Normal;
+					newMode = CorrectionMode.Balanced;
 					this.tblNormalMode.Visible = true;
 					this.tblSepiaMode.Visible = false;
 					break;
 				case 1:
-					newMode = CorrectionMode.Normal2;
+					newMode = CorrectionMode.Differential;
 					this.tblNormalMode.Visible = true;
 					this.tblSepiaMode.Visible = false;
 					break;
@@ -505,9 +651,9 @@ namespace FenveLia.QUADAVEL.Video
 				int newIndex = select.SelectedIndex;
 				switch (newIndex)
 				{
-					case 0: newCurve = GammaCurve.Weak; break;
-					case 1: newCurve = GammaCurve.Normal; break;
-					case 2: newCurve = GammaCurve.Strong; break;
+					case 0: newCurve = GammaCurve.Black; break;
+					case 1: newCurve = GammaCurve.Center; break;
+					case 2: newCurve = GammaCurve.White; break;
 					default: return;
 				}
 				// Both curve selectors are kept on the same index. Setting them may fire this
@@ -583,12 +729,12 @@ namespace FenveLia.QUADAVEL.Video
 				}
 				else if (rbSender == this.rbYbrClip)
 				{
-					newMode = ClipMode.Ybr;
+					newMode = ClipMode.YbrClip;
 					this.tblExplanationImage.Visible = false;
 				}
 				else if (rbSender == this.rbRgbClip)
 				{
-					newMode = ClipMode.Rgb;
+					newMode = ClipMode.RgbClip;
 					this.tblExplanationImage.Visible = true;
 				}
 				if (VideoProcess.ClipMode != newMode)
@@ -695,18 +841,18 @@ namespace FenveLia.QUADAVEL.Video
 			int result = 100;
 			switch (peak)
 			{
-				case LuminancePeak.Peak_100: result = 100; break;
-				case LuminancePeak.Peak_200: result = 200; break;
-				case LuminancePeak.Peak_300: result = 300; break;
-				case LuminancePeak.Peak_400: result = 400; break;
-				case LuminancePeak.Peak_500: result = 500; break;
-				case LuminancePeak.Peak_800: result = 800; break;
-				case LuminancePeak.Peak_1000: result = 1000;  break;
-				case LuminancePeak.Peak_2000: result = 2000; break;
-				case LuminancePeak.Peak_4000: result = 4000; break;
-				case LuminancePeak.Peak_10000: result = 10000; break;
-				case LuminancePeak.Gamma: result = GetGammaStandardRange(gamma, maxValues); break;
-				case LuminancePeak.ManualInput: result = variable; break;
+				case LuminancePeak.Peak100: result = 100; break;
+				case LuminancePeak.Peak200: result = 200; break;
+				case LuminancePeak.Peak300: result = 300; break;
+				case LuminancePeak.Peak400: result = 400; break;
+				case LuminancePeak.Peak500: result = 500; break;
+				case LuminancePeak.Peak800: result = 800; break;
+				case LuminancePeak.Peak1K: result = 1000;  break;
+				case LuminancePeak.Peak2K: result = 2000; break;
+				case LuminancePeak.Peak4K: result = 4000; break;
+				case LuminancePeak.Peak10K: result = 10000; break;
+				case LuminancePeak.Maximum: result = GetGammaStandardRange(gamma, maxValues); break;
+				case LuminancePeak.Variable: result = variable; break;
 			}
 			// Every peak selection, including manual input and the gamma table lookup, is clamped
 			// to 50..10000. A manual value of 20 therefore shows as 50.
