@@ -58,6 +58,10 @@ namespace FenveLia.QUADAVEL
 		/// </summary>
 		private void CreateSubWindows()
 		{
+			// Color Corrector & Video Clip: both versions; a load gives the button the one the unit's firmware calls for.
+			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClip());
+			this.btnCCAndClip.Click -= new EventHandler(this.OpenSubWindowClick);
+			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClipV2());
 		}
 
 		private void AttachSubWindow(Button button, ControlFormBase form)
@@ -109,6 +113,8 @@ namespace FenveLia.QUADAVEL
 		private void ParameterLoaded(short[] words)
 		{
 			Parameter = new ParameterWrapper.ParameterWrapper(words);
+			this.btnCCAndClip.Tag = Parameter.System.SoftVersion < SupportFunction.HighDynamicRangeV2
+				? this.subWindows.OfType<Video.CorrectionAndClip>().First() : (ControlFormBase)this.subWindows.OfType<Video.CorrectionAndClipV2>().First();
 			if (0 <= this.connectedRow)
 			{
 				this.textUnits[this.connectedRow].Value.Text = Parameter.System.UnitName;

@@ -38,6 +38,22 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void MainFormButtonOpensTheWindowTheFirmwareCallsFor()
+        {
+            using (var c = new Connected())
+            using (var main = new MainForm())
+            {
+                var words = c.Unit.Words.Select(w => (short)w).ToArray();
+                var button = Find<Button>(main, "btnCCAndClip");
+                Connected.Invoke(main, "ParameterLoaded", (object)words);
+                Assert.IsType<CorrectionAndClipV2>(button.Tag);
+                words[1] = 516;
+                Connected.Invoke(main, "ParameterLoaded", (object)words);
+                Assert.IsType<CorrectionAndClip>(button.Tag);
+            }
+        }
+
+        [Fact]
         public void GroupAdjustMovesRedGreenAndBlueOfTheWhiteTogether()
         {
             using (var c = new Connected())

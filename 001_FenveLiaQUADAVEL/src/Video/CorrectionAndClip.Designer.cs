@@ -1181,7 +1181,7 @@ namespace FenveLia.QUADAVEL.Video
             this.rbClipOff.TabIndex = 0;
             this.rbClipOff.Text = "Off";
             this.rbClipOff.CheckedChanged += new System.EventHandler(this.ClipModeChanged);
-            this.rbClipOff.CheckedChanged += new System.EventHandler(this.RadioButtonCheckedChanged);
+            this.rbClipOff.Click += new System.EventHandler(this.RadioButtonCheckedChanged);
             // 
             // rbYbrClip
             // 
@@ -1191,7 +1191,7 @@ namespace FenveLia.QUADAVEL.Video
             this.rbYbrClip.TabIndex = 1;
             this.rbYbrClip.Text = "YCbCr";
             this.rbYbrClip.CheckedChanged += new System.EventHandler(this.ClipModeChanged);
-            this.rbYbrClip.CheckedChanged += new System.EventHandler(this.RadioButtonCheckedChanged);
+            this.rbYbrClip.Click += new System.EventHandler(this.RadioButtonCheckedChanged);
             // 
             // rbRgbClip
             // 
@@ -1201,7 +1201,7 @@ namespace FenveLia.QUADAVEL.Video
             this.rbRgbClip.TabIndex = 2;
             this.rbRgbClip.Text = "RGB";
             this.rbRgbClip.CheckedChanged += new System.EventHandler(this.ClipModeChanged);
-            this.rbRgbClip.CheckedChanged += new System.EventHandler(this.RadioButtonCheckedChanged);
+            this.rbRgbClip.Click += new System.EventHandler(this.RadioButtonCheckedChanged);
             // 
             // tblYbrClip
             // 

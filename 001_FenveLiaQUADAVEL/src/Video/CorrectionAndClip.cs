@@ -79,7 +79,6 @@ namespace FenveLia.QUADAVEL.Video
         public CorrectionAndClip()
         {
             InitializeComponent();
-            fsLink.Parameter = Parameter;
             bypSplit = new[] { this.bypassSplitN, this.bypassSplitS };
             foreach (GammaFunction curve in Enum.GetValues(typeof(GammaFunction)))
             {
@@ -109,6 +108,8 @@ namespace FenveLia.QUADAVEL.Video
 
         public override void RefreshValue()
         {
+            // 読み込みのたびに新しいパラメータになる
+            fsLink.Parameter = Parameter;
             VideoProcessParameter vp = this.VideoProcess;
             bool locked = this.chkLock.Checked;
             bool effective = !vp.ProcessBypass && !locked;

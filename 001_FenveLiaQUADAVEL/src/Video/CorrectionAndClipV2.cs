@@ -69,7 +69,6 @@ namespace FenveLia.QUADAVEL.Video
 		public CorrectionAndClipV2()
 		{
 			InitializeComponent();
-			fsLink.Parameter = Parameter;
 			bypSplit = new[] { this.bypassSplitN, this.bypassSplitS };
 			foreach (ComboBox combo in new[] { cmbInputGammaCurve, cmbOutputGammaCurve })
 			{
@@ -102,6 +101,8 @@ namespace FenveLia.QUADAVEL.Video
 
 		public override void RefreshValue()
 		{
+			// 読み込みのたびに新しいパラメータになる
+			fsLink.Parameter = Parameter;
 			VideoProcessParameter vp = VideoProcess;
 			bool locked = chkLock.Checked;
 			bool effective = !vp.ProcessBypass && !locked;
