@@ -1156,6 +1156,7 @@ namespace FenveLia.QUADAVEL.Video
             this.tblClip.Controls.Add(this.tblClipMode, 0, 0);
             this.tblClip.Controls.Add(this.tblYbrClip, 0, 1);
             this.tblClip.Controls.Add(this.tblRgbClip, 0, 2);
+            this.tblClip.Controls.Add(this.tblKnee, 0, 3);
             this.tblClip.Name = "tblClip";
             this.tblClip.TabIndex = 0;
             // 
@@ -1310,8 +1311,6 @@ namespace FenveLia.QUADAVEL.Video
             this.tblRgbClip.Controls.Add(this.vcRgbWhiteClip, 1, 0);
             this.tblRgbClip.Controls.Add(lblRgbClip1, 0, 1);
             this.tblRgbClip.Controls.Add(this.vcRgbBlackClip, 1, 1);
-            this.tblRgbClip.Controls.Add(this.tblKnee, 0, 2);
-            this.tblRgbClip.SetColumnSpan(this.tblKnee, 2);
             this.tblRgbClip.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRgbClip.Name = "tblRgbClip";
             this.tblRgbClip.TabIndex = 2;
@@ -1384,9 +1383,8 @@ namespace FenveLia.QUADAVEL.Video
             this.tblKnee.Controls.Add(this.vcLowKneePoint, 1, 2);
             this.tblKnee.Controls.Add(lblKnee3, 0, 3);
             this.tblKnee.Controls.Add(this.cmbLowKneeSlope, 1, 3);
-            this.tblKnee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblKnee.Name = "tblKnee";
-            this.tblKnee.TabIndex = 4;
+            this.tblKnee.TabIndex = 3;
             // 
             // lblKnee0
             // 
