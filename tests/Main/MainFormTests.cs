@@ -173,7 +173,10 @@ namespace FenveLia.QUADAVEL.Tests
                 .GetField("windowLock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fresh);
             Assert.True(locks["FrameDelay"]);
 
-            // The locks are kept across a restart: closing saves them where the next start reads them.
+            // The lock dialog opens, and the locks are kept across a restart: closing saves them where
+            // the next start reads them.
+            Connected.Invoke(fresh, "WinodwLockSettingsClick", null, EventArgs.Empty);
+            Assert.Contains(Messages.RequestRebootGui, dialogs.Shown);
             fresh.Close();
             Assert.True(ControlFormBase.ParseWindowLock(Settings.Default.WindowLock)["FrameDelay"]);
         }
