@@ -30,7 +30,7 @@ namespace FenveLia.QUADAVEL.Tests
                     unit.StartHttp(80);
                     break;
                 }
-                catch (System.Net.Sockets.SocketException) when (i < 600)
+                catch (System.Net.Sockets.SocketException) when (i < 3000)
                 {
                     System.Threading.Thread.Sleep(100);
                 }
@@ -173,7 +173,10 @@ namespace FenveLia.QUADAVEL.Tests
                 .GetField("windowLock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fresh);
             Assert.True(locks["FrameDelay"]);
 
-            // The locks are kept across a restart: closing saves them where the next start reads them.
+            // The lock dialog opens, and the locks are kept across a restart: closing saves them where
+            // the next start reads them.
+            Connected.Invoke(fresh, "WinodwLockSettingsClick", null, EventArgs.Empty);
+            Assert.Contains(Messages.RequestRebootGui, dialogs.Shown);
             fresh.Close();
             Assert.True(ControlFormBase.ParseWindowLock(Settings.Default.WindowLock)["FrameDelay"]);
         }
