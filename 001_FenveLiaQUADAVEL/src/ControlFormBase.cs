@@ -85,6 +85,19 @@ namespace FenveLia.QUADAVEL
 			button.ForeColor = Settings.Default.ButtonForeColor;
 		}
 
+		/// <summary>
+		/// Styles every check box and radio button drawn as a button among the controls and
+		/// their children.
+		/// </summary>
+		protected static void UpdateButtonStyle(Control.ControlCollection controls)
+		{
+			foreach (Control control in controls)
+			{
+				UpdateButtonStyle(control as ButtonBase);
+				UpdateButtonStyle(control.Controls);
+			}
+		}
+
 		protected void EnableDoubleBuffer(Control control)
 		{
 			typeof(Control).GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(control, true, null);
@@ -93,7 +106,7 @@ namespace FenveLia.QUADAVEL
 		/// <summary>
 		/// Selects index without raising the change event again when it is selected already.
 		/// </summary>
-		protected void UpdateDropDownListValue(ComboBox comboBox, int index)
+		protected static void UpdateDropDownListValue(ComboBox comboBox, int index)
 		{
 			if (comboBox.SelectedIndex != index && index < comboBox.Items.Count)
 			{

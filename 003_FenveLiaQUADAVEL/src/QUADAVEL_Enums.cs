@@ -1378,6 +1378,9 @@ namespace FenveLia.QUADAVEL
         /// LTC
         /// </summary>
         AtcLtc = 4,
+
+        CaptionSdc = SDCaption,
+        CaptionHdc = HDCaption,
     }
 
     /// <summary>

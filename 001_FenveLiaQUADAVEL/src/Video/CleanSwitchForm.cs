@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Properties;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
 
 namespace FenveLia.QUADAVEL.Video

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
 using FenveLia.QUADAVEL.Properties;
 using System.Globalization;

@@ -1,0 +1,118 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using FenveLia.QUADAVEL.Video;
+using Xunit;
+
+namespace FenveLia.QUADAVEL.Tests
+{
+    /// <summary>
+    /// Ancillary Demultiplex, Ancillary Data, SDI Multiplexer, Embedded Audio, Timecode, Clean
+    /// Switch with Salvo and Relay By-pass: each window's handler reaches the unit's stand-in.
+    /// </summary>
+    public class Issue7VideoWindowsTests : IClassFixture<Connected>
+    {
+        private readonly Connected unit;
+
+        public Issue7VideoWindowsTests(Connected unit)
+        {
+            this.unit = unit;
+        }
+
+        private static T Field<T>(object window, string name)
+        {
+            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+        }
+
+        [Fact]
+        public void AncillaryDemuxSelectsRawCaptionData()
+        {
+            var window = new AncillaryDemuxForm();
+            Field<RadioButton>(window, "rbCCRaw").Checked = true;
+            Connected.Invoke(window, "CCDataRawSelectedChanged", null, EventArgs.Empty);
+            Assert.Equal(1, unit.ChannelWord(0, "ancillary_process"));
+        }
+
+        [Fact]
+        public void AncillaryMuxSetsTheWssConversionError()
+        {
+            var window = new AncillaryMuxForm();
+            Field<ComboBox>(window, "cmbConversionError").SelectedIndex = 1;
+            Connected.Invoke(window, "ConversionErrorSelectedChanged", null, EventArgs.Empty);
+            Assert.Equal(1, unit.ChannelWord(0, "wss_conversion_error"));
+        }
+
+        [Fact]
+        public void SdiMultiplexerSetsRoughMode()
+        {
+            var window = new EmbedderForm();
+            var control = Field<EmbedderControl>(window, "embedderControl3");
+            control.IsRoughMode = true;
+            Connected.Invoke(window, "ModeChanged", control, EventArgs.Empty);
+            Assert.Equal(1, unit.ChannelWord(2, "embed_rough_mode"));
+        }
+
+        [Fact]
+        public void EmbeddedAudioTurnsOnAGroup()
+        {
+            var window = new AudioMuxForm();
+            var control = Field<AudioMuxControl>(window, "audioMuxControl2");
+            control.SetGroup(0, true);
+            Connected.Invoke(window, "EmbedGroupChanged", control, new AudioGroupEventArgs(0));
+            Assert.Equal(1, unit.ChannelWord(1, "audio_embed_group"));
+        }
+
+        [Fact]
+        public void TimecodeSetsSourceAndStartsTheGenerator()
+        {
+            var window = new TimecodeForm();
+            var source = Field<Video.TimeCodeSource>(window, "tcSourceLtc1");
+            source.SourceSelect = (int)FenveLia.QUADAVEL.TimeCodeSource.TcgOut;
+            Connected.Invoke(window, "LtcSourceChanged", source, EventArgs.Empty);
+            var start = Field<RadioButton>(window, "rbTcgStart");
+            start.Checked = true;
+            Connected.Invoke(window, "GeneratorStartStopCheckedChanged", start, EventArgs.Empty);
+            Connected.Invoke(window, "TcgPresetButtonClick", null, EventArgs.Empty);
+            Assert.Equal(4, unit.Word("ltc_output_source"));
+            Assert.Equal(1, unit.Word("tc_generator_run"));
+            Assert.Equal(1, unit.Word("tc_preset_reset"));
+        }
+
+        [Fact]
+        public void TimecodePresetKeepsTheDropFrameFlag()
+        {
+            TimeCode tc = ControlFormBase.Parameter.Generic.GeneratorTime;
+            tc.IsDropFrame = true;
+            ControlFormBase.Parameter.Generic.GeneratorTime = tc;
+            var window = new TimecodePresetSettingForm();
+            Field<NumericUpDown>(window, "numHour").Value = 12;
+            Connected.Invoke(window, "OkButtonClick", null, EventArgs.Empty);
+            Assert.Equal(12, unit.Word("tc_preset"));
+            Assert.True(ControlFormBase.Parameter.Generic.GeneratorTime.IsDropFrame);
+        }
+
+        [Fact]
+        public void CleanSwitchTakeModeSendsTheCrossPointOnlyOnTake()
+        {
+            var window = new CleanSwitchForm();
+            Connected.Invoke(window, "OnLoad", EventArgs.Empty);
+            Field<RadioButton>(window, "rbSwitchTake").Checked = true;
+            Assert.Equal((int)SwitchMode.Take, unit.Word("switch_mode"));
+            Field<CleanSwitchControl>(window, "selSource1").TallyChannel = 2;
+            Assert.Equal(0, unit.Word("cross_point_out"));
+            Connected.Invoke(window, "TakeButtonClick", null, EventArgs.Empty);
+            Assert.Equal(2, unit.Word("cross_point_out"));
+            Assert.Equal(1, unit.Word("switch_take"));
+        }
+
+        [Fact]
+        public void CleanSwitchLoadsASalvoByItsNumber()
+        {
+            var window = new CleanSwitchForm();
+            Connected.Invoke(window, "OnLoad", EventArgs.Empty);
+            Field<ComboBox>(window, "cmbSalvo").SelectedIndex = 6;
+            Connected.Invoke(window, "MemoryLoadButtonClick", null, EventArgs.Empty);
+            Assert.Equal(7, unit.Word("salvo_take"));
+        }
+    }
+}
