@@ -114,5 +114,32 @@ namespace FenveLia.QUADAVEL.Tests
             Connected.Invoke(window, "MemoryLoadButtonClick", null, EventArgs.Empty);
             Assert.Equal(7, unit.Word("salvo_take"));
         }
+   
+        [Fact]
+        public void SalvoEditSavesNameAndCrossPoints()
+        {
+            var window = new SalvoEditForm();
+            Field<TextBox>(window, "txtMemoryName").Text = "Studio";
+            Field<CleanSwitchControl>(window, "cleanSwitchControl1").SelectedChannel = 3;
+            // The success message is modal; the timer closes it.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
+            timer.Start();
+            Connected.Invoke(window, "ApplyButtonClick", null, EventArgs.Empty);
+            timer.Dispose();
+            Assert.Equal("Studio", ControlFormBase.Parameter.System.SalvoData[0].Name);
+            // Salvo 1's cross points follow its 16-byte name.
+            Assert.Equal(3, unit.Unit.Words[(int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(PARAM), "salvo") / 2 + 8]);
+        }
+
+        [Fact]
+        public void RelayBypassSwitchesOneOutput()
+        {
+            var window = new BypassForm();
+            var control = Field<RelayBypassControl>(window, "obsSdi0");
+            control.BypassState = true;
+            Connected.Invoke(window, "obsBypass_BypassStateChanged", control, EventArgs.Empty);
+            Assert.Equal(1, unit.Word("relay_bypass"));
+        }
     }
 }
