@@ -34,6 +34,22 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void AncillaryDemuxIsCreatedBeforeTheParametersLoad()
+        {
+            // The main window creates its sub-windows at the start, before any unit is connected.
+            var parameter = ControlFormBase.Parameter;
+            ControlFormBase.Parameter = null;
+            try
+            {
+                new AncillaryDemuxForm().Dispose();
+            }
+            finally
+            {
+                ControlFormBase.Parameter = parameter;
+            }
+        }
+
+        [Fact]
         public void AncillaryMuxSetsTheWssConversionError()
         {
             var window = new AncillaryMuxForm();

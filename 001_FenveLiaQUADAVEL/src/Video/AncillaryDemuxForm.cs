@@ -197,7 +197,9 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e"></param>
         private void cmbLossAfdSD_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            // The loss value is the raw list index, with no offset.
+            // The loss value is the raw list index, with no offset. The lists' binding in the
+            // constructor selects their first line before the unit's parameters are loaded.
+            if (Parameter == null) return;
             Parameter.Channels[selector.SelectedChannel].LossOfAfdAtSD = this.cmbLossAfdSD.SelectedIndex;
             SendCommand();
         }
@@ -208,6 +210,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e"></param>
         private void cmbLossAfdHD_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            if (Parameter == null) return;
             Parameter.Channels[selector.SelectedChannel].LossOfAfdAtHD = this.cmbLossAfdHD.SelectedIndex;
             SendCommand();
         }
@@ -218,6 +221,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e"></param>
         private void cmbLossVI_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            if (Parameter == null) return;
             Parameter.Channels[selector.SelectedChannel].LossOfVI = this.cmbLossVI.SelectedIndex;
             SendCommand();
         }
@@ -228,6 +232,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e"></param>
         private void cmbLossWss_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            if (Parameter == null) return;
             Parameter.Channels[selector.SelectedChannel].LossOfWss = this.cmbLossWss.SelectedIndex;
             SendCommand();
         }

@@ -358,7 +358,7 @@ namespace FenveLia.QUADAVEL.Video
             // RelayBypassControl
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.Inherit;
             this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.Controls.Add(this.lblOutput);
             this.Controls.Add(this.lblInput);
