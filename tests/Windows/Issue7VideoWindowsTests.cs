@@ -137,12 +137,11 @@ namespace FenveLia.QUADAVEL.Tests
             var window = new SalvoEditForm();
             Field<TextBox>(window, "txtMemoryName").Text = "Studio";
             Field<CleanSwitchControl>(window, "cleanSwitchControl1").SelectedChannel = 3;
-            // The success message is modal; the timer closes it.
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            timer.Start();
-            Connected.Invoke(window, "ApplyButtonClick", null, EventArgs.Empty);
-            timer.Dispose();
+            using (var dialogs = new Dialogs())
+            {
+                Connected.Invoke(window, "ApplyButtonClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { Messages.SaveSalvoModifySucceeded }, dialogs.Shown);
+            }
             Assert.Equal("Studio", ControlFormBase.Parameter.System.SalvoData[0].Name);
             // Salvo 1's cross points follow its 16-byte name.
             Assert.Equal(3, unit.Unit.Words[(int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(PARAM), "salvo") / 2 + 8]);
