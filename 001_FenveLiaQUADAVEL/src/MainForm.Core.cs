@@ -72,7 +72,19 @@ namespace FenveLia.QUADAVEL
 			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClip());
 			this.btnCCAndClip.Click -= new EventHandler(this.OpenSubWindowClick);
 			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClipV2());
+			this.AttachSubWindow(this.btnAncillaryDemux, new Video.AncillaryDemuxForm());
+			this.AttachSubWindow(this.btnAncillaryMux, new Video.AncillaryMuxForm());
+			this.AttachSubWindow(this.btnSDIMultiplexer, new Video.EmbedderForm());
+			this.AttachSubWindow(this.btnAudioMux, new Video.AudioMuxForm());
+			this.AttachSubWindow(this.btnTimecodeMux, new Video.TimecodeForm());
+			this.AttachSubWindow(this.btnCleanSwitch, new Video.CleanSwitchForm());
+			this.AttachSubWindow(this.btnRelayBypass, new Video.BypassForm());
 		}
+
+		/// <summary>
+		/// The outputs whose relay the Relay By-pass window may switch one by one: all five.
+		/// </summary>
+		public static IList<bool> CanBypass { get; } = Array.AsReadOnly(new[] { true, true, true, true, true });
 
 		private void AttachSubWindow(Button button, ControlFormBase form)
 		{

@@ -1388,6 +1388,9 @@ namespace FenveLia.QUADAVEL
         /// LTC
         /// </summary>
         AtcLtc = 4,
+
+        CaptionSdc = SDCaption,
+        CaptionHdc = HDCaption,
     }
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using FenveLia.QUADAVEL.Configuration;
 
 namespace FenveLia.QUADAVEL.Video
 {
@@ -406,7 +405,7 @@ namespace FenveLia.QUADAVEL.Video
 				// Bypass
 				this.obsAll.BypassState = Parameter.System.AllRelayBypass;
 
-				FenveLia.QUADAVEL.ParameterWrapper.ArrayParameterWrapper<bool> rbys = Parameter.System.RelayBypass;
+				ArrayParameterWrapper<bool> rbys = Parameter.System.RelayBypass;
 				for (int i = 0; i < this.controls.Length; i++)
 				{
 					this.controls[i].BypassState = rbys[i];
