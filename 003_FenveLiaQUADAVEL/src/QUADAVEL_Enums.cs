@@ -696,6 +696,18 @@ namespace FenveLia.QUADAVEL
     }
 
     /// <summary>
+    /// ダウンミックスの5チャンネル(割り当て画面の並び順)です。
+    /// </summary>
+    public enum DOWN_MIX_CH
+    {
+        Ls,
+        Lf,
+        Cf,
+        Rf,
+        Rs,
+    }
+
+    /// <summary>
     /// フリーズモードを選択する用の値を定義します。
     /// </summary>
     public enum FreezeField

@@ -157,12 +157,12 @@ namespace FenveLia.QUADAVEL.Audio
 						// get 8 channels and analog cards get 4. Any other type, including an
 						// empty slot, opens no dialog.
 						switch (Parameter.Status.Slots[nSlot].OptionType) {
-							case OptionType.FA_10BLDA:
-							case OptionType.FA_10BLDA_b:
-							case OptionType.FA_10BNC_b:
+							case OptionType.FA10AES_BL:
+							case OptionType.FA10AES_UBL:
+							case OptionType.FA10AES_UBLC:
 									this.DisplayAssignForm(tcTarget, 8);
 									break;
-							case OptionType.FA_10ANALOG:
+							case OptionType.FA10ANA_AUD:
 									this.DisplayAssignForm(tcTarget, 4);
 									break;
 							default:
@@ -198,7 +198,7 @@ namespace FenveLia.QUADAVEL.Audio
 								// An analog card shows the shared AnalogAudioMapping with 4
 								// entries. Every other slot, even an empty one, shows its 8
 								// FA10AES mapping entries.
-								if (Parameter.Status.Slots[i].OptionType == OptionType.FA_10ANALOG) {
+								if (Parameter.Status.Slots[i].OptionType == OptionType.FA10ANA_AUD) {
 										for (int j = 0; j < 4; j++)
 												this.arcOption[i].alblSignals[j].Text =
 														AudioSrcNumberToString(Parameter.Generic.AnalogAudioMapping[j]);
@@ -218,21 +218,21 @@ namespace FenveLia.QUADAVEL.Audio
 								this.arcOption[i].OptionName = EnumExtension.EnumToString<OptionType>(opType);
 
 								switch (opType) {
-									case OptionType.FA_10BLDA:
-									case OptionType.FA_10BNC_b:
+									case OptionType.FA10AES_BL:
+									case OptionType.FA10AES_UBLC:
 											this.arcOption[i].Enabled = !(this.chkLock.Checked);
 											this.SetStateGroupA(i, true, true);
 											this.SetStateGroupB(i, true, true);
 											break;
-									case OptionType.FA_10BLDA_b:
+									case OptionType.FA10AES_UBL:
 											this.arcOption[i].Enabled = !(this.chkLock.Checked);
-											// On FA_10BLDA_b only groups in output mode can be
+											// On FA10AES_UBL only groups in output mode can be
 											// assigned. Groups in input mode are greyed out and
 											// labelled "(Input)".
 											this.SetStateGroupA(i, Parameter.Slots[i].FA10AES.IsOutputMode[0], true);
 											this.SetStateGroupB(i, Parameter.Slots[i].FA10AES.IsOutputMode[1], true);
 											break;
-									case OptionType.FA_10ANALOG:
+									case OptionType.FA10ANA_AUD:
 											this.arcOption[i].Enabled = !(this.chkLock.Checked);
 											this.SetStateGroupA(i, true, true);
 											// An analog card uses only Ch. 1 to 4, so Ch. 5 to 8
@@ -477,9 +477,9 @@ namespace FenveLia.QUADAVEL.Audio
 						int nSlotNumber = ((nNumber - 93) / 8);
 
 						switch (Parameter.Status.Slots[nSlotNumber].OptionType) {
-							case OptionType.FA_10BLDA:
-							case OptionType.FA_10BLDA_b:
-							case OptionType.FA_10BNC_b:
+							case OptionType.FA10AES_BL:
+							case OptionType.FA10AES_UBL:
+							case OptionType.FA10AES_UBLC:
 									switch (nSlotNumber) {
 										case 0:
 												strResult = "AES Op.A Ch." + ((nNumber - 93) - nSlotNumber * 8 + 1).ToString();
@@ -498,7 +498,7 @@ namespace FenveLia.QUADAVEL.Audio
 									}
 									break;
 
-							case OptionType.FA_10ANALOG:
+							case OptionType.FA10ANA_AUD:
 									strResult = "Analog Op. Ch." + ((nNumber - 93) - nSlotNumber * 8 + 1).ToString();
 									break;
 
@@ -553,8 +553,8 @@ namespace FenveLia.QUADAVEL.Audio
 								int nChannel = (nNumber - 93) - nSlotNumber * 8;
 
 								switch (Parameter.Status.Slots[nSlotNumber].OptionType) {
-									case OptionType.FA_10BLDA_b:
-											// The channels of an FA_10BLDA_b card are switched in
+									case OptionType.FA10AES_UBL:
+											// The channels of an FA10AES_UBL card are switched in
 											// groups of four. nChannel / 4 selects group 0 (Ch. 1
 											// to 4) or group 1 (Ch. 5 to 8), and a group in output
 											// mode cannot be used as a source.
@@ -566,8 +566,8 @@ namespace FenveLia.QUADAVEL.Audio
 											else
 													return (false);
 
-									case OptionType.FA_10BLDA:
-									case OptionType.FA_10BNC_b:
+									case OptionType.FA10AES_BL:
+									case OptionType.FA10AES_UBLC:
 											if (nChannel >= 0 && nChannel < 8)
 													return (true);
 											else
@@ -575,7 +575,7 @@ namespace FenveLia.QUADAVEL.Audio
 
 									// An analog card has only 4 channels, so channels 5 to 8 of
 									// its slot are reported as not usable and get a '*'.
-									case OptionType.FA_10ANALOG:
+									case OptionType.FA10ANA_AUD:
 											if (nChannel >= 0 && nChannel < 4)
 													return (true);
 											else

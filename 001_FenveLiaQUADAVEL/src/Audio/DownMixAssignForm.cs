@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.EventLogger;
-using FenveLia.QUADAVEL.ParameterManager;
 using FenveLia.QUADAVEL.Properties;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.QUADAVEL.Audio
 {

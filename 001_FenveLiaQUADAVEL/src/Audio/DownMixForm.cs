@@ -65,7 +65,7 @@ namespace FenveLia.QUADAVEL.Audio
                 cb.Items.Add("-3 dB");
                 cb.Items.Add("-6 dB");
                 cb.Items.Add("-9 dB");
-                // "OFF" is index 3 and maps to DownmixSurroundLevel.Off.
+                // "OFF" is index 3 and maps to DownmixSurroundLevel.NegativeInfinity.
                 cb.Items.Add("OFF");
                 cb.SelectedIndex = 0;
             }
@@ -237,16 +237,16 @@ namespace FenveLia.QUADAVEL.Audio
                         switch(cb.SelectedIndex)
                         {
                             case 0:
-                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus3;
+                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus3dB;
                                 break;
                             case 1:
-                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus6;
+                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus6dB;
                                 break;
                             case 2:
-                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus9;
+                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Minus9dB;
                                 break;
                             case 3:
-                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.Off;
+                                Parameter.Generic.GetDownmixParameter(nem).SurroundLevel = DownmixSurroundLevel.NegativeInfinity;
                                 break;
                         }
                         break;
@@ -254,13 +254,13 @@ namespace FenveLia.QUADAVEL.Audio
                         switch(cb.SelectedIndex)
                         {
                             case 0:
-                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus3;
+                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus3dB;
                                 break;
                             case 1:
-                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus4and5;
+                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus4Dot5dB;
                                 break;
                             case 2:
-                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus6;
+                                Parameter.Generic.GetDownmixParameter(nem).CenterLevel = DownmixCenterLevel.Minus6dB;
                                 break;
                         }
                         break;
@@ -268,10 +268,10 @@ namespace FenveLia.QUADAVEL.Audio
                         switch(cb.SelectedIndex)
                         {
                             case 0:
-                                Parameter.Generic.GetDownmixParameter(nem).MasterLevel = DownmixMasterLevel.Minus3;
+                                Parameter.Generic.GetDownmixParameter(nem).MasterLevel = DownmixMasterLevel.Minus3dB;
                                 break;
                             case 1:
-                                Parameter.Generic.GetDownmixParameter(nem).MasterLevel = DownmixMasterLevel.Zero;
+                                Parameter.Generic.GetDownmixParameter(nem).MasterLevel = DownmixMasterLevel.ZerodB;
                                 break;
                             case 2:
                                 Parameter.Generic.GetDownmixParameter(nem).MasterLevel = DownmixMasterLevel.Auto;
@@ -322,16 +322,16 @@ namespace FenveLia.QUADAVEL.Audio
                     {
                         switch(Parameter.Generic.GetDownmixParameter(nem).SurroundLevel)
                         {
-                            case DownmixSurroundLevel.Minus3:
+                            case DownmixSurroundLevel.Minus3dB:
                                 this.acbSmix[nem].SelectedIndex = 0;
                                 break;
-                            case DownmixSurroundLevel.Minus6:
+                            case DownmixSurroundLevel.Minus6dB:
                                 this.acbSmix[nem].SelectedIndex = 1;
                                 break;
-                            case DownmixSurroundLevel.Minus9:
+                            case DownmixSurroundLevel.Minus9dB:
                                 this.acbSmix[nem].SelectedIndex = 2;
                                 break;
-                            case DownmixSurroundLevel.Off:
+                            case DownmixSurroundLevel.NegativeInfinity:
                                 this.acbSmix[nem].SelectedIndex = 3;
                                 break;
                         }
@@ -340,13 +340,13 @@ namespace FenveLia.QUADAVEL.Audio
                     {
                         switch(Parameter.Generic.GetDownmixParameter(nem).CenterLevel)
                         {
-                            case DownmixCenterLevel.Minus3:
+                            case DownmixCenterLevel.Minus3dB:
                                 this.acbCmix[nem].SelectedIndex = 0;
                                 break;
-                            case DownmixCenterLevel.Minus4and5:
+                            case DownmixCenterLevel.Minus4Dot5dB:
                                 this.acbCmix[nem].SelectedIndex = 1;
                                 break;
-                            case DownmixCenterLevel.Minus6:
+                            case DownmixCenterLevel.Minus6dB:
                                 this.acbCmix[nem].SelectedIndex = 2;
                                 break;
                         }
@@ -355,10 +355,10 @@ namespace FenveLia.QUADAVEL.Audio
                     {
                         switch(Parameter.Generic.GetDownmixParameter(nem).MasterLevel)
                         {
-                            case DownmixMasterLevel.Minus3:
+                            case DownmixMasterLevel.Minus3dB:
                                 this.acbLevel[nem].SelectedIndex = 0;
                                 break;
-                            case DownmixMasterLevel.Zero:
+                            case DownmixMasterLevel.ZerodB:
                                 this.acbLevel[nem].SelectedIndex = 1;
                                 break;
                             case DownmixMasterLevel.Auto:

@@ -4,11 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.Common;
-using FenveLia.QUADAVEL.ParameterWrapper.Channel.AudioStatus;
-using FenveLia.QUADAVEL.ParameterWrapper.System;
 using FenveLia.QUADAVEL.Properties;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.QUADAVEL.Audio
 {
@@ -183,7 +179,7 @@ namespace FenveLia.QUADAVEL.Audio
 
 				case StatusKind.Analog:
 					statuses = Parameter.Status.FA10ANA.InputStatus;
-					this.groupStatus.Text = "Option D (" + OptionType.IN10mADA.EnumToString() + ") Input Status";
+					this.groupStatus.Text = "Option D (" + OptionType.FA10ANA_AUD.EnumToString() + ") Input Status";
 					this.lblSubStatus.Text = string.Empty;
 					subStatus = SubStatus.None;
 					break;
@@ -216,42 +212,42 @@ namespace FenveLia.QUADAVEL.Audio
 			// メイン入力のステータスを表示する
 			switch ( status )
 			{
-				case AudioInputStatus.StreamDataIsAbsent:
+				case AudioInputStatus.Loss:
 					this.lblStatus[channel].ForeColor = Color.Red;
 					this.lblStatus[channel].Text = "Loss";
 					break;
-				case AudioInputStatus.PCM_00:
-				case AudioInputStatus.PCM_01:
-				case AudioInputStatus.PCM_02:
-				case AudioInputStatus.PCM_03:
-				case AudioInputStatus.PCM_04:
-				case AudioInputStatus.DegradedPCM_00:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.AsyncPcm:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "PCM";
 					break;
-				case AudioInputStatus.PresentAnalog:
+				case AudioInputStatus.Present:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "Present";
 					break;
-				case AudioInputStatus.PCM_SILENCE_00:
-				case AudioInputStatus.PCM_SILENCE_01:
-				case AudioInputStatus.PCM_SILENCE_02:
-				case AudioInputStatus.PCM_SILENCE_03:
-				case AudioInputStatus.PCM_SILENCE_04:
-				case AudioInputStatus.DegradedPCM_Silence_00:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.Silence44k:
+				case AudioInputStatus.Silence32k:
+				case AudioInputStatus.SilenceOther:
+				case AudioInputStatus.AsyncSilence:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "PCM(Silence)";
 					break;
-				case AudioInputStatus.NON_PCM_00:
-				case AudioInputStatus.DegradedNON_PCM_00:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.AsyncNonPcm:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "Non-PCM";
 					break;
-				case AudioInputStatus.ByPass:
+				case AudioInputStatus.Bypass:
 					this.lblStatus[channel].ForeColor = Color.Yellow;
 					this.lblStatus[channel].Text = "By-pass";
 					break;
-				case AudioInputStatus.OutputSettings:
+				case AudioInputStatus.OutputSetting:
 					this.lblStatus[channel].ForeColor = Color.Yellow;
 					this.lblStatus[channel].Text = "Output Settings";
 					break;
@@ -281,30 +277,30 @@ namespace FenveLia.QUADAVEL.Audio
 		}
 
 		/// <summary>
-		/// Degraded values are reported as asynchronous; values that are neither normal nor
-		/// degraded show "---".
+		/// Async values are reported as asynchronous; values that are neither synchronous nor
+		/// async show "---".
 		/// </summary>
 		private static string ExtractSynchronusStatus (AudioInputStatus status)
 		{
 			switch ( status )
 			{
-				case AudioInputStatus.PCM_00:
-				case AudioInputStatus.PCM_01:
-				case AudioInputStatus.PCM_02:
-				case AudioInputStatus.PCM_03:
-				case AudioInputStatus.PCM_04:
-				case AudioInputStatus.PCM_SILENCE_00:
-				case AudioInputStatus.PCM_SILENCE_01:
-				case AudioInputStatus.PCM_SILENCE_02:
-				case AudioInputStatus.PCM_SILENCE_03:
-				case AudioInputStatus.PCM_SILENCE_04:
-				case AudioInputStatus.NON_PCM_00:
-				case AudioInputStatus.PresentAnalog:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.Silence44k:
+				case AudioInputStatus.Silence32k:
+				case AudioInputStatus.SilenceOther:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.Present:
 					return "Synchronous";
 
-				case AudioInputStatus.DegradedPCM_00:
-				case AudioInputStatus.DegradedPCM_Silence_00:
-				case AudioInputStatus.DegradedNON_PCM_00:
+				case AudioInputStatus.AsyncPcm:
+				case AudioInputStatus.AsyncSilence:
+				case AudioInputStatus.AsyncNonPcm:
 					return "Asynchronous";
 
 				default:
@@ -313,31 +309,31 @@ namespace FenveLia.QUADAVEL.Audio
 		}
 
 		/// <summary>
-		/// Sampling rate is read from the numbered suffix shared by PCM and PCM silence values; the
-		/// same suffix always gives the same rate.
+		/// Sampling rate is read from the rate shared by PCM and PCM silence values; plain Pcm and
+		/// Silence give 48kHz like Pcm48k and Silence48k.
 		/// </summary>
 		private static string ExtractSamplingStatus (AudioInputStatus status)
 		{
 			switch ( status )
 			{
-				case AudioInputStatus.PCM_00:
-				case AudioInputStatus.PCM_01:
-				case AudioInputStatus.PCM_SILENCE_00:
-				case AudioInputStatus.PCM_SILENCE_01:
-				case AudioInputStatus.NON_PCM_00:
-				case AudioInputStatus.PresentAnalog:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.Present:
 					return "48kHz";
 
-				case AudioInputStatus.PCM_02:
-				case AudioInputStatus.PCM_SILENCE_02:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Silence44k:
 					return "44.1kHz";
 
-				case AudioInputStatus.PCM_03:
-				case AudioInputStatus.PCM_SILENCE_03:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.Silence32k:
 					return "32kHz";
 
-				case AudioInputStatus.PCM_04:
-				case AudioInputStatus.PCM_SILENCE_04:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.SilenceOther:
 					return "Other";
 
 				default:

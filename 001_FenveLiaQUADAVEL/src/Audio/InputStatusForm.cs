@@ -181,16 +181,16 @@ namespace FenveLia.QUADAVEL.Audio
 
                 switch (option)
                 {
-                case OptionType.FaControlAudio:
-                case OptionType.FaMIXv12Video:
-                case OptionType.FaMIXv16Video:
+                case OptionType.FA10AES_BL:
+                case OptionType.FA10AES_UBL:
+                case OptionType.FA10AES_UBLC:
                     btnOptionDetail[slot].Enabled = true;
                     audioStatus = Parameter.Status.FA10AES[slot].InputStatus;
                     // The status kind for these cards is 10 plus the slot index, so slot 2 gives
                     // kind 12. The numbering of StatusKind must keep this offset.
                     form.Status = (InputDetailStatusForm.StatusKind)(10 + slot);
                     break;
-                case OptionType.FaAudio:
+                case OptionType.FA10ANA_AUD:
                     btnOptionDetail[slot].Enabled = true;
                     audioStatus = Parameter.Status.FA10ANA.InputStatus;
                     form.Status = InputDetailStatusForm.StatusKind.Analog;
@@ -200,9 +200,9 @@ namespace FenveLia.QUADAVEL.Audio
                     break;
                 }
 
-                // Only an Empty slot is covered. Other option types without audio stay visible
+                // Only an empty slot is covered. Other option types without audio stay visible
                 // with the detail button disabled.
-                lblNotInstalled[slot].Visible = (option == OptionType.Empty);
+                lblNotInstalled[slot].Visible = (option == OptionType.None);
                 // Statuses are read two at a time, so each label row covers one channel pair.
                 // Count >> 1 drops an odd trailing entry, and an empty list (the default for types
                 // with no audio) runs zero times.
@@ -229,34 +229,34 @@ namespace FenveLia.QUADAVEL.Audio
         private static void UpdateAudioStatus(Label label, AudioInputStatus status1, AudioInputStatus status2)
         {
             // Only the first channel's status picks the text. The second channel is consulted only
-            // in the Non case.
+            // in the Loss case.
             switch (status1)
             {
-            case AudioInputStatus.PCM_2:
-            case AudioInputStatus.PCM_4:
-            case AudioInputStatus.PCM_6:
-            case AudioInputStatus.PCM_8:
-            case AudioInputStatus.PCM_10:
-            case AudioInputStatus.PCM_12:
-            case AudioInputStatus.PCM_14:
-            case AudioInputStatus.PCM_16:
-            case AudioInputStatus.PCM_Active_2:
-            case AudioInputStatus.PCM_Active_4:
-            case AudioInputStatus.PCM_Active_8:
-            case AudioInputStatus.PCM_Active_16:
+            case AudioInputStatus.Pcm:
+            case AudioInputStatus.Pcm48k:
+            case AudioInputStatus.Pcm44k:
+            case AudioInputStatus.Pcm32k:
+            case AudioInputStatus.PcmOther:
+            case AudioInputStatus.Silence:
+            case AudioInputStatus.Silence48k:
+            case AudioInputStatus.Silence44k:
+            case AudioInputStatus.Silence32k:
+            case AudioInputStatus.SilenceOther:
+            case AudioInputStatus.AsyncPcm:
+            case AudioInputStatus.AsyncSilence:
                 label.Text = "PCM";
                 label.ForeColor = System.Drawing.Color.White;
                 break;
-            case AudioInputStatus.InputHold:
+            case AudioInputStatus.Present:
                 label.Text = "Present";
                 label.ForeColor = System.Drawing.Color.White;
                 break;
-            case AudioInputStatus.NonPCM:
-            case AudioInputStatus.NonPCM_Emphasis:
+            case AudioInputStatus.NonPcm:
+            case AudioInputStatus.AsyncNonPcm:
                 label.Text = "Non-PCM";
                 label.ForeColor = System.Drawing.Color.White;
                 break;
-            case AudioInputStatus.BypassMode:
+            case AudioInputStatus.Bypass:
                 label.Text = "By-pass";
                 label.ForeColor = System.Drawing.Color.Yellow;
                 break;
@@ -264,10 +264,10 @@ namespace FenveLia.QUADAVEL.Audio
                 label.Text = "Output Setting";
                 label.ForeColor = System.Drawing.Color.White;
                 break;
-            // When the first channel of the pair reports Non, the second channel decides the
-            // label: InputHold shows Present, and anything else shows Loss in red.
-            case AudioInputStatus.Non:
-                if (status2 == AudioInputStatus.InputHold)
+            // When the first channel of the pair reports Loss, the second channel decides the
+            // label: Present shows Present, and anything else shows Loss in red.
+            case AudioInputStatus.Loss:
+                if (status2 == AudioInputStatus.Present)
                 {
                     label.Text = "Present";
                     label.ForeColor = System.Drawing.Color.White;

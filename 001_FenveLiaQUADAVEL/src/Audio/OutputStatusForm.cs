@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
-using FenveLia.QUADAVEL.Config;
 using FenveLia.QUADAVEL.Properties;
 
 namespace FenveLia.QUADAVEL.Audio
@@ -92,7 +90,7 @@ namespace FenveLia.QUADAVEL.Audio
             for (int i = 0; i < arcFs.Length; i++)
             {
                 // ラフなら連続したチャンネルを、ラフじゃないならマッピングで
-                if (Parameter.Channels[i].IsEmbedRoughMode && Parameter.Channels[i].HorizontalAncillary == AncillaryOperattion.NotProcess)
+                if (Parameter.Channels[i].IsEmbedRoughMode && Parameter.Channels[i].HorizontalAncillary == AncillaryOperattion.Pass)
                 {
                     // Rough mode always fills exactly 16 labels, so each FS control must have at
                     // least 16.
@@ -120,7 +118,7 @@ namespace FenveLia.QUADAVEL.Audio
                 // An analog card shows the shared AnalogAudioMapping rather than a mapping for its
                 // own slot. Every other type, including an empty slot, reads the FA10AES mapping
                 // for that slot.
-                if (Parameter.Status.Slots[i].OptionType == OptionType.FA10AD)
+                if (Parameter.Status.Slots[i].OptionType == OptionType.FA10ANA_AUD)
                 {
                     ArrayParameterWrapper<int> mapping = Parameter.Generic.AnalogAudioMapping;
                     for (int sig = 0; sig < 4; sig++)
@@ -147,17 +145,17 @@ namespace FenveLia.QUADAVEL.Audio
 
                 switch (option)
                 {
-                    case OptionType.NotInstalled:
+                    case OptionType.None:
                         arcOption[i].Enabled = false;
                         arcOption[i].TabStop = false;
                         count = 0;
                         break;
-                    case OptionType.FA10HD:
+                    case OptionType.FA10AES_BL:
                         arcOption[i].Enabled = true;
                         arcOption[i].TabStop = true;
                         count = 8;
                         break;
-                    case OptionType.FA10AES:
+                    case OptionType.FA10AES_UBL:
                         arcOption[i].Enabled = true;
                         arcOption[i].TabStop = true;
                         count = 8;
@@ -205,12 +203,12 @@ namespace FenveLia.QUADAVEL.Audio
                             arcOption[i].alblSignals[7].Text = "(Input)";
                         }
                         break;
-                    case OptionType.FA10AD:
+                    case OptionType.FA10ANA_AUD:
                         arcOption[i].Enabled = true;
                         arcOption[i].TabStop = true;
                         count = 4;
                         break;
-                    case OptionType.FA10DA:
+                    case OptionType.FA10AES_UBLC:
                         arcOption[i].Enabled = true;
                         arcOption[i].TabStop = true;
                         count = 8;
@@ -269,15 +267,15 @@ namespace FenveLia.QUADAVEL.Audio
                 OutputDetailStatusForm.StatusKind kind = OutputDetailStatusForm.StatusKind.DigitalA;
                 switch (Parameter.Status.Slots[index].OptionType)
                 {
-                    case OptionType.FA10HD:
-                    case OptionType.FA10AES:
-                    case OptionType.FA10DA:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         // For digital cards the kind is the slot index offset by the five FS
                         // kinds, e.g. Slot C (index 2) gives kind 7. This relies on the StatusKind
                         // order following FS 1 to 5 and then Slot A to D.
                         kind = (OutputDetailStatusForm.StatusKind)(index + 5);
                         break;
-                    case OptionType.FA10AD:
+                    case OptionType.FA10ANA_AUD:
                         kind = OutputDetailStatusForm.StatusKind.Analog;
                         break;
                 }
