@@ -40,7 +40,7 @@ namespace FenveLia.QUADAVEL.Audio
         {
             this.table.Dock = DockStyle.Fill;
             this.table.ColumnCount = 2;
-            this.table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 44F));
+            this.table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 38F));
             this.table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             this.lblTitle = this.AddRow(string.Empty);
             if (option)
@@ -105,7 +105,7 @@ namespace FenveLia.QUADAVEL.Audio
             Label label = new Label();
             label.Dock = DockStyle.Fill;
             label.Margin = new Padding(0);
-            label.Size = new Size(44, 17);
+            label.Size = new Size(38, 17);
             label.Text = text;
             label.TextAlign = ContentAlignment.MiddleLeft;
             return label;
