@@ -109,6 +109,7 @@ namespace FenveLia.QUADAVEL
 			}
 			form.TemporaryOwner = this.TemporaryOwner;
 			form.Show();
+			form.RefreshValue();
 			form.Activate();
 		}
 

@@ -46,7 +46,7 @@ namespace FenveLia.QUADAVEL
 			RemoteControler = this.controler;
 			this.controler.SetSupportUnitTypes(new[] { UnitType.QUADAVEL });
 			this.controler.AllParameterRecived += (s, e) => this.BeginInvoke(new Action<short[]>(this.ParameterLoaded), e.Parameters.ToArray());
-			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new[] { e.Param });
+			this.controler.ParameterChanged += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), new object[] { new[] { e.Param } });
 			this.controler.MultipleParameterRecived += (s, e) => this.BeginInvoke(new Action<IList<SendRcvParameter>>(this.ParameterReported), e.Values);
 			this.controler.ConnectionLost += (s, e) => this.BeginInvoke(new Action(this.ConnectionLost));
 
@@ -58,6 +58,27 @@ namespace FenveLia.QUADAVEL
 		/// </summary>
 		private void CreateSubWindows()
 		{
+			this.AttachSubWindow(this.btnDownmix, new Audio.DownMixForm());
+			this.AttachSubWindow(this.btnMapping, new Audio.AudioRemapForm());
+			var inputStatus = new Audio.InputStatusForm();
+			this.AttachSubWindow(this.btnAudioInputStatus, inputStatus);
+			// The input status window opens a detail window for each FS and each slot.
+			for (int i = 0; i < 9; i++)
+			{
+				var detail = new Audio.InputDetailStatusForm();
+				this.subWindows.Add(detail);
+				if (i < 5)
+				{
+					inputStatus.AttachEmbedForm(i, detail);
+				}
+				else
+				{
+					inputStatus.AttachSlotForm(i - 5, detail);
+				}
+			}
+			var outputStatus = new Audio.OutputStatusForm();
+			this.AttachSubWindow(this.btnAudioOutputStatus, outputStatus);
+			this.subWindows.AddRange(outputStatus.DetailForms);
 		}
 
 		private void AttachSubWindow(Button button, ControlFormBase form)

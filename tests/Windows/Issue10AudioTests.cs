@@ -121,7 +121,7 @@ namespace FenveLia.QUADAVEL.Tests
                 Connected.Invoke(form, "rcAes_AssignButtonClick", slots[3], EventArgs.Empty);
                 Connected.Invoke(form, "rcFs_AssignButtonClick", Field<EmbedOutputStatus[]>(form, "arcFs")[0], EventArgs.Empty);
                 Assert.Equal(OutputDetailStatusForm.StatusKind.Analog, form.DetailForms[8].Status);
-                form.DetailForms[0].RefreshValue();
+                // The detail window opens showing the chosen outputs.
                 Assert.Equal(new[] { "PCM", "Silence", "Non-PCM", "By-pass", "Input Settings", "Blank" },
                     Array.ConvertAll(new[] { 0, 4, 6, 8, 10, 12 }, i => Field<Label[]>(form.DetailForms[0], "lblStatus")[i].Text));
                 Array.ForEach(form.DetailForms, x => x.Dispose());

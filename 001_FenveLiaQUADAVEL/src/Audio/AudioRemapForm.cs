@@ -281,6 +281,7 @@ namespace FenveLia.QUADAVEL.Audio
 								// releases it here.
 								using (AudioRemapAssignForm asAssignForm = new AudioRemapAssignForm(tcTarget, nMaxChannels)) {
 										asAssignForm.StartPosition = FormStartPosition.CenterScreen;
+										asAssignForm.RefreshValue();
 										asAssignForm.ShowDialog(this);
 								}
 						} finally {

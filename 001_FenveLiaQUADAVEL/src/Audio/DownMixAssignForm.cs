@@ -267,6 +267,7 @@ namespace FenveLia.QUADAVEL.Audio
 
             // 変更適用
             SendCommand();
+            RefreshValue();
         }
 
         #endregion

@@ -408,6 +408,7 @@ namespace FenveLia.QUADAVEL.Audio
                 // The dialog is modal to this form, and using disposes it after it closes.
                 using(DownMixAssignForm assign = new DownMixAssignForm(nDownMixChannel))
                 {
+                    assign.RefreshValue();
                     assign.ShowDialog(this);
                 }
             }

@@ -124,7 +124,7 @@ namespace FenveLia.QUADAVEL.Audio
 			this.tableStatus.Controls.Add(lblChannelCaption, 0, 0);
 			this.tableStatus.Controls.Add(lblStatusCaption, 1, 0);
 			this.tableStatus.Location = new System.Drawing.Point(6, 18);
-			this.tableStatus.MinimumSize = new System.Drawing.Size(260, 0);
+			this.tableStatus.MinimumSize = new System.Drawing.Size(300, 0);
 			this.tableStatus.Name = "tableStatus";
 			this.tableStatus.RowCount = 17;
 			this.tableStatus.Size = new System.Drawing.Size(244, 306);
