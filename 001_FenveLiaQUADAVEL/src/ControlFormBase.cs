@@ -122,6 +122,7 @@ namespace FenveLia.QUADAVEL
 			}
 			form.TemporaryOwner = this.TemporaryOwner;
 			form.Show();
+			form.RefreshValue();
 			form.Activate();
 		}
 

@@ -79,6 +79,27 @@ namespace FenveLia.QUADAVEL
 			this.AttachSubWindow(this.btnTimecodeMux, new Video.TimecodeForm());
 			this.AttachSubWindow(this.btnCleanSwitch, new Video.CleanSwitchForm());
 			this.AttachSubWindow(this.btnRelayBypass, new Video.BypassForm());
+			this.AttachSubWindow(this.btnDownmix, new Audio.DownMixForm());
+			this.AttachSubWindow(this.btnMapping, new Audio.AudioRemapForm());
+			var inputStatus = new Audio.InputStatusForm();
+			this.AttachSubWindow(this.btnAudioInputStatus, inputStatus);
+			// The input status window opens a detail window for each FS and each slot.
+			for (int i = 0; i < 9; i++)
+			{
+				var detail = new Audio.InputDetailStatusForm();
+				this.subWindows.Add(detail);
+				if (i < 5)
+				{
+					inputStatus.AttachEmbedForm(i, detail);
+				}
+				else
+				{
+					inputStatus.AttachSlotForm(i - 5, detail);
+				}
+			}
+			var outputStatus = new Audio.OutputStatusForm();
+			this.AttachSubWindow(this.btnAudioOutputStatus, outputStatus);
+			this.subWindows.AddRange(outputStatus.DetailForms);
 		}
 
 		/// <summary>
