@@ -63,6 +63,8 @@ namespace FenveLia.QUADAVEL
 			this.tabGpio = new System.Windows.Forms.TabControl();
 			this.tabGpioNormal = new System.Windows.Forms.TabPage();
 			this.gpioNormalPanel = new FenveLia.QUADAVEL.UIControls.GpioNormalPanel();
+			this.tabGpioExtend = new System.Windows.Forms.TabPage();
+			this.gpioExtendPanel = new FenveLia.QUADAVEL.UIControls.GpioExtendPanel();
 			this.btnFSInput = new System.Windows.Forms.Button();
 			this.btnFSOutput = new System.Windows.Forms.Button();
 			this.btnLossMode = new System.Windows.Forms.Button();
@@ -721,6 +723,7 @@ namespace FenveLia.QUADAVEL
 			// tabGpio: shown once the unit's parameters are loaded
 			// 
 			this.tabGpio.Controls.Add(this.tabGpioNormal);
+			this.tabGpio.Controls.Add(this.tabGpioExtend);
 			this.tabGpio.Location = new System.Drawing.Point(12, 675);
 			this.tabGpio.Name = "tabGpio";
 			this.tabGpio.Size = new System.Drawing.Size(1256, 490);
@@ -738,11 +741,23 @@ namespace FenveLia.QUADAVEL
 			this.gpioNormalPanel.Location = new System.Drawing.Point(3, 3);
 			this.gpioNormalPanel.Name = "gpioNormalPanel";
 			// 
+			// tabGpioExtend
+			// 
+			this.tabGpioExtend.Controls.Add(this.gpioExtendPanel);
+			this.tabGpioExtend.Name = "tabGpioExtend";
+			this.tabGpioExtend.Text = "GPIO Extension";
+			// 
+			// gpioExtendPanel
+			// 
+			this.gpioExtendPanel.Location = new System.Drawing.Point(3, 3);
+			this.gpioExtendPanel.Name = "gpioExtendPanel";
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(1280, 1175);
+			this.AutoScroll = true;
+			this.ClientSize = new System.Drawing.Size(1000, 700);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.tabGpio, this.menuStrip });
 			this.MainMenuStrip = this.menuStrip;
 			this.Name = "MainForm";
@@ -842,5 +857,7 @@ namespace FenveLia.QUADAVEL
 		private System.Windows.Forms.TabControl tabGpio;
 		private System.Windows.Forms.TabPage tabGpioNormal;
 		private FenveLia.QUADAVEL.UIControls.GpioNormalPanel gpioNormalPanel;
+		private System.Windows.Forms.TabPage tabGpioExtend;
+		private FenveLia.QUADAVEL.UIControls.GpioExtendPanel gpioExtendPanel;
 	}
 }
