@@ -603,7 +603,12 @@ namespace FenveLia.QUADAVEL
         /// Sepia
         /// </summary>
         [FieldLabel("Sepia")]
-        Sepia = 0x02
+        Sepia = 0x02,
+
+        /// <summary>
+        /// NTSC to PAL YUV matrix: chroma and hue are not adjustable
+        /// </summary>
+        NTSCToPalYuvMatrix = 0x03
     }
 
     /// <summary>

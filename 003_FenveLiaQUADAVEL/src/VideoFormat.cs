@@ -49,6 +49,21 @@ namespace FenveLia.QUADAVEL
         /// </summary>
         NoSignal = 0,
         PalM = 40,
-        Unknown = 0x23
+        Unknown = 0x23,
+        /// <summary>
+        /// The members below are the names the GUI tests for, numbered after PalM.
+        /// </summary>
+        Asterisk = 41,
+        Dash = 42,
+        Frame = 43,
+        None60i = 44,
+        SDISD = 45,
+        Level_A720p = 46,
+        Level_B720p = 47,
+        Level_A720psF = 48,
+        Level_B720psF = 49,
+        Level_A720p59_94 = 50,
+        SDIHD720psSF29_94 = 51,
+        SDIHD720psSF30 = 52
     }
 }

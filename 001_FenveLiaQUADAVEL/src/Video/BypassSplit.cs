@@ -235,7 +235,6 @@ namespace FenveLia.QUADAVEL.Video
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BypassSplit));
             this.tblBypass = new System.Windows.Forms.TableLayoutPanel();
             this.rbOperate = new FenveLia.QUADAVEL.UIControls.CustomRadioButton();
             this.rbBypass = new FenveLia.QUADAVEL.UIControls.CustomRadioButton();
@@ -345,7 +344,7 @@ namespace FenveLia.QUADAVEL.Video
             this.rbOff.Text = "OFF";
             this.rbOff.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.rbOff.CheckedChanged += new System.EventHandler(this.SplitModeCheckedChanged);
-            ilLegend.ImageStream = (System.Windows.Forms.ImageListStreamer) resources.GetObject("ilLegend.ImageStream");
+            ilLegend.Images.AddRange(new System.Drawing.Image[] { Properties.Resources.BlackClip, Properties.Resources.BlackClip, Properties.Resources.BlackClip, Properties.Resources.BlackClip });
             ilLegend.TransparentColor = System.Drawing.Color.Transparent;
             ilLegend.Images.SetKeyName(0, "Off");
             ilLegend.Images.SetKeyName(1, "Mode1");

@@ -1,6 +1,5 @@
 namespace FenveLia.QUADAVEL.Video
 {
-    using FenveLia.QUADAVEL.Extension;
     #region using
     #region .NETFramework
     using System;
@@ -19,10 +18,8 @@ namespace FenveLia.QUADAVEL.Video
     #endregion
     #region FenveLia
     using FenveLia.QUADAVEL.Binder;
-    using FenveLia.QUADAVEL.Extension;
     using FenveLia.QUADAVEL.ParameterWrapper;
     using FenveLia.QUADAVEL.UIControls;
-    using FenveLiaRemoteControl;
     #endregion
     #region Use alias
     using LinqExpression = System.Linq.Expressions.Expression;

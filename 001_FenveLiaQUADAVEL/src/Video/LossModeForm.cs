@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Media;
 using System.Windows.Forms;
 
-using FenveLia.QUADAVEL.Utility;
 
 namespace FenveLia.QUADAVEL.Video
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
-using FenveLia.RemoteControl;
 using FenveLia.QUADAVEL.ParameterWrapper;
 using System.Linq.Expressions;
 
@@ -75,7 +74,7 @@ namespace FenveLia.QUADAVEL.Video
                 for (int i = 0; i < slotnumber; i++)
                 {
                     OptionType Slot = Parameter.Status.Slots[i].OptionType;
-                    if (Slot == OptionType.FA_10DO)
+                    if (Slot == OptionType.FA10DO)
                     {
                         // Slot letter comes from the loop index: i = 2 gives "SlotC". The header
                         // takes two lines, card name then slot.
@@ -124,9 +123,9 @@ namespace FenveLia.QUADAVEL.Video
                 int slot = index / 2;
                 SlotParameterWrapper slotParameter = Parameter.Slots[slot];
                 OptionType slotOption = Parameter.Status.Slots[slot].OptionType;
-                // Only FA_10DO cards take a source here; a change on any other slot type is
+                // Only FA10DO cards take a source here; a change on any other slot type is
                 // ignored and nothing is sent.
-                if (slotOption == OptionType.FA_10DO)
+                if (slotOption == OptionType.FA10DO)
                 {
                     ParameterUpdateAtDO(slotParameter.FA10DO, index % 2, newValue.SelectedIndex);
                 }
@@ -142,9 +141,9 @@ namespace FenveLia.QUADAVEL.Video
             for (int i = 0; i < 4; ++i)
             {
                 OptionType Slot = slotInformations[i].OptionType;
-                if (Slot == OptionType.FA_10DO)
+                if (Slot == OptionType.FA10DO)
                 {
-                    // Only FA_10DO slots are refreshed; rows for other slots keep their old
+                    // Only FA10DO slots are refreshed; rows for other slots keep their old
                     // selection while hidden.
                     DisplayUpdateOptionAtDO(i);
                 }

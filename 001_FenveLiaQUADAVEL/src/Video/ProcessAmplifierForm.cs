@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.ParameterWrapper.Video;
 using FenveLia.QUADAVEL.Properties;
 using FenveLia.QUADAVEL.ParameterWrapper;
 

@@ -41,7 +41,6 @@ namespace FenveLia.QUADAVEL.Video
             System.Windows.Forms.TableLayoutPanel tblMaster;
             System.Windows.Forms.GroupBox grpVideo;
             System.Windows.Forms.ImageList ilIcon;
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StatusForm));
             this.lblReference = new System.Windows.Forms.Label();
             this.bindReference = new System.Windows.Forms.BindingSource(this.components);
             this.tblVideo = new System.Windows.Forms.TableLayoutPanel();
@@ -290,10 +289,10 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView1.Channel = 0;
             this.statusView1.CleanSwitch = 0;
-            this.statusView1.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView1.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView1.Location = new System.Drawing.Point(3, 23);
             this.statusView1.Name = "statusView1";
-            this.statusView1.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView1.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView1.OutputName = "SDI 1a/1b";
             this.statusView1.Size = new System.Drawing.Size(666, 36);
             this.statusView1.TabIndex = 1;
@@ -305,10 +304,10 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView2.Channel = 0;
             this.statusView2.CleanSwitch = 0;
-            this.statusView2.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView2.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView2.Location = new System.Drawing.Point(3, 65);
             this.statusView2.Name = "statusView2";
-            this.statusView2.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView2.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView2.OutputName = "SDI 2a/2b";
             this.statusView2.Size = new System.Drawing.Size(666, 36);
             this.statusView2.TabIndex = 2;
@@ -320,10 +319,10 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView3.Channel = 0;
             this.statusView3.CleanSwitch = 0;
-            this.statusView3.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView3.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView3.Location = new System.Drawing.Point(3, 107);
             this.statusView3.Name = "statusView3";
-            this.statusView3.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView3.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView3.OutputName = "SDI 3a/3b";
             this.statusView3.Size = new System.Drawing.Size(666, 36);
             this.statusView3.TabIndex = 3;
@@ -335,10 +334,10 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView4.Channel = 0;
             this.statusView4.CleanSwitch = 0;
-            this.statusView4.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView4.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView4.Location = new System.Drawing.Point(3, 149);
             this.statusView4.Name = "statusView4";
-            this.statusView4.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView4.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView4.OutputName = "SDI 4a/4b";
             this.statusView4.Size = new System.Drawing.Size(666, 36);
             this.statusView4.TabIndex = 4;
@@ -350,10 +349,10 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView5.Channel = 0;
             this.statusView5.CleanSwitch = 0;
-            this.statusView5.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView5.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView5.Location = new System.Drawing.Point(3, 191);
             this.statusView5.Name = "statusView5";
-            this.statusView5.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView5.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView5.OutputName = "SDI 5a/5b";
             this.statusView5.Size = new System.Drawing.Size(666, 36);
             this.statusView5.TabIndex = 5;
@@ -365,11 +364,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView6.Channel = 0;
             this.statusView6.CleanSwitch = 0;
-            this.statusView6.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView6.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView6.Location = new System.Drawing.Point(4, 233);
             this.statusView6.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView6.Name = "statusView6";
-            this.statusView6.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView6.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView6.OutputName = "SDI 5a/5b";
             this.statusView6.Size = new System.Drawing.Size(666, 36);
             this.statusView6.TabIndex = 6;
@@ -381,11 +380,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView7.Channel = 0;
             this.statusView7.CleanSwitch = 0;
-            this.statusView7.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView7.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView7.Location = new System.Drawing.Point(4, 275);
             this.statusView7.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView7.Name = "statusView7";
-            this.statusView7.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView7.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView7.OutputName = "SDI 5a/5b";
             this.statusView7.Size = new System.Drawing.Size(666, 36);
             this.statusView7.TabIndex = 7;
@@ -397,11 +396,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView8.Channel = 0;
             this.statusView8.CleanSwitch = 0;
-            this.statusView8.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView8.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView8.Location = new System.Drawing.Point(4, 317);
             this.statusView8.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView8.Name = "statusView8";
-            this.statusView8.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView8.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView8.OutputName = "SDI 5a/5b";
             this.statusView8.Size = new System.Drawing.Size(666, 36);
             this.statusView8.TabIndex = 8;
@@ -413,11 +412,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView9.Channel = 0;
             this.statusView9.CleanSwitch = 0;
-            this.statusView9.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView9.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView9.Location = new System.Drawing.Point(4, 359);
             this.statusView9.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView9.Name = "statusView9";
-            this.statusView9.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView9.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView9.OutputName = "SDI 5a/5b";
             this.statusView9.Size = new System.Drawing.Size(666, 36);
             this.statusView9.TabIndex = 9;
@@ -429,11 +428,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView10.Channel = 0;
             this.statusView10.CleanSwitch = 0;
-            this.statusView10.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView10.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView10.Location = new System.Drawing.Point(4, 401);
             this.statusView10.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView10.Name = "statusView10";
-            this.statusView10.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView10.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView10.OutputName = "SDI 5a/5b";
             this.statusView10.Size = new System.Drawing.Size(666, 36);
             this.statusView10.TabIndex = 10;
@@ -445,11 +444,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView11.Channel = 0;
             this.statusView11.CleanSwitch = 0;
-            this.statusView11.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView11.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView11.Location = new System.Drawing.Point(4, 443);
             this.statusView11.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView11.Name = "statusView11";
-            this.statusView11.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView11.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView11.OutputName = "SDI 5a/5b";
             this.statusView11.Size = new System.Drawing.Size(666, 36);
             this.statusView11.TabIndex = 11;
@@ -461,11 +460,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView12.Channel = 0;
             this.statusView12.CleanSwitch = 0;
-            this.statusView12.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView12.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView12.Location = new System.Drawing.Point(4, 485);
             this.statusView12.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView12.Name = "statusView12";
-            this.statusView12.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView12.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView12.OutputName = "SDI 5a/5b";
             this.statusView12.Size = new System.Drawing.Size(666, 36);
             this.statusView12.TabIndex = 12;
@@ -477,11 +476,11 @@ namespace FenveLia.QUADAVEL.Video
             this.statusView13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.statusView13.Channel = 0;
             this.statusView13.CleanSwitch = 0;
-            this.statusView13.InputFormat = FenveLia.QUADAVEL.VideoFormat._1080_59_94_P;
+            this.statusView13.InputFormat = FenveLia.QUADAVEL.VideoFormat.Format1080P59A;
             this.statusView13.Location = new System.Drawing.Point(4, 527);
             this.statusView13.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.statusView13.Name = "statusView13";
-            this.statusView13.OutputFormat = FenveLia.QUADAVEL.VideoFormat.NONE;
+            this.statusView13.OutputFormat = FenveLia.QUADAVEL.VideoFormat.None;
             this.statusView13.OutputName = "SDI 5a/5b";
             this.statusView13.Size = new System.Drawing.Size(666, 36);
             this.statusView13.TabIndex = 13;
@@ -505,7 +504,7 @@ namespace FenveLia.QUADAVEL.Video
             // 
             // ilIcon
             // 
-            ilIcon.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilIcon.ImageStream")));
+            ilIcon.Images.Add(global::FenveLia.QUADAVEL.Properties.Resources.BlackClip);
             ilIcon.TransparentColor = System.Drawing.Color.Transparent;
             ilIcon.Images.SetKeyName(0, "base_exclamationmark_32.png");
             // 

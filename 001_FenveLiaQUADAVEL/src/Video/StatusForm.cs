@@ -46,7 +46,7 @@ namespace FenveLia.QUADAVEL.Video
                 for (int i = 0; i < 4; i++)
                 {
                     var optionType = StatusForm.Parameter.Status.Slots[i].OptionType;
-                    if (optionType == OptionType.HP_DO_10BIT)
+                    if (optionType == OptionType.FA10DO)
                     {
                         // The trailing space lets the row suffix join cleanly, as in "DO Opt. A
                         // 1c/1d".
@@ -133,10 +133,10 @@ namespace FenveLia.QUADAVEL.Video
                 var channel = StatusForm.Parameter.Generic.CrossPointOut[input];
                 view.Channel = channel;
 
-                // A bypassed output has no input to show. It displays NO_SIGNAL and uses its own
+                // A bypassed output has no input to show. It displays NoSignal and uses its own
                 // output index as the input signal, skipping the cross-point lookup.
                 var isBypass = allBypass || StatusForm.Parameter.System.RelayBypass[i];
-                view.InputFormat = isBypass ? VideoFormat.NO_SIGNAL : inputVideo[channel];
+                view.InputFormat = isBypass ? VideoFormat.NoSignal : inputVideo[channel];
                 if (isBypass == false)
                 {
                     view.SetInputSignal(StatusForm.Parameter.Channels[channel].InputSelect);
@@ -147,12 +147,12 @@ namespace FenveLia.QUADAVEL.Video
                 }
             }
 
-            // Only slots fitted with HP_DO_10BIT get refreshed here. Rows for other slots were
+            // Only slots fitted with FA10DO get refreshed here. Rows for other slots were
             // hidden when the form was shown.
             for (int i = 0; i < 4; i++)
             {
                 var optionType = StatusForm.Parameter.Status.Slots[i].OptionType;
-                if (optionType == OptionType.HP_DO_10BIT)
+                if (optionType == OptionType.FA10DO)
                 {
                     DisplayUpdateFA10DO(i);
                 }

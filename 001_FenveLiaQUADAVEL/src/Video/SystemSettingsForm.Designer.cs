@@ -1801,6 +1801,7 @@ namespace FenveLia.QUADAVEL.Video {
         private System.Windows.Forms.CheckBox chkLine20;
         private System.Windows.Forms.Label lblLine21;
         private System.Windows.Forms.CheckBox chkLine21;
+        private System.Windows.Forms.Label lblLine22;
         private FenveLia.QUADAVEL.UIControls.CustomCheckBox checkFreezeOn;
         private System.Windows.Forms.TableLayoutPanel tblRate3G;
         private System.Windows.Forms.GroupBox grp3GLevel;

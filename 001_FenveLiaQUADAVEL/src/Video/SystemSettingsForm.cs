@@ -21,7 +21,7 @@ namespace FenveLia.QUADAVEL.Video
 
             this.radioSyncMode[0] = new KeyValuePair<RadioButton, SyncMode>(this.radioSyncFrame, SyncMode.Frame);
             this.radioSyncMode[1] = new KeyValuePair<RadioButton, SyncMode>(this.radioSyncLine, SyncMode.Line);
-            this.radioSyncMode[2] = new KeyValuePair<RadioButton, SyncMode>(this.radioSyncAvdl, SyncMode.AVDL);
+            this.radioSyncMode[2] = new KeyValuePair<RadioButton, SyncMode>(this.radioSyncAvdl, SyncMode.Avdl);
             this.radioSyncMode[3] = new KeyValuePair<RadioButton, SyncMode>(this.radioSyncMini, SyncMode.LineMinimum);
 
             this.radioFreezeField[0] = this.radioFreezeFrame;
@@ -401,7 +401,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e">Rventargs</param>
         private void rbInputSqareQuad_CheckedChanged(object sender, EventArgs e)
         {
-            ChangeInputUhdMode(this.rbUhdInputSqareQuad, InputUltraHDMode.SqareQuad);
+            ChangeInputUhdMode(this.rbUhdInputSqareQuad, InputUltraHDMode.SquareQuadDivision);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <param name="e">Rventargs</param>
         private void rbInputTowSample_CheckedChanged(object sender, EventArgs e)
         {
-            ChangeInputUhdMode(this.rbUhdInputTowSample, InputUltraHDMode.TowSample);
+            ChangeInputUhdMode(this.rbUhdInputTowSample, InputUltraHDMode.TwoSampleInterleave);
         }
 
         /// <summary>
@@ -423,15 +423,15 @@ namespace FenveLia.QUADAVEL.Video
         {
             // Any state other than 2SI is treated as SQD. Only the 2SI radio has this handler
             // attached, but that radio's CheckedChanged fires for both transitions.
-            OutputUltraHDMode UltraHDMode = OutputUltraHDMode.TowSampleInterleave;
+            OutputUltraHDMode UltraHDMode = OutputUltraHDMode.TwoSampleInterleave;
 
             if (this.rbUhdOutput2SI.Checked)
             {
-                UltraHDMode = OutputUltraHDMode.TowSampleInterleave;
+                UltraHDMode = OutputUltraHDMode.TwoSampleInterleave;
             }
             else
             {
-                UltraHDMode = OutputUltraHDMode.SqareQuad;
+                UltraHDMode = OutputUltraHDMode.SquareQuadDivision;
             }
 
             if (Parameter.System.OutputUltraHDMode != UltraHDMode)
@@ -650,15 +650,15 @@ namespace FenveLia.QUADAVEL.Video
                 case InputUltraHDMode.Auto:
                     this.rbUhdInputAuto.Checked = true;
                     break;
-                case InputUltraHDMode.SqareQuad:
+                case InputUltraHDMode.SquareQuadDivision:
                     this.rbUhdInputSqareQuad.Checked = true;
                     break;
-                case InputUltraHDMode.TowSample:
+                case InputUltraHDMode.TwoSampleInterleave:
                     this.rbUhdInputTowSample.Checked = true;
                     break;
             }
 
-            if (Parameter.System.OutputUltraHDMode == OutputUltraHDMode.TowSampleInterleave)
+            if (Parameter.System.OutputUltraHDMode == OutputUltraHDMode.TwoSampleInterleave)
             {
                 this.rbUhdOutput2SI.Checked = true;
             }
@@ -739,7 +739,7 @@ namespace FenveLia.QUADAVEL.Video
             switch (syncMode)
             {
                 case SyncMode.Line:
-                case SyncMode.AVDL:
+                case SyncMode.Avdl:
                     if (inputLavelB)
                     {
                         return new Point(0, 2);

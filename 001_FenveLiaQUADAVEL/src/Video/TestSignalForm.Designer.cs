@@ -228,7 +228,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControlAll.Name = "testSignalControlAll";
             this.testSignalControlAll.Size = new System.Drawing.Size(643, 33);
             this.testSignalControlAll.TabIndex = 2;
-            this.testSignalControlAll.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControlAll.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // testSignalControl1
             // 
@@ -239,7 +239,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControl1.Name = "testSignalControl1";
             this.testSignalControl1.Size = new System.Drawing.Size(643, 33);
             this.testSignalControl1.TabIndex = 4;
-            this.testSignalControl1.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControl1.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // testSignalControl2
             // 
@@ -250,7 +250,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControl2.Name = "testSignalControl2";
             this.testSignalControl2.Size = new System.Drawing.Size(643, 33);
             this.testSignalControl2.TabIndex = 6;
-            this.testSignalControl2.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControl2.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // testSignalControl3
             // 
@@ -261,7 +261,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControl3.Name = "testSignalControl3";
             this.testSignalControl3.Size = new System.Drawing.Size(643, 33);
             this.testSignalControl3.TabIndex = 8;
-            this.testSignalControl3.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControl3.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // testSignalControl4
             // 
@@ -272,7 +272,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControl4.Name = "testSignalControl4";
             this.testSignalControl4.Size = new System.Drawing.Size(643, 33);
             this.testSignalControl4.TabIndex = 10;
-            this.testSignalControl4.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControl4.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // testSignalControl5
             // 
@@ -283,7 +283,7 @@ namespace FenveLia.QUADAVEL.Video
             this.testSignalControl5.Name = "testSignalControl5";
             this.testSignalControl5.Size = new System.Drawing.Size(643, 33);
             this.testSignalControl5.TabIndex = 12;
-            this.testSignalControl5.VideoTestSignal = FenveLia.QUADAVEL.Video.VideoTestSignal.NONE;
+            this.testSignalControl5.VideoTestSignal = FenveLia.QUADAVEL.VideoTestSignal.Off;
             // 
             // chkLock
             // 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 
-using FenveLia.RemoteControl.QUADAVEL;
 
 namespace FenveLia.QUADAVEL.Video
 {

@@ -28,7 +28,7 @@ namespace FenveLia.QUADAVEL.Video
         private void InitializeComponent()
         {
             this.fsTarget = new FenveLia.QUADAVEL.Video.FSSelector();
-            this.fsLink = new FenveLia.QUADAVEL.FSLinkSelector();
+            this.fsLink = new FenveLia.QUADAVEL.Video.FSLinkSelector();
             this.chkLock = new System.Windows.Forms.CheckBox();
             this.cmsMode = new FenveLia.QUADAVEL.Video.ClipModeSelect();
             this.grpVideoClip = new System.Windows.Forms.GroupBox();

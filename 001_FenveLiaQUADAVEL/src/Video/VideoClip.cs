@@ -147,13 +147,13 @@ namespace FenveLia.QUADAVEL.Video
                     pnlYPbPr.Visible = false;
                     pnlRGB.Visible = false;
                     break;
-                case ClipMode.YCbCr:
+                case ClipMode.YbrClip:
                     cmsMode.SelectedIndex = 1;
                     pnlYPbPr.Visible = true;
                     pnlOff.Visible = false;
                     pnlRGB.Visible = false;
                     break;
-                case ClipMode.RGB:
+                case ClipMode.RgbClip:
                     cmsMode.SelectedIndex = 2;
                     pnlRGB.Visible = true;
                     pnlOff.Visible = false;
@@ -203,10 +203,10 @@ namespace FenveLia.QUADAVEL.Video
                     cm = ClipMode.Off;
                     break;
                 case 1:
-                    cm = ClipMode.YCbCr;
+                    cm = ClipMode.YbrClip;
                     break;
                 case 2:
-                    cm = ClipMode.RGB;
+                    cm = ClipMode.RgbClip;
                     break;
             }
             this.VideoProcess.ClipMode = cm;

@@ -1,0 +1,11 @@
+using System;
+
+namespace FenveLia.QUADAVEL.Video
+{
+    /// <summary>
+    /// A ValueControl's change; the new value is the control's Value.
+    /// </summary>
+    public class ValueControlEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using FenveLia.QUADAVEL.UIControls;
+using FenveLia.QUADAVEL.Video;
+using Xunit;
+
+namespace FenveLia.QUADAVEL.Tests
+{
+    /// <summary>The video windows of issue 6, each driven through its own handlers against the stand-in.</summary>
+    public class Issue6VideoWindowsTests : IDisposable
+    {
+        private readonly Connected unit = new Connected();
+
+        public void Dispose()
+        {
+            unit.Dispose();
+        }
+
+        private static T Field<T>(object window, string name)
+        {
+            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+        }
+
+        [Fact]
+        public void FrameDelaySelectionReachesTheUnit()
+        {
+            using (var window = new FrameDelayForm())
+            {
+                Field<FrameDelayControl>(window, "frameDelayControl3").DelayValue = 5;
+                Connected.Invoke(window, "FrameDelayValueChanged", Field<FrameDelayControl>(window, "frameDelayControl3"), EventArgs.Empty);
+                Assert.Equal(5, unit.ChannelWord(2, "frame_delay"));
+            }
+        }
+
+        [Fact]
+        public void LossModeSelectionReachesTheUnit()
+        {
+            using (var window = new LossModeForm())
+            {
+                var control = Field<LossModeControl>(window, "lossModeSelect2");
+                control.LossMode = LossMode.Cyan;
+                Connected.Invoke(window, "ModeSelectedChanged", control, EventArgs.Empty);
+                Assert.Equal((int)LossMode.Cyan, unit.ChannelWord(1, "loss_mode"));
+            }
+        }
+
+        [Fact]
+        public void InputSelectionReachesTheUnit()
+        {
+            using (var window = new InputSelectForm())
+            {
+                var control = Field<InputSelectControl>(window, "selectFs4");
+                control.InputSource = InputSignal.Sdi2;
+                Connected.Invoke(window, "InputSelectChanged", control, EventArgs.Empty);
+                Assert.Equal((int)InputSignal.Sdi2, unit.ChannelWord(3, "input_select"));
+            }
+        }
+
+        [Fact]
+        public void SystemFormatSelectorOffersTheRateFamilyTheFirmwareKnows()
+        {
+            using (var selector = new SystemFormatSelector())
+            {
+                selector.SetVersion(110);
+                selector.SystemFormat = SystemFormat.Format1080P59A;
+                Assert.Equal(SystemFormat.Format1080P59A, selector.SystemFormat);
+                Assert.DoesNotContain("1080/23p", selector.Items.Cast<string>());
+                selector.IsFractionalRate = false;
+                Assert.Equal(-1, selector.SelectedIndex);
+                selector.SetVersion(130);
+                Assert.Contains("1080/24p", selector.Items.Cast<string>());
+            }
+        }
+
+        [Fact]
+        public void ProcessAmpStepReachesTheUnit()
+        {
+            using (var window = new ProcessAmplifierForm())
+            {
+                int level = unit.ChannelWord(0, "video_lv");
+                Connected.Invoke(window, "levelProcAmp_ValueChanged", Field<VideoControl>(window, "videoLevelValue"), new VideoControlEventArgs(false, 20));
+                Assert.Equal(level + 20, unit.ChannelWord(0, "video_lv"));
+            }
+        }
+
+        [Fact]
+        public void ClipModeReachesTheUnit()
+        {
+            using (var window = new VideoClip())
+            {
+                Field<ClipModeSelect>(window, "cmsMode").SelectedIndex = 2;
+                Connected.Invoke(window, "cmsMode_SelectedIndexChanged", null, EventArgs.Empty);
+                Assert.Equal((int)ClipMode.RgbClip, unit.ChannelWord(0, "clip_mode"));
+            }
+        }
+
+        [Fact]
+        public void TestSignalReachesTheUnit()
+        {
+            using (var window = new TestSignalForm())
+            {
+                var control = Field<TestSignalControl>(window, "testSignalControl5");
+                control.VideoTestSignal = VideoTestSignal.Ramp;
+                Connected.Invoke(window, "TestSignalSelectChanged", control, EventArgs.Empty);
+                Assert.Equal((int)VideoTestSignal.Ramp, unit.ChannelWord(4, "test_signal"));
+            }
+        }
+
+        [Fact]
+        public void SystemPhaseReachesTheUnit()
+        {
+            using (var window = new SystemSettingsForm())
+            {
+                Field<ValueControl>(window, "valueHorizontalPhase").Value = 100;
+                Connected.Invoke(window, "HorizontalPhaseValueChanged", null, EventArgs.Empty);
+                Assert.Equal(100, unit.ChannelWord(0, "h_phase"));
+            }
+        }
+    }
+}
