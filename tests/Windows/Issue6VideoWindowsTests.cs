@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using FenveLia.QUADAVEL.UIControls;
 using FenveLia.QUADAVEL.Video;
 using Xunit;
@@ -108,13 +109,29 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
-        public void SystemPhaseReachesTheUnit()
+        public void SystemPhaseReachesTheUnitAndCopiesToTheChosenFs()
         {
             using (var window = new SystemSettingsForm())
+            using (var timer = new Timer { Interval = 100 })
             {
                 Field<ValueControl>(window, "valueHorizontalPhase").Value = 100;
                 Connected.Invoke(window, "HorizontalPhaseValueChanged", null, EventArgs.Empty);
                 Assert.Equal(100, unit.ChannelWord(0, "h_phase"));
+
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<VideoCopyDialog>().FirstOrDefault();
+                    if (dialog != null && dialog.Visible)
+                    {
+                        timer.Stop();
+                        Field<CheckBox>(dialog, "cbDest3").Checked = true;
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                Connected.Invoke(window, "CopyClick", null, EventArgs.Empty);
+                Assert.Equal(100, unit.ChannelWord(2, "h_phase"));
+                Assert.Equal(0, unit.ChannelWord(1, "h_phase"));
             }
         }
     }
