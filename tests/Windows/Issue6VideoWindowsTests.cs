@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.UIControls;
 using FenveLia.QUADAVEL.Video;
@@ -132,6 +134,30 @@ namespace FenveLia.QUADAVEL.Tests
                 Connected.Invoke(window, "CopyClick", null, EventArgs.Empty);
                 Assert.Equal(100, unit.ChannelWord(2, "h_phase"));
                 Assert.Equal(0, unit.ChannelWord(1, "h_phase"));
+            }
+        }
+
+        [Fact]
+        public void OutputDestinationReachesTheUnit()
+        {
+            using (var window = new OutputSelectForm())
+            {
+                var selector = Field<IList<Tuple<Label, OutputSelector>>>(window, "selector");
+                selector[2].Item2.SelectedIndex = 3;
+                Connected.Invoke(window, "SelectSdiOutputChanged", selector[2].Item2, EventArgs.Empty);
+                Assert.Equal(3, unit.Unit.Words[(int)Marshal.OffsetOf(typeof(PARAM), "sdi_output") / 2 + 2]);
+            }
+        }
+
+        [Fact]
+        public void VideoStatusShowsTheUnitsFormats()
+        {
+            using (var window = new StatusForm())
+            {
+                window.RefreshValue();
+                var view = Field<StatusView>(window, "statusView2");
+                Assert.Equal(VideoFormat.Format1080I59, view.OutputFormat);
+                Assert.Equal(VideoFormat.Format1080I60, view.InputFormat);
             }
         }
     }

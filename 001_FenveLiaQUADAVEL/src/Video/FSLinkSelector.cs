@@ -98,8 +98,18 @@ namespace FenveLia.QUADAVEL.Video
 
         }
 
+        private ParameterWrapper parameter;
+
+        /// <summary>
+        /// The tree set here, or else the one loaded last: the windows set it when they are made,
+        /// which is before the unit's parameters arrive.
+        /// </summary>
         [Browsable(false)]
-        public ParameterWrapper Parameter { get; set; }
+        public ParameterWrapper Parameter
+        {
+            get { return this.parameter ?? ControlFormBase.Parameter; }
+            set { this.parameter = value; }
+        }
 
         [Browsable(false)]
         public IList<bool> CheckedChannels
