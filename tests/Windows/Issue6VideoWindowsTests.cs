@@ -154,10 +154,13 @@ namespace FenveLia.QUADAVEL.Tests
         {
             using (var window = new StatusForm())
             {
+                window.Show();
+                Connected.Invoke(window, "OnVisibleChanged", EventArgs.Empty);
                 window.RefreshValue();
                 var view = Field<StatusView>(window, "statusView2");
                 Assert.Equal(VideoFormat.Format1080I59, view.OutputFormat);
                 Assert.Equal(VideoFormat.Format1080I60, view.InputFormat);
+                Assert.Equal("DO Opt. C 1c/1d", Field<StatusView>(window, "statusView10").OutputName);
             }
         }
     }

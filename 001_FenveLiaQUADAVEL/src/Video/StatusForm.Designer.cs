@@ -250,7 +250,7 @@ namespace FenveLia.QUADAVEL.Video
             this.tblVideo.Controls.Add(this.statusView10, 0, 10);
             this.tblVideo.Controls.Add(this.statusView11, 0, 11);
             this.tblVideo.Controls.Add(this.statusView12, 0, 12);
-            this.tblVideo.Controls.Add(this.statusView13, 1, 13);
+            this.tblVideo.Controls.Add(this.statusView13, 0, 13);
             this.tblVideo.Location = new System.Drawing.Point(6, 18);
             this.tblVideo.Name = "tblVideo";
             this.tblVideo.RowCount = 14;
