@@ -50,20 +50,20 @@ namespace FenveLia.QUADAVEL
         NoSignal = 0,
         PalM = 40,
         Unknown = 0x23,
+        Asterisk = 0x29,
+        Dash = 0x2a,
+        Frame = 0x2b,
+        None60i = 0x2c,
         /// <summary>
-        /// The members below are the names the GUI tests for, numbered after PalM.
+        /// The names the video system window tests for, numbered after the ones above.
         /// </summary>
-        Asterisk = 41,
-        Dash = 42,
-        Frame = 43,
-        None60i = 44,
-        SDISD = 45,
-        Level_A720p = 46,
-        Level_B720p = 47,
-        Level_A720psF = 48,
-        Level_B720psF = 49,
-        Level_A720p59_94 = 50,
-        SDIHD720psSF29_94 = 51,
-        SDIHD720psSF30 = 52
+        SDISD = 0x2d,
+        Level_A720p = 0x2e,
+        Level_B720p = 0x2f,
+        Level_A720psF = 0x30,
+        Level_B720psF = 0x31,
+        Level_A720p59_94 = 0x32,
+        SDIHD720psSF29_94 = 0x33,
+        SDIHD720psSF30 = 0x34
     }
 }
