@@ -163,5 +163,16 @@ namespace FenveLia.QUADAVEL.Tests
                 Assert.Equal("DO Opt. C 1c/1d", Field<StatusView>(window, "statusView10").OutputName);
             }
         }
+
+        [Fact]
+        public void PayloadIdStatusShowsTheUnitsWords()
+        {
+            using (var window = new PayloadIdStatusForm())
+            {
+                window.RefreshValue();
+                var view = Field<TableLayoutPanel>(window, "tblPayloadId").GetControlFromPosition(0, 1);
+                Assert.Equal("85", Field<TableLayoutPanel>(view, "tblView").GetControlFromPosition(2, 0).Text);
+            }
+        }
     }
 }
