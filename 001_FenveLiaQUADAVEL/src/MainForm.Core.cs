@@ -100,6 +100,17 @@ namespace FenveLia.QUADAVEL
 			var outputStatus = new Audio.OutputStatusForm();
 			this.AttachSubWindow(this.btnAudioOutputStatus, outputStatus);
 			this.subWindows.AddRange(outputStatus.DetailForms);
+			this.AttachSubWindow(this.btnFSInput, new Video.InputSelectForm());
+			this.AttachSubWindow(this.btnFSOutput, new Video.OutputSelectForm());
+			this.AttachSubWindow(this.btnLossMode, new Video.LossModeForm());
+			this.AttachSubWindow(this.btnFrameDelay, new Video.FrameDelayForm());
+			this.AttachSubWindow(this.btnProcessAmp, new Video.ProcessAmplifierForm());
+			this.AttachSubWindow(this.btnVideoClip, new Video.VideoClip());
+			this.AttachSubWindow(this.btnVideoTestSignal, new Video.TestSignalForm());
+			this.AttachSubWindow(this.btnVideoSystem, new Video.SystemSettingsForm());
+			var payloadId = new Video.PayloadIdStatusForm { TemporaryOwner = this };
+			this.subWindows.Add(payloadId);
+			this.AttachSubWindow(this.btnVideoStatus, new Video.StatusForm { PayloadIdStatusForm = payloadId });
 		}
 
 		/// <summary>
