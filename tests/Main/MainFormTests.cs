@@ -14,7 +14,7 @@ namespace FenveLia.QUADAVEL.Tests
     public class MainFormTests : IDisposable
     {
         private readonly UnitStandIn unit = StandIn.Start();
-        private readonly Dialogs dialogs = new Dialogs();
+        private readonly Dialogs dialogs;
         private readonly MainForm form;
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
@@ -35,6 +35,7 @@ namespace FenveLia.QUADAVEL.Tests
                     System.Threading.Thread.Sleep(100);
                 }
             }
+            dialogs = new Dialogs();
             Settings.Default.PortNumber = unit.Port;
             form = new MainForm();
             form.Show();
@@ -43,6 +44,8 @@ namespace FenveLia.QUADAVEL.Tests
         public void Dispose()
         {
             form.Close();
+            // The main window saves its settings on close; the next run starts from the defaults.
+            Settings.Default.Reset();
             ControlFormBase.Parameter = null;
             dialogs.Dispose();
             unit.Dispose();
