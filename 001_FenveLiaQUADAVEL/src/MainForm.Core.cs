@@ -68,7 +68,55 @@ namespace FenveLia.QUADAVEL
 			this.AttachSubWindow(this.btnMonaural, new Audio.MonauralOutputForm());
 			this.AttachSubWindow(this.btnAudioGain, new Audio.AudioGainForm());
 			this.AttachSubWindow(this.btnEmbeddedOutput, new Audio.EmbeddedMuxForm());
+			// Color Corrector & Video Clip: both versions; a load gives the button the one the unit's firmware calls for.
+			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClip());
+			this.btnCCAndClip.Click -= new EventHandler(this.OpenSubWindowClick);
+			this.AttachSubWindow(this.btnCCAndClip, new Video.CorrectionAndClipV2());
+			this.AttachSubWindow(this.btnAncillaryDemux, new Video.AncillaryDemuxForm());
+			this.AttachSubWindow(this.btnAncillaryMux, new Video.AncillaryMuxForm());
+			this.AttachSubWindow(this.btnSDIMultiplexer, new Video.EmbedderForm());
+			this.AttachSubWindow(this.btnAudioMux, new Video.AudioMuxForm());
+			this.AttachSubWindow(this.btnTimecodeMux, new Video.TimecodeForm());
+			this.AttachSubWindow(this.btnCleanSwitch, new Video.CleanSwitchForm());
+			this.AttachSubWindow(this.btnRelayBypass, new Video.BypassForm());
+			this.AttachSubWindow(this.btnDownmix, new Audio.DownMixForm());
+			this.AttachSubWindow(this.btnMapping, new Audio.AudioRemapForm());
+			var inputStatus = new Audio.InputStatusForm();
+			this.AttachSubWindow(this.btnAudioInputStatus, inputStatus);
+			// The input status window opens a detail window for each FS and each slot.
+			for (int i = 0; i < 9; i++)
+			{
+				var detail = new Audio.InputDetailStatusForm();
+				this.subWindows.Add(detail);
+				if (i < 5)
+				{
+					inputStatus.AttachEmbedForm(i, detail);
+				}
+				else
+				{
+					inputStatus.AttachSlotForm(i - 5, detail);
+				}
+			}
+			var outputStatus = new Audio.OutputStatusForm();
+			this.AttachSubWindow(this.btnAudioOutputStatus, outputStatus);
+			this.subWindows.AddRange(outputStatus.DetailForms);
+			this.AttachSubWindow(this.btnFSInput, new Video.InputSelectForm());
+			this.AttachSubWindow(this.btnFSOutput, new Video.OutputSelectForm());
+			this.AttachSubWindow(this.btnLossMode, new Video.LossModeForm());
+			this.AttachSubWindow(this.btnFrameDelay, new Video.FrameDelayForm());
+			this.AttachSubWindow(this.btnProcessAmp, new Video.ProcessAmplifierForm());
+			this.AttachSubWindow(this.btnVideoClip, new Video.VideoClip());
+			this.AttachSubWindow(this.btnVideoTestSignal, new Video.TestSignalForm());
+			this.AttachSubWindow(this.btnVideoSystem, new Video.SystemSettingsForm());
+			var payloadId = new Video.PayloadIdStatusForm { TemporaryOwner = this };
+			this.subWindows.Add(payloadId);
+			this.AttachSubWindow(this.btnVideoStatus, new Video.StatusForm { PayloadIdStatusForm = payloadId });
 		}
+
+		/// <summary>
+		/// The outputs whose relay the Relay By-pass window may switch one by one: all five.
+		/// </summary>
+		public static IList<bool> CanBypass { get; } = Array.AsReadOnly(new[] { true, true, true, true, true });
 
 		private void AttachSubWindow(Button button, ControlFormBase form)
 		{
@@ -119,6 +167,8 @@ namespace FenveLia.QUADAVEL
 		private void ParameterLoaded(short[] words)
 		{
 			Parameter = new ParameterWrapper.ParameterWrapper(words);
+			this.btnCCAndClip.Tag = Parameter.System.SoftVersion < SupportFunction.HighDynamicRangeV2
+				? this.subWindows.OfType<Video.CorrectionAndClip>().First() : (ControlFormBase)this.subWindows.OfType<Video.CorrectionAndClipV2>().First();
 			if (0 <= this.connectedRow)
 			{
 				this.textUnits[this.connectedRow].Value.Text = Parameter.System.UnitName;
@@ -198,6 +248,73 @@ namespace FenveLia.QUADAVEL
 						form.ShowDialog(this);
 					}
 					break;
+			}
+		}
+
+		private const string BackupFileFilter = "Parameter Backup File (*.csv)|*.csv|All Files (*.*)|*.*";
+
+		private void BackupParameterSaveClick(object sender, EventArgs e)
+		{
+			if (Parameter == null)
+			{
+				return;
+			}
+			using (var dlg = new SaveFileDialog { FileName = "QUADAVEL_Parameters_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv", Filter = BackupFileFilter })
+			{
+				if (dlg.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				using (var form = new BackupParameterSaveForm { SaveFilePath = dlg.FileName })
+				{
+					form.ShowDialog(this);
+				}
+			}
+		}
+
+		private void BackupParameterBrowseClick(object sender, EventArgs e)
+		{
+			using (var dlg = new OpenFileDialog { Filter = BackupFileFilter })
+			{
+				if (dlg.ShowDialog(this) == DialogResult.OK)
+				{
+					this.txtRestoreFile.Text = dlg.FileName;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Restores the chosen parts of a backup file; a file whose first line is not the backup's
+		/// header is refused before anything is sent.
+		/// </summary>
+		private void BackupParameterRestoreClick(object sender, EventArgs e)
+		{
+			if (Parameter == null)
+			{
+				return;
+			}
+			string header;
+			try
+			{
+				header = System.IO.File.ReadLines(this.txtRestoreFile.Text).FirstOrDefault();
+			}
+			catch (Exception)
+			{
+				Misc.Utility.ShowMessage(Messages.FileReadFailed);
+				return;
+			}
+			if (header != "[QUADAVEL Parameters]")
+			{
+				Misc.Utility.ShowMessage(Messages.InvalidFileType);
+				return;
+			}
+			if (MessageBox.Show(Messages.ParameterRestoreAlert, Captions.Confirmation, MessageBoxButtons.OKCancel) != DialogResult.OK)
+			{
+				return;
+			}
+			using (var form = new BackupParameterRestoreForm { RestoreFilePath = this.txtRestoreFile.Text, ApplyNetwork = this.chkRestoreNetwork.Checked, ApplySnmp = this.chkRestoreSnmp.Checked, ApplyParameter = this.chkRestoreParameter.Checked, ApplyEventName = this.chkRestoreEventName.Checked })
+			{
+				form.ShowDialog(this);
 			}
 		}
 

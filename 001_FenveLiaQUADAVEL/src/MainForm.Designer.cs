@@ -63,6 +63,8 @@ namespace FenveLia.QUADAVEL
 			this.tabGpio = new System.Windows.Forms.TabControl();
 			this.tabGpioNormal = new System.Windows.Forms.TabPage();
 			this.gpioNormalPanel = new FenveLia.QUADAVEL.UIControls.GpioNormalPanel();
+			this.tabGpioExtend = new System.Windows.Forms.TabPage();
+			this.gpioExtendPanel = new FenveLia.QUADAVEL.UIControls.GpioExtendPanel();
 			this.btnFSInput = new System.Windows.Forms.Button();
 			this.btnFSOutput = new System.Windows.Forms.Button();
 			this.btnLossMode = new System.Windows.Forms.Button();
@@ -98,6 +100,15 @@ namespace FenveLia.QUADAVEL
 			this.eventControl = new FenveLia.QUADAVEL.EventControl();
 			this.grpEventData = new System.Windows.Forms.GroupBox();
 			this.eventDataBackupControl = new FenveLia.QUADAVEL.EventDataBackupControl();
+			this.grpBackup = new System.Windows.Forms.GroupBox();
+			this.btnBackupSave = new System.Windows.Forms.Button();
+			this.txtRestoreFile = new System.Windows.Forms.TextBox();
+			this.btnRestoreBrowse = new System.Windows.Forms.Button();
+			this.chkRestoreNetwork = new System.Windows.Forms.CheckBox();
+			this.chkRestoreSnmp = new System.Windows.Forms.CheckBox();
+			this.chkRestoreParameter = new System.Windows.Forms.CheckBox();
+			this.chkRestoreEventName = new System.Windows.Forms.CheckBox();
+			this.btnBackupRestore = new System.Windows.Forms.Button();
 			this.menuStrip.SuspendLayout();
 			this.grpUnits.SuspendLayout();
 			this.grpSystem.SuspendLayout();
@@ -109,6 +120,7 @@ namespace FenveLia.QUADAVEL
 			this.flowAudio.SuspendLayout();
 			this.grpEvent.SuspendLayout();
 			this.grpEventData.SuspendLayout();
+			this.grpBackup.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// menuStrip
@@ -727,6 +739,7 @@ namespace FenveLia.QUADAVEL
 			// tabGpio: shown once the unit's parameters are loaded
 			// 
 			this.tabGpio.Controls.Add(this.tabGpioNormal);
+			this.tabGpio.Controls.Add(this.tabGpioExtend);
 			this.tabGpio.Location = new System.Drawing.Point(12, 675);
 			this.tabGpio.Name = "tabGpio";
 			this.tabGpio.Size = new System.Drawing.Size(1256, 490);
@@ -743,6 +756,17 @@ namespace FenveLia.QUADAVEL
 			// 
 			this.gpioNormalPanel.Location = new System.Drawing.Point(3, 3);
 			this.gpioNormalPanel.Name = "gpioNormalPanel";
+			// 
+			// tabGpioExtend
+			// 
+			this.tabGpioExtend.Controls.Add(this.gpioExtendPanel);
+			this.tabGpioExtend.Name = "tabGpioExtend";
+			this.tabGpioExtend.Text = "GPIO Extension";
+			// 
+			// gpioExtendPanel
+			// 
+			this.gpioExtendPanel.Location = new System.Drawing.Point(3, 3);
+			this.gpioExtendPanel.Name = "gpioExtendPanel";
 			// 
 			// eventControl
 			// 
@@ -777,12 +801,90 @@ namespace FenveLia.QUADAVEL
 			this.grpEventData.TabStop = false;
 			this.grpEventData.Text = "Event Data Backup";
 			// 
+			// btnBackupSave
+			// 
+			this.btnBackupSave.Location = new System.Drawing.Point(10, 20);
+			this.btnBackupSave.Name = "btnBackupSave";
+			this.btnBackupSave.Size = new System.Drawing.Size(90, 23);
+			this.btnBackupSave.TabIndex = 0;
+			this.btnBackupSave.Text = "Save...";
+			this.btnBackupSave.Click += new System.EventHandler(this.BackupParameterSaveClick);
+			// 
+			// txtRestoreFile
+			// 
+			this.txtRestoreFile.Location = new System.Drawing.Point(10, 54);
+			this.txtRestoreFile.Name = "txtRestoreFile";
+			this.txtRestoreFile.Size = new System.Drawing.Size(340, 20);
+			this.txtRestoreFile.TabIndex = 1;
+			// 
+			// btnRestoreBrowse
+			// 
+			this.btnRestoreBrowse.Location = new System.Drawing.Point(356, 52);
+			this.btnRestoreBrowse.Name = "btnRestoreBrowse";
+			this.btnRestoreBrowse.Size = new System.Drawing.Size(90, 23);
+			this.btnRestoreBrowse.TabIndex = 2;
+			this.btnRestoreBrowse.Text = "Browse...";
+			this.btnRestoreBrowse.Click += new System.EventHandler(this.BackupParameterBrowseClick);
+			// 
+			// chkRestoreNetwork
+			// 
+			this.chkRestoreNetwork.Location = new System.Drawing.Point(10, 82);
+			this.chkRestoreNetwork.Name = "chkRestoreNetwork";
+			this.chkRestoreNetwork.Size = new System.Drawing.Size(90, 24);
+			this.chkRestoreNetwork.TabIndex = 3;
+			this.chkRestoreNetwork.Text = "Network";
+			// 
+			// chkRestoreSnmp
+			// 
+			this.chkRestoreSnmp.Location = new System.Drawing.Point(106, 82);
+			this.chkRestoreSnmp.Name = "chkRestoreSnmp";
+			this.chkRestoreSnmp.Size = new System.Drawing.Size(70, 24);
+			this.chkRestoreSnmp.TabIndex = 4;
+			this.chkRestoreSnmp.Text = "SNMP";
+			// 
+			// chkRestoreParameter
+			// 
+			this.chkRestoreParameter.Checked = true;
+			this.chkRestoreParameter.Location = new System.Drawing.Point(182, 82);
+			this.chkRestoreParameter.Name = "chkRestoreParameter";
+			this.chkRestoreParameter.Size = new System.Drawing.Size(100, 24);
+			this.chkRestoreParameter.TabIndex = 5;
+			this.chkRestoreParameter.Text = "Parameters";
+			// 
+			// chkRestoreEventName
+			// 
+			this.chkRestoreEventName.Location = new System.Drawing.Point(288, 82);
+			this.chkRestoreEventName.Name = "chkRestoreEventName";
+			this.chkRestoreEventName.Size = new System.Drawing.Size(110, 24);
+			this.chkRestoreEventName.TabIndex = 6;
+			this.chkRestoreEventName.Text = "Event Names";
+			// 
+			// btnBackupRestore
+			// 
+			this.btnBackupRestore.Location = new System.Drawing.Point(452, 82);
+			this.btnBackupRestore.Name = "btnBackupRestore";
+			this.btnBackupRestore.Size = new System.Drawing.Size(90, 23);
+			this.btnBackupRestore.TabIndex = 7;
+			this.btnBackupRestore.Text = "Restore";
+			this.btnBackupRestore.Click += new System.EventHandler(this.BackupParameterRestoreClick);
+			// 
+			// grpBackup
+			// 
+			this.grpBackup.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnBackupSave, this.txtRestoreFile, this.btnRestoreBrowse, this.chkRestoreNetwork, this.chkRestoreSnmp, this.chkRestoreParameter, this.chkRestoreEventName, this.btnBackupRestore });
+			this.grpBackup.Location = new System.Drawing.Point(790, 425);
+			this.grpBackup.Name = "grpBackup";
+			this.grpBackup.Size = new System.Drawing.Size(555, 115);
+			this.grpBackup.TabIndex = 10;
+			this.grpBackup.TabStop = false;
+			this.grpBackup.Text = "Parameter Backup";
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(1357, 1175);
-			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.tabGpio, this.grpEvent, this.grpEventData, this.menuStrip });
+			this.AutoScroll = true;
+			this.ClientSize = new System.Drawing.Size(1000, 700);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.grpUnits, this.grpSystem, this.grpGamma, this.grpGamut, this.grpVideo, this.grpAudio, this.tabGpio, this.grpEvent, this.grpEventData, this.grpBackup, this.menuStrip });
 			this.MainMenuStrip = this.menuStrip;
 			this.Name = "MainForm";
 			this.Text = "QUADAVEL Remote Control";
@@ -798,6 +900,8 @@ namespace FenveLia.QUADAVEL
 			this.grpEvent.PerformLayout();
 			this.grpEventData.ResumeLayout(false);
 			this.grpEventData.PerformLayout();
+			this.grpBackup.ResumeLayout(false);
+			this.grpBackup.PerformLayout();
 			this.menuStrip.ResumeLayout(false);
 			this.menuStrip.PerformLayout();
 			this.ResumeLayout(false);
@@ -885,9 +989,20 @@ namespace FenveLia.QUADAVEL
 		private System.Windows.Forms.TabControl tabGpio;
 		private System.Windows.Forms.TabPage tabGpioNormal;
 		private FenveLia.QUADAVEL.UIControls.GpioNormalPanel gpioNormalPanel;
+		private System.Windows.Forms.TabPage tabGpioExtend;
+		private FenveLia.QUADAVEL.UIControls.GpioExtendPanel gpioExtendPanel;
 		private System.Windows.Forms.GroupBox grpEvent;
 		private FenveLia.QUADAVEL.EventControl eventControl;
 		private System.Windows.Forms.GroupBox grpEventData;
 		private FenveLia.QUADAVEL.EventDataBackupControl eventDataBackupControl;
+		private System.Windows.Forms.GroupBox grpBackup;
+		private System.Windows.Forms.Button btnBackupSave;
+		private System.Windows.Forms.TextBox txtRestoreFile;
+		private System.Windows.Forms.Button btnRestoreBrowse;
+		private System.Windows.Forms.CheckBox chkRestoreNetwork;
+		private System.Windows.Forms.CheckBox chkRestoreSnmp;
+		private System.Windows.Forms.CheckBox chkRestoreParameter;
+		private System.Windows.Forms.CheckBox chkRestoreEventName;
+		private System.Windows.Forms.Button btnBackupRestore;
 	}
 }

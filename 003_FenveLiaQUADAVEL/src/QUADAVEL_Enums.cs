@@ -603,7 +603,12 @@ namespace FenveLia.QUADAVEL
         /// Sepia
         /// </summary>
         [FieldLabel("Sepia")]
-        Sepia = 0x02
+        Sepia = 0x02,
+
+        /// <summary>
+        /// NTSC to PAL YUV matrix: chroma and hue are not adjustable
+        /// </summary>
+        NTSCToPalYuvMatrix = 0x03
     }
 
     /// <summary>
@@ -693,6 +698,18 @@ namespace FenveLia.QUADAVEL
         /// -∞dB
         /// </summary>        
         NegativeInfinity = 0x03
+    }
+
+    /// <summary>
+    /// ダウンミックスの5チャンネル(割り当て画面の並び順)です。
+    /// </summary>
+    public enum DOWN_MIX_CH
+    {
+        Ls,
+        Lf,
+        Cf,
+        Rf,
+        Rs,
     }
 
     /// <summary>
@@ -1388,6 +1405,9 @@ namespace FenveLia.QUADAVEL
         /// LTC
         /// </summary>
         AtcLtc = 4,
+
+        CaptionSdc = SDCaption,
+        CaptionHdc = HDCaption,
     }
 
     /// <summary>

@@ -53,6 +53,17 @@ namespace FenveLia.QUADAVEL
         Asterisk = 0x29,
         Dash = 0x2a,
         Frame = 0x2b,
-        None60i = 0x2c
+        None60i = 0x2c,
+        /// <summary>
+        /// The names the video system window tests for, numbered after the ones above.
+        /// </summary>
+        SDISD = 0x2d,
+        Level_A720p = 0x2e,
+        Level_B720p = 0x2f,
+        Level_A720psF = 0x30,
+        Level_B720psF = 0x31,
+        Level_A720p59_94 = 0x32,
+        SDIHD720psSF29_94 = 0x33,
+        SDIHD720psSF30 = 0x34
     }
 }

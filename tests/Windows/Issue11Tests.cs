@@ -27,6 +27,67 @@ namespace FenveLia.QUADAVEL.Tests
             ((ComboBox)control.GetType().GetField(comboBox, Flags).GetValue(control)).SelectedIndex = index;
         }
 
+        /// <summary>Restores a backup file of these lines, with the parameters chosen.</summary>
+        private void Restore(params string[] lines)
+        {
+            File.WriteAllLines(file, lines);
+            using (var restore = new BackupParameterRestoreForm { RestoreFilePath = file, ApplyParameter = true })
+            {
+                Connected.Invoke(restore, "timerOneShot_Tick", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void ParameterBackupRestoresTheSavedValues()
+        {
+            typeof(Program).GetProperty("AppVersion").SetValue(null, new System.Version(1, 0, 0));
+            ControlFormBase.Parameter.System.UnitName = "Saved";
+            ControlFormBase.Parameter.System.StartupEvent = 6;
+            Assert.True(ControlFormBase.Parameter.SendChanges(unit.Control));
+            using (var save = new BackupParameterSaveForm { SaveFilePath = file })
+            {
+                Connected.Invoke(save, "timerOneShot_Tick", null, EventArgs.Empty);
+            }
+            ControlFormBase.Parameter.System.UnitName = "Changed";
+            ControlFormBase.Parameter.System.StartupEvent = 1;
+            Assert.True(ControlFormBase.Parameter.SendChanges(unit.Control));
+
+            Restore(File.ReadAllLines(file));
+            Assert.Equal(new[] { Messages.ParameterSaveSucceeded, Messages.ParameterRestoreSucceeded }, dialogs.Shown);
+            Assert.Equal(6, unit.Word("startup_event"));
+            Assert.Equal('S' | 'a' << 8, unit.Word("unit_name"));
+        }
+
+        [Fact]
+        public void BackupFileWithAnotherHeaderIsRefused()
+        {
+            File.WriteAllLines(file, new[] { "[Other Parameters]", "\"System.StartupEvent\",\"6\"" });
+            using (var main = new MainForm())
+            {
+                ((TextBox)typeof(MainForm).GetField("txtRestoreFile", Flags).GetValue(main)).Text = file;
+                Connected.Invoke(main, "BackupParameterRestoreClick", null, EventArgs.Empty);
+            }
+            Assert.Equal(new[] { Messages.InvalidFileType }, dialogs.Shown);
+            Assert.NotEqual(6, unit.Word("startup_event"));
+        }
+
+        [Fact]
+        public void FileOlderThanTheUnitRestoresTheDynamicRangeAtItsDefault()
+        {
+            Restore("[QUADAVEL Parameters]", "\"System.SoftVersion\",\"2.13\"", "\"Channel.DynamicRangeControl.0\",\"500\"");
+            Assert.Equal(500, unit.ChannelWord(0, "drc"));
+            Restore("[QUADAVEL Parameters]", "\"System.SoftVersion\",\"1.00\"", "\"Channel.DynamicRangeControl.0\",\"500\"");
+            Assert.Equal(100, unit.ChannelWord(0, "drc"));
+        }
+
+        [Fact]
+        public void MalformedRowRefusesTheWholeFile()
+        {
+            Restore("[QUADAVEL Parameters]", "\"System.StartupEvent\",\"6\"", "\"System.UnitName\",\"A\"B\"");
+            Assert.Equal(new[] { string.Format(Messages.InvalidCsvFile, 3), Messages.ParameterRestoreSucceeded }, dialogs.Shown);
+            Assert.NotEqual(6, unit.Word("startup_event"));
+        }
+
         [Fact]
         public void EventMemoryIsChosenForStartUpSavedAndLoaded()
         {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.QUADAVEL.EventLogger;
-using FenveLia.QUADAVEL.ParameterManager;
 using FenveLia.QUADAVEL.Properties;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.QUADAVEL.Audio
 {
@@ -270,6 +267,7 @@ namespace FenveLia.QUADAVEL.Audio
 
             // 変更適用
             SendCommand();
+            RefreshValue();
         }
 
         #endregion

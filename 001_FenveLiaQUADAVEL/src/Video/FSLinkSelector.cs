@@ -1,6 +1,5 @@
 namespace FenveLia.QUADAVEL.Video
 {
-    using FenveLia.QUADAVEL.Extension;
     #region using
     #region .NETFramework
     using System;
@@ -19,10 +18,8 @@ namespace FenveLia.QUADAVEL.Video
     #endregion
     #region FenveLia
     using FenveLia.QUADAVEL.Binder;
-    using FenveLia.QUADAVEL.Extension;
     using FenveLia.QUADAVEL.ParameterWrapper;
     using FenveLia.QUADAVEL.UIControls;
-    using FenveLiaRemoteControl;
     #endregion
     #region Use alias
     using LinqExpression = System.Linq.Expressions.Expression;
@@ -101,8 +98,18 @@ namespace FenveLia.QUADAVEL.Video
 
         }
 
+        private ParameterWrapper parameter;
+
+        /// <summary>
+        /// The tree set here, or else the one loaded last: the windows set it when they are made,
+        /// which is before the unit's parameters arrive.
+        /// </summary>
         [Browsable(false)]
-        public ParameterWrapper Parameter { get; set; }
+        public ParameterWrapper Parameter
+        {
+            get { return this.parameter ?? ControlFormBase.Parameter; }
+            set { this.parameter = value; }
+        }
 
         [Browsable(false)]
         public IList<bool> CheckedChannels
