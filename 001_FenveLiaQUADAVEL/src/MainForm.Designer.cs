@@ -742,7 +742,7 @@ namespace FenveLia.QUADAVEL
 			this.tabGpio.Controls.Add(this.tabGpioExtend);
 			this.tabGpio.Location = new System.Drawing.Point(12, 675);
 			this.tabGpio.Name = "tabGpio";
-			this.tabGpio.Size = new System.Drawing.Size(1256, 490);
+			this.tabGpio.Size = new System.Drawing.Size(1256, 900);
 			this.tabGpio.TabIndex = 7;
 			this.tabGpio.Visible = false;
 			// 

@@ -132,7 +132,7 @@ namespace FenveLia.QUADAVEL.UIControls
             this.tableLayoutPanel1.Controls.Add(btnCancel, 3, 2);
             this.tableLayoutPanel1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 3);
-            this.tableLayoutPanel1.MaximumSize = new System.Drawing.Size(1234, 388);
+            this.tableLayoutPanel1.MaximumSize = new System.Drawing.Size(1234, 0);
             this.tableLayoutPanel1.MinimumSize = new System.Drawing.Size(1120, 360);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 3;

@@ -1090,8 +1090,7 @@ namespace FenveLia.QUADAVEL.UIControls {
 			grpOutput.Text = "Output";
 			// tblInput
 			// 
-			this.tblInput.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-						| System.Windows.Forms.AnchorStyles.Left))));
+			this.tblInput.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
 			this.tblInput.AutoSize = true;
 			this.tblInput.ColumnCount = 4;
 			this.tblInput.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
