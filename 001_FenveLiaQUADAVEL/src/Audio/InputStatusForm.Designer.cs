@@ -233,7 +233,7 @@ namespace FenveLia.QUADAVEL.Audio
             this.groupBox1.ForeColor = System.Drawing.Color.White;
             this.groupBox1.Location = new System.Drawing.Point(3, 3);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(500, 235);
+            this.groupBox1.Size = new System.Drawing.Size(728, 235);
             this.groupBox1.TabIndex = 111;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "FS Embedded Audio";
@@ -1133,7 +1133,7 @@ namespace FenveLia.QUADAVEL.Audio
             this.groupBox2.ForeColor = System.Drawing.Color.White;
             this.groupBox2.Location = new System.Drawing.Point(3, 244);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(728, 178);
+            this.groupBox2.Size = new System.Drawing.Size(728, 198);
             this.groupBox2.TabIndex = 112;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Option Audio";
@@ -1204,10 +1204,10 @@ namespace FenveLia.QUADAVEL.Audio
             this.tableOptionAudio.RowCount = 7;
             this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableOptionAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableOptionAudio.Size = new System.Drawing.Size(709, 145);
             this.tableOptionAudio.TabIndex = 3;
