@@ -11,9 +11,17 @@ namespace FenveLia.QUADAVEL.Misc
     internal class GPIOInput : DataSet
     {
         public GPIOInput()
+            : this("GPIOInput", new Level1DataTable())
         {
-            this.DataSetName = "GPIOInput";
-            this.Level1 = new Level1DataTable();
+        }
+
+        /// <summary>
+        /// GPIOOutput is the same data set with a Level1 table of its own.
+        /// </summary>
+        protected GPIOInput(string name, Level1DataTable level1)
+        {
+            this.DataSetName = name;
+            this.Level1 = level1;
             this.Level2 = new Level2DataTable();
             this.Tables.Add(this.Level1);
             this.Tables.Add(this.Level2);

@@ -5,39 +5,29 @@ namespace FenveLia.QUADAVEL.Misc
 {
     /// <summary>
     /// GPIO output (tally) functions, filled from Properties.Resources.GPIOOutput by Utility.GpioOutput.
-    /// Level1 holds the functions a pin can have (CanInvert: the output may be inverted); Level2
-    /// holds the choices of each function, linked by Level1_Id.
+    /// The same tables as GPIOInput; a Level1 function also says whether the output may be
+    /// inverted (CanInvert).
     /// </summary>
-    internal class GPIOOutput : DataSet
+    internal class GPIOOutput : GPIOInput
     {
         public GPIOOutput()
+            : base("GPIOOutput", new Level1DataTable())
         {
-            this.DataSetName = "GPIOOutput";
-            this.Level1 = new Level1DataTable();
-            this.Level2 = new Level2DataTable();
-            this.Tables.Add(this.Level1);
-            this.Tables.Add(this.Level2);
-            this.Relations.Add("Level1_Level2", this.Level1.Columns["Level1_Id"], this.Level2.Columns["Level1_Id"]);
         }
 
-        public Level1DataTable Level1 { get; private set; }
+        public new Level1DataTable Level1
+        {
+            get { return (Level1DataTable)base.Level1; }
+        }
 
-        public Level2DataTable Level2 { get; private set; }
-
-        public class Level1DataTable : TypedTableBase<Level1Row>
+        public new class Level1DataTable : GPIOInput.Level1DataTable
         {
             public Level1DataTable()
             {
-                this.TableName = "Level1";
-                this.Columns.Add("Level1_Id", typeof(int));
-                this.Columns.Add("Name", typeof(string));
-                this.Columns.Add("Value", typeof(int));
-                this.Columns.Add("RequireMinimumVersion", typeof(int));
-                this.Columns.Add("RequireMaximumVersion", typeof(int));
                 this.Columns.Add("CanInvert", typeof(bool));
             }
 
-            public Level1Row this[int index]
+            public new Level1Row this[int index]
             {
                 get { return (Level1Row)this.Rows[index]; }
             }
@@ -53,107 +43,16 @@ namespace FenveLia.QUADAVEL.Misc
             }
         }
 
-        public class Level2DataTable : TypedTableBase<Level2Row>
-        {
-            public Level2DataTable()
-            {
-                this.TableName = "Level2";
-                this.Columns.Add("Level1_Id", typeof(int));
-                this.Columns.Add("Name", typeof(string));
-                this.Columns.Add("Value", typeof(int));
-                this.Columns.Add("RequireMinimumVersion", typeof(int));
-                this.Columns.Add("RequireMaximumVersion", typeof(int));
-                this.Columns.Add("RequireDigital", typeof(int));
-                this.Columns.Add("RequireAnalog", typeof(bool));
-                this.Columns.Add("RequirePs", typeof(bool));
-            }
-
-            public Level2Row this[int index]
-            {
-                get { return (Level2Row)this.Rows[index]; }
-            }
-
-            protected override Type GetRowType()
-            {
-                return typeof(Level2Row);
-            }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new Level2Row(builder);
-            }
-        }
-
-        public class Level1Row : DataRow, IGpioLevel1
+        public new class Level1Row : GPIOInput.Level1Row
         {
             internal Level1Row(DataRowBuilder builder)
                 : base(builder)
             {
             }
 
-            public int Level1_Id
-            {
-                get { return (int)this["Level1_Id"]; }
-            }
-
-            public string Name
-            {
-                get { return (string)this["Name"]; }
-                set { this["Name"] = value; }
-            }
-
-            public int Value
-            {
-                get { return (int)this["Value"]; }
-            }
-
-            public int RequireMinimumVersion
-            {
-                get { return (int)this["RequireMinimumVersion"]; }
-            }
-
-            public int RequireMaximumVersion
-            {
-                get { return (int)this["RequireMaximumVersion"]; }
-            }
-
             public bool CanInvert
             {
                 get { return (bool)this["CanInvert"]; }
-            }
-
-            public IGpioProperty[] GetLevel2Rows()
-            {
-                return Array.ConvertAll(this.GetChildRows("Level1_Level2"), row => (IGpioProperty)row);
-            }
-        }
-
-        public class Level2Row : DataRow, IGpioProperty
-        {
-            internal Level2Row(DataRowBuilder builder)
-                : base(builder)
-            {
-            }
-
-            public string Name
-            {
-                get { return (string)this["Name"]; }
-                set { this["Name"] = value; }
-            }
-
-            public int Value
-            {
-                get { return (int)this["Value"]; }
-            }
-
-            public int RequireMinimumVersion
-            {
-                get { return (int)this["RequireMinimumVersion"]; }
-            }
-
-            public int RequireMaximumVersion
-            {
-                get { return (int)this["RequireMaximumVersion"]; }
             }
         }
     }
