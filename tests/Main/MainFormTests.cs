@@ -90,7 +90,7 @@ namespace FenveLia.QUADAVEL.Tests
             Connect();
             Field<CheckBox>("chkQuadLink").Checked = true;
             Assert.Equal(1, unit.Words[Word("fs4k_enable")]);
-            Assert.False(Field<Video.FSSelector>("fsSelector").Controls[0].Controls[1].Visible);
+            Assert.False(Field<Video.FSSelector>("fsSelector").Controls[0].Controls.Cast<Control>().Single(x => x.Text == "FS 2").Visible);
         }
 
         [Fact]

@@ -14,7 +14,10 @@ namespace FenveLia.QUADAVEL.Video
     public class RadioRow : UserControl
     {
         private readonly Label caption = new Label();
-        private readonly CustomRadioButton[] buttons;
+        /// <summary>
+        /// The buttons, in the order of their index.
+        /// </summary>
+        protected readonly CustomRadioButton[] buttons;
 
         protected RadioRow(int buttonWidth, params string[] texts)
         {
