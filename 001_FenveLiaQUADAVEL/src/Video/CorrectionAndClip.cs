@@ -108,8 +108,6 @@ namespace FenveLia.QUADAVEL.Video
 
         public override void RefreshValue()
         {
-            // 読み込みのたびに新しいパラメータになる
-            fsLink.Parameter = Parameter;
             VideoProcessParameter vp = this.VideoProcess;
             bool locked = this.chkLock.Checked;
             bool effective = !vp.ProcessBypass && !locked;

@@ -101,8 +101,6 @@ namespace FenveLia.QUADAVEL.Video
 
 		public override void RefreshValue()
 		{
-			// 読み込みのたびに新しいパラメータになる
-			fsLink.Parameter = Parameter;
 			VideoProcessParameter vp = VideoProcess;
 			bool locked = chkLock.Checked;
 			bool effective = !vp.ProcessBypass && !locked;
