@@ -47,6 +47,13 @@ namespace FenveLia.QUADAVEL.Tests
             return Unit.Words[index];
         }
 
+        /// <summary>A window's or control's private field, such as a control its designer made.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .GetValue(owner);
+        }
+
         /// <summary>Calls a window's private handler, as its control's event would.</summary>
         public static void Invoke(object window, string handler, params object[] args)
         {

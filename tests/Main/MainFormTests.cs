@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Properties;
@@ -54,7 +53,7 @@ namespace FenveLia.QUADAVEL.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return Connected.Field<T>(form, name);
         }
 
         private void Click(string handler, object sender = null)
@@ -172,8 +171,7 @@ namespace FenveLia.QUADAVEL.Tests
             Assert.Equal("Studio", fresh.Controls.Find("txtUnitName1", true)[0].Text);
             Assert.Equal(string.Empty, fresh.Controls.Find("txtUnitName2", true)[0].Text);
             Assert.Equal(unit.Port, Settings.Default.PortNumber);
-            var locks = (System.Collections.Generic.IDictionary<string, bool>)typeof(MainForm)
-                .GetField("windowLock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fresh);
+            var locks = Connected.Field<System.Collections.Generic.IDictionary<string, bool>>(fresh, "windowLock");
             Assert.True(locks["FrameDelay"]);
 
             // The lock dialog opens, and the locks are kept across a restart: closing saves them where

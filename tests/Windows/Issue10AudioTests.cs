@@ -1,9 +1,10 @@
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Audio;
 using Xunit;
+
+using static FenveLia.QUADAVEL.Tests.Connected;
 
 namespace FenveLia.QUADAVEL.Tests
 {
@@ -17,10 +18,6 @@ namespace FenveLia.QUADAVEL.Tests
             c.Dispose();
         }
 
-        private static T Field<T>(object window, string name)
-        {
-            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(window);
-        }
 
         /// <summary>The stand-in's word of field of the struct that PARAM field block is.</summary>
         private int Word(string block, Type type, string field, int element = 0)

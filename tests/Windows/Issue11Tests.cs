@@ -24,7 +24,7 @@ namespace FenveLia.QUADAVEL.Tests
 
         private static void Select(object control, string comboBox, int index)
         {
-            ((ComboBox)control.GetType().GetField(comboBox, Flags).GetValue(control)).SelectedIndex = index;
+            Connected.Field<ComboBox>(control, comboBox).SelectedIndex = index;
         }
 
         /// <summary>Restores a backup file of these lines, with the parameters chosen.</summary>
@@ -64,7 +64,7 @@ namespace FenveLia.QUADAVEL.Tests
             File.WriteAllLines(file, new[] { "[Other Parameters]", "\"System.StartupEvent\",\"6\"" });
             using (var main = new MainForm())
             {
-                ((TextBox)typeof(MainForm).GetField("txtRestoreFile", Flags).GetValue(main)).Text = file;
+                Connected.Field<TextBox>(main, "txtRestoreFile").Text = file;
                 Connected.Invoke(main, "BackupParameterRestoreClick", null, EventArgs.Empty);
             }
             Assert.Equal(new[] { Messages.InvalidFileType }, dialogs.Shown);
@@ -96,7 +96,7 @@ namespace FenveLia.QUADAVEL.Tests
                 // The main window carries its event control's requests over the fixture's link.
                 typeof(MainForm).GetField("controler", Flags).SetValue(main, unit.Control);
                 ControlFormBase.RemoteControler = unit.Control;
-                var events = (EventControl)typeof(MainForm).GetField("eventControl", Flags).GetValue(main);
+                var events = Connected.Field<EventControl>(main, "eventControl");
 
                 Select(events, "cbStartUp", 6);
                 Assert.Equal(6, unit.Word("startup_event"));
@@ -119,7 +119,7 @@ namespace FenveLia.QUADAVEL.Tests
         {
             using (var names = new EventNameForm())
             {
-                ((TextBox)typeof(EventNameForm).GetField("txb00", Flags).GetValue(names)).Text = "AB";
+                Connected.Field<TextBox>(names, "txb00").Text = "AB";
                 Connected.Invoke(names, "btnOk_Click", null, EventArgs.Empty);
             }
             Assert.Equal(new[] { Messages.EventNameChangeSucceeded }, dialogs.Shown);

@@ -6,6 +6,8 @@ using FenveLia.QUADAVEL.Schema;
 using FenveLia.QUADAVEL.UIControls;
 using Xunit;
 
+using static FenveLia.QUADAVEL.Tests.Connected;
+
 namespace FenveLia.QUADAVEL.Tests
 {
     public class Issue12GpioTests
@@ -18,10 +20,6 @@ namespace FenveLia.QUADAVEL.Tests
             return (short)c.Unit.Words[offset / 2 + element];
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
-        }
 
         [Fact]
         public void NormalPanelAppliesAnInputFunctionAndAnOutputInvertOfTheGpiSlot()

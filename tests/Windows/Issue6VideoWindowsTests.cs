@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.UIControls;
 using FenveLia.QUADAVEL.Video;
 using Xunit;
+
+using static FenveLia.QUADAVEL.Tests.Connected;
 
 namespace FenveLia.QUADAVEL.Tests
 {
@@ -20,10 +21,6 @@ namespace FenveLia.QUADAVEL.Tests
             unit.Dispose();
         }
 
-        private static T Field<T>(object window, string name)
-        {
-            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
-        }
 
         [Fact]
         public void FrameDelaySelectionReachesTheUnit()

@@ -1,8 +1,9 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Video;
 using Xunit;
+
+using static FenveLia.QUADAVEL.Tests.Connected;
 
 namespace FenveLia.QUADAVEL.Tests
 {
@@ -19,10 +20,6 @@ namespace FenveLia.QUADAVEL.Tests
             this.unit = unit;
         }
 
-        private static T Field<T>(object window, string name)
-        {
-            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
-        }
 
         [Fact]
         public void AncillaryDemuxSelectsRawCaptionData()

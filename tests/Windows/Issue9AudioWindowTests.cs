@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using FenveLia.QUADAVEL.Audio;
 using Xunit;
 
+using static FenveLia.QUADAVEL.Tests.Connected;
+
 namespace FenveLia.QUADAVEL.Tests
 {
     /// <summary>
@@ -28,10 +30,6 @@ namespace FenveLia.QUADAVEL.Tests
             Assert.True(SpinWait.SpinUntil(() => (short)c.Unit.Words[offset / 2 + i] == value, 5000), path);
         }
 
-        private static T Field<T>(object window, string name)
-        {
-            return (T)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
-        }
 
         [Fact]
         public void AudioSystemSetsTheReferenceLevelAndOffersTheAnalogLevelForSlotD()
