@@ -33,18 +33,32 @@ namespace FenveLia.QUADAVEL.Tests
         public UnitStandIn Unit { get; private set; }
         public RemoteControl Control { get; private set; }
 
-        /// <summary>The stand-in's word of a PARAM field (its index as NativeStructs lays it out).</summary>
-        public int Word(string field)
+        /// <summary>
+        /// The word index of a PARAM field path as NativeStructs lays it out, e.g. "ch2.frame_delay"
+        /// or "slot1.gpio.input_level1".
+        /// </summary>
+        public static int IndexOf(string path)
         {
-            return Unit.Words[(int)Marshal.OffsetOf(typeof(PARAM), field) / 2];
+            Type type = typeof(PARAM);
+            int offset = 0;
+            foreach (string name in path.Split('.'))
+            {
+                offset += (int)Marshal.OffsetOf(type, name);
+                type = type.GetField(name).FieldType;
+            }
+            return offset / 2;
+        }
+
+        /// <summary>The stand-in's word of a PARAM field path (see IndexOf).</summary>
+        public int Word(string path)
+        {
+            return Unit.Words[IndexOf(path)];
         }
 
         /// <summary>The stand-in's word of a field of FS fs's CONTROL_CH.</summary>
         public int ChannelWord(int fs, string field)
         {
-            int index = ((int)Marshal.OffsetOf(typeof(PARAM), "ch0") + fs * Marshal.SizeOf(typeof(CONTROL_CH))
-                + (int)Marshal.OffsetOf(typeof(CONTROL_CH), field)) / 2;
-            return Unit.Words[index];
+            return Word("ch" + fs + "." + field);
         }
 
         /// <summary>A window's or control's private field, such as a control its designer made.</summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Properties;
 using FenveLia.StandIn;
@@ -68,10 +67,6 @@ namespace FenveLia.QUADAVEL.Tests
             Dialogs.Pump(() => ControlFormBase.Parameter != null);
         }
 
-        private int Word(string field)
-        {
-            return (int)Marshal.OffsetOf(typeof(PARAM), field) / 2;
-        }
 
         [Fact]
         public void ConnectShowsTheUnitAndFollowsItsChanges()
@@ -79,7 +74,7 @@ namespace FenveLia.QUADAVEL.Tests
             Connect();
             Assert.Equal("Stand-in unit", Field<TextBox>("txtUnitName1").Text);
 
-            unit.Change(Word("fs4k_enable"), 1);
+            unit.Change(Connected.IndexOf("fs4k_enable"), 1);
             Dialogs.Pump(() => Field<CheckBox>("chkQuadLink").Checked);
         }
 
@@ -88,7 +83,7 @@ namespace FenveLia.QUADAVEL.Tests
         {
             Connect();
             Field<CheckBox>("chkQuadLink").Checked = true;
-            Assert.Equal(1, unit.Words[Word("fs4k_enable")]);
+            Assert.Equal(1, unit.Words[Connected.IndexOf("fs4k_enable")]);
             Assert.False(Field<Video.FSSelector>("fsSelector").Controls[0].Controls.Cast<Control>().Single(x => x.Text == "FS 2").Visible);
         }
 

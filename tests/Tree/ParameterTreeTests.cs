@@ -38,10 +38,6 @@ namespace FenveLia.QUADAVEL.Tests
             return tree;
         }
 
-        private static int IndexOf(string field)
-        {
-            return (int)Marshal.OffsetOf(typeof(PARAM), field) / 2;
-        }
 
         [Fact]
         public void ChangesThroughPropertiesReachTheUnit()
@@ -54,20 +50,18 @@ namespace FenveLia.QUADAVEL.Tests
             tree.Channels[2].FrameDelay = 3;
             Assert.True(tree.SendChanges(control));
 
-            Assert.Equal(1, unit.Words[IndexOf("fs4k_enable")]);
+            Assert.Equal(1, unit.Words[Connected.IndexOf("fs4k_enable")]);
             var name = new byte[16];
-            Buffer.BlockCopy(unit.Words, IndexOf("unit_name") * 2, name, 0, 16);
+            Buffer.BlockCopy(unit.Words, Connected.IndexOf("unit_name") * 2, name, 0, 16);
             Assert.Equal("Studio A", System.Text.Encoding.ASCII.GetString(name).TrimEnd('\0'));
-            int delay = IndexOf("ch0") + (int)Marshal.OffsetOf(typeof(CONTROL_CH), "frame_delay") / 2;
-            int channel = Marshal.SizeOf(typeof(CONTROL_CH)) / 2;
-            Assert.Equal(new ushort[] { 0, 3 }, new[] { unit.Words[delay + channel], unit.Words[delay + 2 * channel] });
+            Assert.Equal(new ushort[] { 0, 3 }, new[] { unit.Words[Connected.IndexOf("ch1.frame_delay")], unit.Words[Connected.IndexOf("ch2.frame_delay")] });
         }
 
         [Fact]
         public void TriggerIsSentEachTime()
         {
             Tree tree = Load();
-            int take = IndexOf("switch_take");
+            int take = Connected.IndexOf("switch_take");
             for (int i = 0; i < 2; i++)
             {
                 unit.Words[take] = 0;
@@ -84,7 +78,7 @@ namespace FenveLia.QUADAVEL.Tests
             var applied = new BlockingCollection<int>();
             control.ParameterChanged += (s, e) => { tree.Apply(e.Param); applied.Add(e.Param.Index); };
 
-            int delay = IndexOf("ch0") + (int)Marshal.OffsetOf(typeof(CONTROL_CH), "frame_delay") / 2;
+            int delay = Connected.IndexOf("ch0.frame_delay");
             unit.Change(delay, 7);
             Assert.True(applied.TryTake(out int index, 15000));
             Assert.Equal(7, tree.Channels[0].FrameDelay);

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Audio;
 using Xunit;
@@ -19,11 +18,6 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
 
-        /// <summary>The stand-in's word of field of the struct that PARAM field block is.</summary>
-        private int Word(string block, Type type, string field, int element = 0)
-        {
-            return c.Unit.Words[((int)Marshal.OffsetOf(typeof(PARAM), block) + (int)Marshal.OffsetOf(type, field)) / 2 + element];
-        }
 
         [Fact]
         public void DownMixLevelAndAssignmentReachTheUnit()
@@ -33,14 +27,14 @@ namespace FenveLia.QUADAVEL.Tests
                 var surround = Field<ComboBox>(form, "cbS02");
                 surround.SelectedIndex = 3;
                 Connected.Invoke(form, "cbDownMix_SelectedIndexChanged", surround, EventArgs.Empty);
-                Assert.Equal((int)DownmixSurroundLevel.NegativeInfinity, Word("downmix1", typeof(DOWNMIX_PARAM), "surround_level"));
+                Assert.Equal((int)DownmixSurroundLevel.NegativeInfinity, c.Word("downmix1.surround_level"));
             }
             using (var assign = new DownMixAssignForm(1))
             {
                 var rightSurround = Field<ListBox>(assign, "lsbRs");
                 rightSurround.SelectedIndex = 16;
                 Connected.Invoke(assign, "lsbCh_SelectedIndexChanged", rightSurround, EventArgs.Empty);
-                Assert.Equal(16, Word("downmix1", typeof(DOWNMIX_PARAM), "source", 4));
+                Assert.Equal(16, c.Unit.Words[Connected.IndexOf("downmix1.source") + 4]);
                 assign.RefreshValue();
                 Assert.Equal("Silence", Field<Label>(assign, "lblRs").Text);
             }
@@ -54,7 +48,7 @@ namespace FenveLia.QUADAVEL.Tests
                 Field<ListBox>(assign, "lsbChannel").SelectedIndex = 3;
                 Field<ListBox>(assign, "lsbSource").SelectedIndex = 84;
                 Connected.Invoke(assign, "lsbSource_SelectedIndexChanged", null, EventArgs.Empty);
-                Assert.Equal(84, Word("emb_audio1", typeof(EMB_AUDIO_PARAM), "mapping", 3));
+                Assert.Equal(84, c.Unit.Words[Connected.IndexOf("emb_audio1.mapping") + 3]);
                 Assert.Equal("Down Mix  1 R", Field<Label>(assign, "lblCurrent").Text);
             }
             // Slot D holds the analog card, whose outputs follow the shared analog mapping.

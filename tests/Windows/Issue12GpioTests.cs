@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Schema;
@@ -15,9 +14,7 @@ namespace FenveLia.QUADAVEL.Tests
         /// <summary>The stand-in's word of a GPIO_PARAM field of the card in slot.</summary>
         static int GpioWord(Connected c, int slot, string field, int element = 0)
         {
-            int offset = (int)Marshal.OffsetOf(typeof(PARAM), "slot0") + slot * Marshal.SizeOf(typeof(SLOT_PARAM))
-                + (int)Marshal.OffsetOf(typeof(SLOT_PARAM), "gpio") + (int)Marshal.OffsetOf(typeof(GPIO_PARAM), field);
-            return (short)c.Unit.Words[offset / 2 + element];
+            return (short)c.Unit.Words[Connected.IndexOf("slot" + slot + ".gpio." + field) + element];
         }
 
 

@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Audio;
@@ -20,14 +18,7 @@ namespace FenveLia.QUADAVEL.Tests
         /// <summary>Waits until the stand-in's word at a PARAM path ("slot0.aes.aes_mute") is value.</summary>
         private static void Holds(Connected c, string path, int value, int i = 0)
         {
-            Type type = typeof(PARAM);
-            int offset = 0;
-            foreach (string name in path.Split('.'))
-            {
-                offset += (int)Marshal.OffsetOf(type, name);
-                type = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).FieldType;
-            }
-            Assert.True(SpinWait.SpinUntil(() => (short)c.Unit.Words[offset / 2 + i] == value, 5000), path);
+            Assert.True(SpinWait.SpinUntil(() => (short)c.Unit.Words[Connected.IndexOf(path) + i] == value, 5000), path);
         }
 
 
