@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace FenveLia.QUADAVEL
 {
@@ -9,16 +7,12 @@ namespace FenveLia.QUADAVEL
     /// T is int (sign-extended), bool (only 1 reads as true; true writes 1) or an enum (no check).
     /// Reads and writes go straight to native memory.
     /// </summary>
-    public sealed class ArrayParameterWrapper<T> : IList<T>
+    public sealed class ArrayParameterWrapper<T> : NativeList<T>
     {
         /// <summary>
         /// 先頭の語のポインタです。
         /// </summary>
         unsafe short* first;
-        /// <summary>
-        /// 要素数です。
-        /// </summary>
-        int count;
 
         /// <summary>
         /// コンストラクタです。
@@ -26,15 +20,15 @@ namespace FenveLia.QUADAVEL
         /// <param name="first">先頭の語のポインタ</param>
         /// <param name="count">要素数</param>
         internal unsafe ArrayParameterWrapper(short* first, int count)
+            : base(count)
         {
             this.first = first;
-            this.count = count;
         }
 
         /// <summary>
         /// 要素を取得または設定します。
         /// </summary>
-        public unsafe T this[int index]
+        public override unsafe T this[int index]
         {
             get
             {
@@ -54,69 +48,5 @@ namespace FenveLia.QUADAVEL
                 first[CheckIndex(index)] = (short)Convert.ToInt32(value);
             }
         }
-
-        public int Count
-        {
-            get { return count; }
-        }
-
-        public bool IsReadOnly
-        {
-            get { return false; }
-        }
-
-        private int CheckIndex(int index)
-        {
-            if (index < 0 || count <= index)
-            {
-                throw new ArgumentOutOfRangeException("index");
-            }
-            return index;
-        }
-
-        public int IndexOf(T item)
-        {
-            for (int i = 0; i < count; i++)
-            {
-                if (EqualityComparer<T>.Default.Equals(this[i], item))
-                {
-                    return i;
-                }
-            }
-            return -1;
-        }
-
-        public bool Contains(T item)
-        {
-            return IndexOf(item) >= 0;
-        }
-
-        public void CopyTo(T[] array, int arrayIndex)
-        {
-            for (int i = 0; i < count; i++)
-            {
-                array[arrayIndex + i] = this[i];
-            }
-        }
-
-        public IEnumerator<T> GetEnumerator()
-        {
-            for (int i = 0; i < count; i++)
-            {
-                yield return this[i];
-            }
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
-        // The length is fixed by native memory.
-        public void Insert(int index, T item) { throw new NotSupportedException(); }
-        public void RemoveAt(int index) { throw new NotSupportedException(); }
-        public void Add(T item) { throw new NotSupportedException(); }
-        public void Clear() { throw new NotSupportedException(); }
-        public bool Remove(T item) { throw new NotSupportedException(); }
     }
 }
