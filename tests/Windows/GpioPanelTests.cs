@@ -9,7 +9,7 @@ using static FenveLia.QUADAVEL.Tests.Connected;
 
 namespace FenveLia.QUADAVEL.Tests
 {
-    public class Issue12GpioTests
+    public class GpioPanelTests
     {
         /// <summary>The stand-in's word of a GPIO_PARAM field of the card in slot.</summary>
         static int GpioWord(Connected c, int slot, string field, int element = 0)

@@ -8,7 +8,7 @@ using Xunit;
 namespace FenveLia.QUADAVEL.Tests
 {
     /// <summary>Event memory, event names and event data backup, from their own handlers, against the stand-in.</summary>
-    public class Issue11Tests : IDisposable
+    public class EventMemoryAndBackupTests : IDisposable
     {
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly Connected unit = new Connected();

@@ -11,11 +11,11 @@ namespace FenveLia.QUADAVEL.Tests
     /// Ancillary Demultiplex, Ancillary Data, SDI Multiplexer, Embedded Audio, Timecode, Clean
     /// Switch with Salvo and Relay By-pass: each window's handler reaches the unit's stand-in.
     /// </summary>
-    public class Issue7VideoWindowsTests : IClassFixture<Connected>
+    public class MultiplexTimecodeAndSwitchWindowsTests : IClassFixture<Connected>
     {
         private readonly Connected unit;
 
-        public Issue7VideoWindowsTests(Connected unit)
+        public MultiplexTimecodeAndSwitchWindowsTests(Connected unit)
         {
             this.unit = unit;
         }

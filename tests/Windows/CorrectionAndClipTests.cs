@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FenveLia.QUADAVEL.Tests
 {
-    public class Issue8CorrectionAndClipTests
+    public class CorrectionAndClipTests
     {
         private static T Find<T>(Control window, string name) where T : Control
         {

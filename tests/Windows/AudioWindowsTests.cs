@@ -9,11 +9,11 @@ using static FenveLia.QUADAVEL.Tests.Connected;
 namespace FenveLia.QUADAVEL.Tests
 {
     /// <summary>
-    /// The audio windows of part 1 against the stand-in, whose slot A holds an AES card
+    /// The audio windows against the stand-in, whose slot A holds an AES card
     /// (FA10AES_BL) and slot D an analog card (FA10ANA_AUD): each handler writes its parameter and
     /// the stand-in then holds it.
     /// </summary>
-    public class Issue9AudioWindowTests
+    public class AudioWindowsTests
     {
         /// <summary>Waits until the stand-in's word at a PARAM path ("slot0.aes.aes_mute") is value.</summary>
         private static void Holds(Connected c, string path, int value, int i = 0)

@@ -11,8 +11,8 @@ using static FenveLia.QUADAVEL.Tests.Connected;
 
 namespace FenveLia.QUADAVEL.Tests
 {
-    /// <summary>The video windows of issue 6, each driven through its own handlers against the stand-in.</summary>
-    public class Issue6VideoWindowsTests : IDisposable
+    /// <summary>The video windows, each driven through its own handlers against the stand-in.</summary>
+    public class VideoWindowsTests : IDisposable
     {
         private readonly Connected unit = new Connected();
 

@@ -8,7 +8,7 @@ using static FenveLia.QUADAVEL.Tests.Connected;
 namespace FenveLia.QUADAVEL.Tests
 {
     /// <summary>Down mix, audio mapping and the audio status windows against the stand-in.</summary>
-    public class Issue10AudioTests : IDisposable
+    public class DownMixMappingAndAudioStatusTests : IDisposable
     {
         private readonly Connected c = new Connected();
 
