@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using FenveLia.QUADAVEL.Properties;
+using FenveLia.QUADAVEL.UIControls;
 using FenveLia.QUADAVEL.Video;
 using Xunit;
 
@@ -73,6 +75,18 @@ namespace FenveLia.QUADAVEL.Tests
             control.SetGroup(0, true);
             Connected.Invoke(window, "EmbedGroupChanged", control, new AudioGroupEventArgs(0));
             Assert.Equal(1, unit.ChannelWord(1, "audio_embed_group"));
+        }
+
+        [Fact]
+        public void EmbeddedAudioColoursTheGroupsThatAreOn()
+        {
+            // Mono draws a flat button's checked colour only while it has the focus.
+            var control = Field<AudioMuxControl>(new AudioMuxForm(), "audioMuxControl3");
+            var groups = Field<CustomCheckBox[]>(control, "groups");
+            control.SetGroup(3, true);
+            Assert.Equal(Settings.Default.ButtonActiveBackgroundColor, groups[3].BackColor);
+            control.SetGroup(3, false);
+            Assert.Equal(Settings.Default.ButtonNormalBackgroundColor, groups[3].BackColor);
         }
 
         [Fact]

@@ -117,7 +117,6 @@ namespace FenveLia.QUADAVEL.Video
             this.tblAudioMultiplex.Controls.Add(this.audioMuxControl4);
             this.tblAudioMultiplex.Controls.Add(this.lblFS5);
             this.tblAudioMultiplex.Controls.Add(this.audioMuxControl5);
-            this.tblAudioMultiplex.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAudioMultiplex.Font = new System.Drawing.Font("MS UI Gothic", 9F);
             this.tblAudioMultiplex.Location = new System.Drawing.Point(3, 15);
             this.tblAudioMultiplex.Name = "tblAudioMultiplex";

@@ -113,6 +113,7 @@ namespace FenveLia.QUADAVEL.Video
             if (index != -1)
             {
                 AudioMuxControl changedControl = multiplexerControl[index];
+                UpdateButtonStyle(changedControl.Controls);
                 // A command is sent only when the group value actually differs from the stored
                 // parameter, so a SetGroup call from RefreshValue that raises this event with an
                 // unchanged value sends nothing.
