@@ -239,7 +239,7 @@ namespace FenveLia.QUADAVEL.Video {
             this.lblLtcTimecode.ForeColor = System.Drawing.Color.Lime;
             this.lblLtcTimecode.Location = new System.Drawing.Point(30, 22);
             this.lblLtcTimecode.Name = "lblLtcTimecode";
-            this.lblLtcTimecode.Size = new System.Drawing.Size(250, 32);
+            this.lblLtcTimecode.Size = new System.Drawing.Size(250, 36);
             this.lblLtcTimecode.TabIndex = 0;
             this.lblLtcTimecode.Text = "00:00:00:00";
             this.lblLtcTimecode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -313,7 +313,7 @@ namespace FenveLia.QUADAVEL.Video {
             this.lblTcgTimecode.ForeColor = System.Drawing.Color.Lime;
             this.lblTcgTimecode.Location = new System.Drawing.Point(32, 24);
             this.lblTcgTimecode.Name = "lblTcgTimecode";
-            this.lblTcgTimecode.Size = new System.Drawing.Size(250, 32);
+            this.lblTcgTimecode.Size = new System.Drawing.Size(250, 36);
             this.lblTcgTimecode.TabIndex = 0;
             this.lblTcgTimecode.Text = "00:00:00:00";
             this.lblTcgTimecode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

@@ -282,6 +282,7 @@ namespace FenveLia.QUADAVEL.Video {
             // order must match the FS rows. A sender not in the array gives -1 and is ignored.
             int index = Array.IndexOf(sourceVitc, btn);
             if (btn != null && index != -1) {
+                UpdateButtonStyle(btn.Controls);
                 Parameter.Generic.VitcOutputSource[index] = btn.SourceSelect;
                 SendCommand();
             }
@@ -297,6 +298,7 @@ namespace FenveLia.QUADAVEL.Video {
             // The index comes from sourceLtc, so the same FS order rule applies as for VITC.
             int index = Array.IndexOf(sourceLtc, btn);
             if (btn != null && index != -1) {
+                UpdateButtonStyle(btn.Controls);
                 Parameter.Generic.LtcOutputSource[index] = btn.SourceSelect;
                 SendCommand();
             }
