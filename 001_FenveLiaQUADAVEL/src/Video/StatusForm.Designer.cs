@@ -99,7 +99,7 @@ namespace FenveLia.QUADAVEL.Video
             tblCaption.Location = new System.Drawing.Point(3, 4);
             tblCaption.Name = "tblCaption";
             tblCaption.RowCount = 1;
-            tblCaption.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tblCaption.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             tblCaption.Size = new System.Drawing.Size(668, 12);
             tblCaption.TabIndex = 0;
             // 
@@ -186,7 +186,7 @@ namespace FenveLia.QUADAVEL.Video
             this.lblReference.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", this.bindReference, "ForeColor", true));
             this.lblReference.Location = new System.Drawing.Point(6, 15);
             this.lblReference.Name = "lblReference";
-            this.lblReference.Size = new System.Drawing.Size(94, 18);
+            this.lblReference.Size = new System.Drawing.Size(140, 18);
             this.lblReference.TabIndex = 0;
             this.lblReference.Text = "1080/59.94i";
             this.lblReference.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -254,7 +254,7 @@ namespace FenveLia.QUADAVEL.Video
             this.tblVideo.Location = new System.Drawing.Point(6, 18);
             this.tblVideo.Name = "tblVideo";
             this.tblVideo.RowCount = 14;
-            this.tblVideo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblVideo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
             this.tblVideo.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblVideo.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblVideo.RowStyles.Add(new System.Windows.Forms.RowStyle());
