@@ -445,6 +445,8 @@ namespace FenveLia.QUADAVEL.UIControls {
                 var bindingSource = comboBox.DataSource as BindingSource;
                 if ( bindingSource != null ) {
                     bindingSource.ResetBindings( false );
+                    // Mono's reset clears the box's selection, while the position keeps the row.
+                    comboBox.SelectedIndex = bindingSource.Position;
                 }
             }
         }
