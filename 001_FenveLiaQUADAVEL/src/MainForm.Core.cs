@@ -175,6 +175,8 @@ namespace FenveLia.QUADAVEL
 			}
 			this.lblStatus.Text = string.Format("Connected: {0} ( {1} : {2} )", Parameter.System.UnitName, this.controler.RemoteIpAddress, this.controler.RemotePort);
 			this.RefreshValue();
+			this.gpioNormalPanel.DisplayReset();
+			this.gpioExtendPanel.DisplayReset();
 			this.tabGpio.Visible = true;
 		}
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Properties;
+using FenveLia.QUADAVEL.UIControls;
 using FenveLia.StandIn;
 using Xunit;
 
@@ -76,6 +77,25 @@ namespace FenveLia.QUADAVEL.Tests
 
             unit.Change(Connected.IndexOf("fs4k_enable"), 1);
             Dialogs.Pump(() => Field<CheckBox>("chkQuadLink").Checked);
+        }
+
+        [Fact]
+        public void EventLoadShowsTheLoadedValuesInBothGpioPanels()
+        {
+            Connect();
+            unit.EventMemories[5][Connected.IndexOf("slot1.gpio.input_level1")] = 1;
+            unit.EventMemories[5][Connected.IndexOf("slot1.gpio.input_pin_assign")] = 2;
+            var normal = Connected.Field<GpioNormalSubPanel>(Field<GpioNormalPanel>("gpioNormalPanel"), "gpioNormalSubPanel2");
+            var level1 = Connected.Field<TableLayoutPanel>(normal, "tblInput").GetControlFromPosition(1, 1);
+            // Slot B's page of the extension tab is opened once, then the GPIO tab is shown again.
+            Field<TabControl>("tabGpio").SelectedIndex = 1;
+            Connected.Invoke(Field<GpioExtendPanel>("gpioExtendPanel"), "PageForward", null, EventArgs.Empty);
+            Field<TabControl>("tabGpio").SelectedIndex = 0;
+            var pin = Connected.Field<ComboBox>(Connected.Field<GpioExtendSubPanel>(Field<GpioExtendPanel>("gpioExtendPanel"), "gpioExtendSubPanel2"), "cmbPinInput1");
+            var events = Field<EventControl>("eventControl");
+            Connected.Field<ComboBox>(events, "cbEventLoad").SelectedIndex = 5;
+            Connected.Invoke(events, "btnLoad_Click", null, EventArgs.Empty);
+            Dialogs.Pump(() => level1.Text == "Event Load" && pin.SelectedIndex == 2);
         }
 
         [Fact]

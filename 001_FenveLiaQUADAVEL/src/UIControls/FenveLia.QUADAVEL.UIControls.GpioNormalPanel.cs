@@ -105,7 +105,7 @@ namespace FenveLia.QUADAVEL.UIControls
 		/// <summary>
 		/// キャンセルボタンクリック時
 		/// </summary>
-		private void DisplayReset()
+		public void DisplayReset()
 		{
 			foreach (var subPanel in subPanels)
 			{
