@@ -446,8 +446,8 @@ namespace FenveLia.QUADAVEL.Audio
             this.tblDownmix.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
             this.tblDownmix.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
             this.tblDownmix.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-            this.tblDownmix.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
-            this.tblDownmix.Size = new System.Drawing.Size(585, 282);
+            this.tblDownmix.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tblDownmix.Size = new System.Drawing.Size(585, 284);
             this.tblDownmix.TabIndex = 0;
             // 
             // cbM01
