@@ -136,6 +136,15 @@ namespace FenveLia.QUADAVEL
 			}
 		}
 
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			// Mono's RemoveOwnedForm (TemporaryOwner's, after a dialog) moves the window under a
+			// hidden one; a new handle, made where the window stands, puts it back on the screen.
+			StartPosition = FormStartPosition.Manual;
+			RecreateHandle();
+		}
+
 		/// <summary>
 		/// The window locks are kept as "key=True;key=False".
 		/// </summary>

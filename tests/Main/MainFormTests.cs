@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Properties;
 using FenveLia.StandIn;
@@ -67,6 +68,35 @@ namespace FenveLia.QUADAVEL.Tests
             Dialogs.Pump(() => ControlFormBase.Parameter != null);
         }
 
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        [DllImport("libX11")]
+        private static extern int XFree(IntPtr data);
+
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Whether the window's frame sits on the screen's root window, where it can be seen; Visible
+        /// stays true for a window that Mono moved off the screen.
+        /// </summary>
+        private static bool OnScreen(Form window)
+        {
+            Application.DoEvents();
+            IntPtr display = XOpenDisplay(IntPtr.Zero), root, frame, parent, children;
+            // Mono's handle of a form is its client window, whose parent is the form's frame.
+            XQueryTree(display, window.Handle, out root, out frame, out children, out int count);
+            XFree(children);
+            XQueryTree(display, frame, out root, out parent, out children, out count);
+            XFree(children);
+            XCloseDisplay(display);
+            return parent == root;
+        }
+
 
         [Fact]
         public void ConnectShowsTheUnitAndFollowsItsChanges()
@@ -85,6 +115,20 @@ namespace FenveLia.QUADAVEL.Tests
             Field<CheckBox>("chkQuadLink").Checked = true;
             Assert.Equal(1, unit.Words[Connected.IndexOf("fs4k_enable")]);
             Assert.False(Field<Video.FSSelector>("fsSelector").Controls[0].Controls.Cast<Control>().Single(x => x.Text == "FS 2").Visible);
+        }
+
+        [Fact]
+        public void DownMixWindowStaysShownAfterItsAssignDialogAndOpensAgain()
+        {
+            Connect();
+            var button = Field<Button>("btnDownmix");
+            Click("OpenSubWindowClick", button);
+            var window = (Form)button.Tag;
+            Connected.Invoke(window, "AssignButtonClick", Connected.Field<Button>(window, "btnAssign01"), EventArgs.Empty);
+            Assert.True(window.Visible && OnScreen(window));
+            window.Close();
+            Click("OpenSubWindowClick", button);
+            Assert.True(window.Visible && OnScreen(window));
         }
 
         [Fact]
