@@ -54,6 +54,22 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void AnEmptiedDynamicRangeBoxGetsItsValueBackOnLeaving()
+        {
+            using (var c = new Connected())
+            using (var window = new CorrectionAndClipV2())
+            {
+                window.RefreshValue();
+                var box = Find<NumericUpDown>(window, "nudDynamicRangeControl");
+                // Emptied as the user empties it, in the box's own text field.
+                box.Controls.OfType<TextBox>().Single().Text = "";
+                Connected.Invoke(window, "DynamicRangeControlLeave", box, System.EventArgs.Empty);
+
+                Assert.Equal(c.ChannelWord(0, "drc").ToString(), box.Text);
+            }
+        }
+
+        [Fact]
         public void GroupAdjustMovesRedGreenAndBlueOfTheWhiteTogether()
         {
             using (var c = new Connected())

@@ -78,7 +78,13 @@ namespace FenveLia.QUADAVEL.Misc
         }
 
         // The blank text is replaced with Value formatted the way the control itself would show
-        // it.
+        // it. Mono's NumericUpDown has no GetNumberText; its UpdateEditText writes that text.
+        if (methodGetNumberText == null)
+        {
+          typeof(NumericUpDown).GetMethod("UpdateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, null);
+          return;
+        }
+
         string text = methodGetNumberText.Invoke(control, new object[] { control.Value }) as string;
         control.Text = text;
       }
