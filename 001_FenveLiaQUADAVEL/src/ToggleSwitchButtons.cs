@@ -31,7 +31,8 @@ namespace FenveLia.QUADAVEL
         public bool Checked
         {
             get { return this.radioOn.Checked; }
-            set { this.state.Value = value; }
+            // Mono's CurrencyManager does not push an item's change to the buttons, only a reset.
+            set { this.state.Value = value; this.bindSwitch.ResetBindings(false); }
         }
 
         [Category("Appearance")]

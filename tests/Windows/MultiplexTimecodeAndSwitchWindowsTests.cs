@@ -56,6 +56,23 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void AncillaryDataTogglesFollowTheSelectedFs()
+        {
+            using (var window = new AncillaryMuxForm())
+            {
+                window.Show();
+                var sdCaption = Field<ToggleSwitchButtons>(window, "embCaption525");
+                sdCaption.Checked = true;
+                Assert.Equal(1, unit.ChannelWord(0, "packet"));
+
+                Field<FSSelector>(window, "fsSelector1").SelectedIndex = 1;
+                Assert.False(sdCaption.Checked);
+                Field<FSSelector>(window, "fsSelector1").SelectedIndex = 0;
+                Assert.True(sdCaption.Checked);
+            }
+        }
+
+        [Fact]
         public void SdiMultiplexerSetsRoughMode()
         {
             var window = new EmbedderForm();

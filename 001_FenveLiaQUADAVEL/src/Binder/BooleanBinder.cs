@@ -19,8 +19,8 @@ namespace FenveLia.QUADAVEL.Binder
     /// </summary>
     sealed class BooleanBinder : INotifyPropertyChanged
     {
-        static Expression<Func<bool>> valueLambda;
-        static Expression<Func<bool>> invertLambda;
+        Expression<Func<bool>> valueLambda;
+        Expression<Func<bool>> invertLambda;
 
         bool field;
 
