@@ -523,7 +523,7 @@ namespace FenveLia.QUADAVEL
 						}
 					}
 					// A file without a port leaves the current port setting as it is.
-					if (configration.RemotePort != null)
+					if (configration.RemotePort != 0)
 					{
 						Settings.Default.PortNumber = configration.RemotePort.Value;
 					}

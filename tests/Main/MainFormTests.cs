@@ -169,6 +169,11 @@ namespace FenveLia.QUADAVEL.Tests
             var locks = Connected.Field<System.Collections.Generic.IDictionary<string, bool>>(fresh, "windowLock");
             Assert.True(locks["FrameDelay"]);
 
+            // A file without a port leaves the port as it is.
+            File.WriteAllLines(dialogs.FileName, File.ReadAllLines(dialogs.FileName).Where(x => !x.Contains("<RemotePort>")));
+            Connected.Invoke(fresh, "ImportConfigClick", null, EventArgs.Empty);
+            Assert.Equal(unit.Port, Settings.Default.PortNumber);
+
             // The lock dialog opens, and the locks are kept across a restart: closing saves them where
             // the next start reads them.
             Connected.Invoke(fresh, "WinodwLockSettingsClick", null, EventArgs.Empty);
