@@ -83,6 +83,7 @@ namespace FenveLia.StandIn
                     }
                 }
             }
+            context.Response.ContentLength64 = reply.Length;
             context.Response.OutputStream.Write(reply, 0, reply.Length);
         }
 
