@@ -136,6 +136,20 @@ namespace FenveLia.QUADAVEL
 			}
 		}
 
+		/// <summary>
+		/// Mono loads a form again on each new handle (see OnParentChanged); a window loads once.
+		/// </summary>
+		private bool isCreated;
+
+		protected override void OnCreateControl()
+		{
+			if (!isCreated)
+			{
+				isCreated = true;
+				base.OnCreateControl();
+			}
+		}
+
 		protected override void OnParentChanged(EventArgs e)
 		{
 			base.OnParentChanged(e);

@@ -29,6 +29,7 @@ namespace FenveLia.StandIn
         private readonly object sync = new object();
         private readonly List<Socket> clients = new List<Socket>();
         private TcpListener listener;
+        private readonly List<int[]> unitOnly = new List<int[]>();
 
         /// <summary>Reads the memory layout and initial words from a data file (see unit.txt).</summary>
         public UnitStandIn(string dataFile)
@@ -57,6 +58,7 @@ namespace FenveLia.StandIn
                         break;
                     case "gammanames": nameOffsets["gamma"] = ParseIndex(f[1], paramCount); break;
                     case "gamutnames": nameOffsets["gamut"] = ParseIndex(f[1], paramCount); break;
+                    case "unitonly": unitOnly.Add(new[] { ParseNumber(f[1]), ParseNumber(f[2]) }); break;
                     default:
                         for (int i = 1; i < f.Length; i++)
                         {
@@ -246,7 +248,12 @@ namespace FenveLia.StandIn
                         // Target 0 loads the whole memory; FS n loads only that FS's block.
                         if (a[1] == 0)
                         {
+                            var kept = (ushort[])Words.Clone();
                             Array.Copy(EventMemories[a[0]], Words, ParamCount);
+                            foreach (int[] range in unitOnly)
+                            {
+                                Array.Copy(kept, range[0], Words, range[0], range[1]);
+                            }
                         }
                         else
                         {

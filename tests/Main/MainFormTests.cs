@@ -152,6 +152,34 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void CleanSwitchKeepsItsHundredSalvosAfterTheSalvoEditDialog()
+        {
+            Connect();
+            var button = Field<Button>("btnCleanSwitch");
+            Click("OpenSubWindowClick", button);
+            var window = (Form)button.Tag;
+            Connected.Invoke(window, "MemoryEditButtonClick", null, EventArgs.Empty);
+            Assert.Equal(100, Connected.Field<ComboBox>(window, "cmbSalvo").Items.Count);
+        }
+
+        [Fact]
+        public void FsInputOpenedAfterALoadSendsNothing()
+        {
+            Connect();
+            var button = Field<Button>("btnFSInput");
+            Click("OpenSubWindowClick", button);
+            var window = (Form)button.Tag;
+            Connected.Field<SystemFormatSelector>(window, "systemFormatSelector4").SystemFormat = SystemFormat.Format1080I59;
+            window.Close();
+            var events = Field<EventControl>("eventControl");
+            Connected.Field<ComboBox>(events, "cbEventLoad").SelectedIndex = 5;
+            Connected.Invoke(events, "btnLoad_Click", null, EventArgs.Empty);
+            Dialogs.Pump(() => ControlFormBase.Parameter.Channels[3].SystemFormat == SystemFormat.Auto);
+            Click("OpenSubWindowClick", button);
+            Assert.Equal(0, unit.Words[Connected.IndexOf("ch3.system_format")]);
+        }
+
+        [Fact]
         public void RebootDropsTheLink()
         {
             Connect();

@@ -7,8 +7,8 @@ namespace FenveLia.QUADAVEL.UIControls
 {
     /// <summary>
     /// A drop-down list of the system formats of one frame rate family (1000 or 1001), limited to
-    /// those the unit's firmware knows. SelectedValueChanged fires for every change of the
-    /// selection, a refill of the list included.
+    /// those the unit's firmware knows. SelectedValueChanged fires for a change of the selection,
+    /// not for a refill of the list.
     /// </summary>
     public class SystemFormatSelector : ComboBox
     {
@@ -57,6 +57,7 @@ namespace FenveLia.QUADAVEL.UIControls
         private SystemFormat systemFormat;
         private bool isFractionalRate = true;
         private int version;
+        private bool isFilling;
 
         public SystemFormatSelector()
         {
@@ -110,16 +111,26 @@ namespace FenveLia.QUADAVEL.UIControls
             base.OnSelectedIndexChanged(e);
         }
 
+        protected override void OnSelectedValueChanged(EventArgs e)
+        {
+            if (!this.isFilling)
+            {
+                base.OnSelectedValueChanged(e);
+            }
+        }
+
         private void Fill()
         {
             SystemFormat current = this.systemFormat;
             Version need;
+            this.isFilling = true;
             this.formats.Clear();
             this.formats.AddRange((this.isFractionalRate ? fractionalFormats : integralFormats)
                 .Where(x => !since.TryGetValue(x, out need) || need.Major * 100 + need.Minor <= this.version));
             this.Items.Clear();
             this.Items.AddRange(this.formats.Select(x => (object)x.EnumToString()).ToArray());
             this.SystemFormat = current;
+            this.isFilling = false;
         }
     }
 }
