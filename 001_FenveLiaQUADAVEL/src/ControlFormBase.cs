@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using FenveLia.FA1010;
@@ -36,6 +38,12 @@ namespace FenveLia.QUADAVEL
 		/// </summary>
 		public Form TemporaryOwner { get; set; }
 
+		public ControlFormBase()
+		{
+			this.BackColor = Settings.Default.FormBackgroundColor;
+			this.ForeColor = Settings.Default.ButtonForeColor;
+		}
+
 		/// <summary>
 		/// Sends the parameters changed since the last send to the unit.
 		/// </summary>
@@ -62,11 +70,30 @@ namespace FenveLia.QUADAVEL
 		/// </summary>
 		protected void LockStateChanged(object sender)
 		{
-			UpdateButtonStyle(sender as ButtonBase);
+			UpdateLockStyle(sender as CheckBox);
 			if (Parameter != null)
 			{
 				RefreshValue();
 			}
+		}
+
+		/// <summary>
+		/// A lock box is green unlocked and red locked. Mono paints a flat box's CheckedBackColor
+		/// while it has the focus and its BackColor otherwise, whatever its state, so both take the
+		/// state's colour.
+		/// </summary>
+		private static void UpdateLockStyle(CheckBox box)
+		{
+			if (box != null)
+			{
+				box.BackColor = box.FlatAppearance.CheckedBackColor = box.FlatAppearance.MouseOverBackColor = box.Checked ? Color.Red : Color.Green;
+			}
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			UpdateLockStyle(Controls.Find("chkLock", true).FirstOrDefault() as CheckBox);
 		}
 
 		/// <summary>

@@ -569,7 +569,7 @@ namespace FenveLia.QUADAVEL
             this.tblAudio.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tblAudio.Controls.Add(btnAudioAllLock, 0, 0);
             this.tblAudio.Controls.Add(btnAudioAllUnlok, 1, 0);
-            this.tblAudio.Controls.Add(lblAudioSeparator, 1, 1);
+            this.tblAudio.Controls.Add(lblAudioSeparator, 0, 1);
             this.tblAudio.Controls.Add(chkAudioSystem, 0, 2);
             this.tblAudio.Controls.Add(chkEmbedDemux, 1, 2);
             this.tblAudio.Controls.Add(customCheckBox4, 2, 2);
@@ -587,14 +587,14 @@ namespace FenveLia.QUADAVEL
             this.tblAudio.Controls.Add(customCheckBox16, 2, 6);
             this.tblAudio.Location = new System.Drawing.Point(3, 15);
             this.tblAudio.Name = "tblAudio";
-            this.tblAudio.RowCount = 5;
+            this.tblAudio.RowCount = 7;
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblAudio.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblAudio.Size = new System.Drawing.Size(424, 304);
             this.tblAudio.TabIndex = 0;
             // 

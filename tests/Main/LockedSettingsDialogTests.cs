@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +36,35 @@ namespace FenveLia.QUADAVEL.Tests
                 Connected.Invoke(frameDelay, "OnClick", EventArgs.Empty);
                 Assert.False(dialog.CheckStateCollection["FrameDelay"]);
                 Assert.Equal(Color.Green.ToArgb(), Painted(frameDelay));
+            }
+        }
+
+        /// <summary>A control's bounds in the dialog's client area.</summary>
+        private static Rectangle InDialog(Control control)
+        {
+            Rectangle bounds = control.Bounds;
+            for (Control parent = control.Parent; !(parent is Form); parent = parent.Parent)
+            {
+                bounds.Offset(parent.Location);
+            }
+            return bounds;
+        }
+
+        [Fact]
+        public void EveryBoxShowsWholeInItsGroupAndNoTwoOverlap()
+        {
+            using (var dialog = new LockedSettingsDialog())
+            {
+                dialog.Show();
+                var boxes = dialog.Controls.Find("tblLayout", true)[0].Controls.OfType<GroupBox>()
+                    .SelectMany(group => group.Controls[0].Controls.OfType<CheckBox>().Select(box => new { group, box })).ToList();
+                Assert.Equal(33, boxes.Count);
+                foreach (var item in boxes)
+                {
+                    Assert.Equal(boxes[0].box.Size, item.box.Size);
+                    Assert.True(InDialog(item.group).Contains(InDialog(item.box)), item.box.Text);
+                    Assert.DoesNotContain(boxes, other => other != item && InDialog(other.box).IntersectsWith(InDialog(item.box)));
+                }
             }
         }
     }

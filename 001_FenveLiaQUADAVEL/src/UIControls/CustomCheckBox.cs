@@ -45,7 +45,7 @@ namespace FenveLia.QUADAVEL.UIControls
             this.TextAlign = ContentAlignment.MiddleCenter;
             this.AutoSize = false;
 
-            this.FlatAppearance.CheckedBackColor = Properties.Settings.Default.ButtonActiveBackgroundColor;
+            this.FlatAppearance.CheckedBackColor = this.BackColor;
             this.FlatAppearance.MouseOverBackColor = this.BackColor;
 
             this.UseVisualStyleBackColor = true;
@@ -298,6 +298,9 @@ namespace FenveLia.QUADAVEL.UIControls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
+            // Mono paints a flat box's CheckedBackColor while it has the focus and its BackColor
+            // otherwise, whatever its state, so both take the state's colour.
+            this.BackColor = this.FlatAppearance.CheckedBackColor = this.Checked ? Properties.Settings.Default.ButtonActiveBackgroundColor : Properties.Settings.Default.ButtonNormalBackgroundColor;
             if (this.Checked)
             {
                 // While checked, hovering shows the checked colour so the button does not look
