@@ -748,6 +748,7 @@ namespace FenveLia.QUADAVEL
 			// 
 			// tabGpioNormal
 			// 
+			this.tabGpioNormal.BackColor = FenveLia.QUADAVEL.Properties.Settings.Default.FormBackgroundColor;
 			this.tabGpioNormal.Controls.Add(this.gpioNormalPanel);
 			this.tabGpioNormal.Name = "tabGpioNormal";
 			this.tabGpioNormal.Text = "GPIO";
@@ -759,6 +760,7 @@ namespace FenveLia.QUADAVEL
 			// 
 			// tabGpioExtend
 			// 
+			this.tabGpioExtend.BackColor = FenveLia.QUADAVEL.Properties.Settings.Default.FormBackgroundColor;
 			this.tabGpioExtend.Controls.Add(this.gpioExtendPanel);
 			this.tabGpioExtend.Name = "tabGpioExtend";
 			this.tabGpioExtend.Text = "GPIO Extension";
