@@ -82,7 +82,7 @@ namespace FenveLia.QUADAVEL
 		/// while it has the focus and its BackColor otherwise, whatever its state, so both take the
 		/// state's colour.
 		/// </summary>
-		private static void UpdateLockStyle(CheckBox box)
+		internal static void UpdateLockStyle(CheckBox box)
 		{
 			if (box != null)
 			{

@@ -113,9 +113,7 @@ namespace FenveLia.QUADAVEL
             if (chk != null && !String.IsNullOrEmpty(chk.Tag as string))
             {
                 CheckStateCollection[String.Format("{0}", chk.Tag)] = chk.Checked;
-                // Mono paints a flat box's CheckedBackColor whenever it has the focus and its
-                // BackColor otherwise, whatever its state, so each colour it shows is its state's.
-                chk.BackColor = chk.FlatAppearance.CheckedBackColor = chk.FlatAppearance.MouseOverBackColor = chk.Checked ? Color.Red : Color.Green;
+                ControlFormBase.UpdateLockStyle(chk);
             }
         }
 
