@@ -50,6 +50,7 @@ namespace FenveLia.QUADAVEL.Audio
             try
             {
                 GroupButtonInit();
+                agcMaster.Visible = true;
 
                 if (nSelectedGroup <= 4)
                 {   // 内蔵オーディオ選択
