@@ -19,17 +19,17 @@ namespace FenveLia.QUADAVEL.Binder
         /// <summary>
         /// Redプロパティを表す式を保持します。
         /// </summary>
-        private static Expression<Func<int>> redLambda;
+        private Expression<Func<int>> redLambda;
 
         /// <summary>
         /// Greenプロパティを表す式を保持します。
         /// </summary>
-        private static Expression<Func<int>> greenLambda;
+        private Expression<Func<int>> greenLambda;
 
         /// <summary>
         /// Blueプロパティを表す式を保持します。
         /// </summary>
-        private static Expression<Func<int>> blueLambda;
+        private Expression<Func<int>> blueLambda;
 
         /// <summary>
         /// 色を保持します。
@@ -54,18 +54,18 @@ namespace FenveLia.QUADAVEL.Binder
                 {
                     if (!ColorBinder.IsOverLimit(value))
                     {
-                        // The expression is built once and shared by every instance. It captures
-                        // the instance that first set it.
-                        if (ColorBinder.redLambda == null)
+                        // The expression is built once per instance. It captures
+                        // this instance.
+                        if (this.redLambda == null)
                         {
-                            ColorBinder.redLambda = () => this.Red;
+                            this.redLambda = () => this.Red;
                         }
                         // FromArgb with three components sets alpha to 255, so setting one channel
                         // on a translucent color makes it opaque. Setting a single channel raises
                         // only that channel's event, not Color.
                         this.col = Color.FromArgb(value, col.G, col.B);
 
-                        BinderHelper.Raise(this.PropertyChanged, ColorBinder.redLambda);
+                        BinderHelper.Raise(this.PropertyChanged, this.redLambda);
                     }
                 }
             }
@@ -86,13 +86,13 @@ namespace FenveLia.QUADAVEL.Binder
                 {
                     if (!ColorBinder.IsOverLimit(value))
                     {
-                        if (ColorBinder.greenLambda == null)
+                        if (this.greenLambda == null)
                         {
-                            ColorBinder.greenLambda = () => this.Green;
+                            this.greenLambda = () => this.Green;
                         }
                         this.col = Color.FromArgb(col.R, value, col.B);
 
-                        BinderHelper.Raise(this.PropertyChanged, ColorBinder.greenLambda);
+                        BinderHelper.Raise(this.PropertyChanged, this.greenLambda);
                     }
                 }
             }
@@ -113,12 +113,12 @@ namespace FenveLia.QUADAVEL.Binder
                 {
                     if (!ColorBinder.IsOverLimit(value))
                     {
-                        if (ColorBinder.blueLambda == null)
+                        if (this.blueLambda == null)
                         {
-                            ColorBinder.blueLambda = () => this.Blue;
+                            this.blueLambda = () => this.Blue;
                         }
                         this.col = Color.FromArgb(col.R, col.G, value);
-                        BinderHelper.Raise(this.PropertyChanged, ColorBinder.blueLambda);
+                        BinderHelper.Raise(this.PropertyChanged, this.blueLambda);
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace FenveLia.QUADAVEL.Binder
         /// <summary>
         /// Colorプロパティを表す式を保持します。
         /// </summary>
-        private static Expression<Func<Color>> colorLambda;
+        private Expression<Func<Color>> colorLambda;
 
         /// <summary>
         /// 色を取得または設定します。
@@ -144,15 +144,18 @@ namespace FenveLia.QUADAVEL.Binder
                 // as different and still raise the event.
                 if (!value.Equals(this.col))
                 {
-                    if (ColorBinder.colorLambda == null)
+                    if (this.colorLambda == null)
                     {
-                        ColorBinder.colorLambda = () => this.Color;
+                        this.colorLambda = () => this.Color;
                     }
-                    // Only the Color event is raised. Listeners bound to Red, Green or Blue are
-                    // not notified of the new channel values.
+                    // The Color event is raised, followed by the Red, Green and Blue events so
+                    // that listeners bound to the channels see the new values.
                     this.col = value;
 
-                    BinderHelper.Raise(this.PropertyChanged, ColorBinder.colorLambda);
+                    BinderHelper.Raise(this.PropertyChanged, this.colorLambda);
+                    BinderHelper.Raise(this.PropertyChanged, () => this.Red);
+                    BinderHelper.Raise(this.PropertyChanged, () => this.Green);
+                    BinderHelper.Raise(this.PropertyChanged, () => this.Blue);
                 }
             }
         }
