@@ -27,13 +27,20 @@ namespace FenveLia.QUADAVEL
 								  Host = this.controler.RemoteIpAddress.ToString(),
 								  Path = "restart.cgi"
 							  };
-			var entity = new HttpPostReqest(builder.Uri);
-			entity.RequestBody.Add("restart", new HttpKeyValue("restrt", "1"));
-			using (WebResponse response = entity.GetResponse())
+			try
 			{
-				// The response is only disposed. Reaching this line is taken to mean the device
-				// accepted the restart request.
-				MessageBox.Show(Messages.ProcessingRestart, "QUADAVEL");
+				var entity = new HttpPostReqest(builder.Uri);
+				entity.RequestBody.Add("restart", new HttpKeyValue("restrt", "1"));
+				using (WebResponse response = entity.GetResponse())
+				{
+					// The response is only disposed. Reaching this line is taken to mean the device
+					// accepted the restart request.
+					MessageBox.Show(Messages.ProcessingRestart, "QUADAVEL");
+				}
+			}
+			catch (WebException ex)
+			{
+				MessageBox.Show(ex.Message, "QUADAVEL");
 			}
 		}
 
@@ -491,10 +498,23 @@ namespace FenveLia.QUADAVEL
 				dialog.Filter = "Config File|*.xml|All File|*.*";
 				if (dialog.ShowDialog() == DialogResult.OK)
 				{
-					using (var reader = XmlReader.Create(dialog.FileName))
+					try
 					{
-						configration = (ConfigurationObejct)serializer.ReadObject(reader);
-						reader.Close();
+						using (var reader = XmlReader.Create(dialog.FileName))
+						{
+							configration = (ConfigurationObejct)serializer.ReadObject(reader);
+							reader.Close();
+						}
+					}
+					catch (SerializationException)
+					{
+						MessageBox.Show(Messages.InvalidFileType);
+						return;
+					}
+					catch (XmlException)
+					{
+						MessageBox.Show(Messages.InvalidFileType);
+						return;
 					}
 					// The locks are replaced wholesale, not merged, so entries absent from the
 					// file do not survive.
