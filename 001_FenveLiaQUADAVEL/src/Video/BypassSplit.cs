@@ -17,7 +17,7 @@ namespace FenveLia.QUADAVEL.Video
     {
         private EventHandler operateBypassChanged;
         private EventHandler splitModeChanged;
-        private bool enabled;
+        private bool enabled = true;
         private System.ComponentModel.IContainer components = null;
         private TableLayoutPanel tblSplit;
         private CustomRadioButton rbOperate;
