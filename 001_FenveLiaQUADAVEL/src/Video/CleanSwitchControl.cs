@@ -164,6 +164,7 @@ namespace FenveLia.QUADAVEL.Video
             // Whichever button is checked becomes on air. SelectedChanged is raised even when the
             // index did not change.
             selected = TallyChannel;
+            AppearanceUpdate();
             this.OnSelectedChanged(EventArgs.Empty);
         }
 
