@@ -177,24 +177,25 @@ namespace FenveLia.QUADAVEL.Video
             StatusView view;
             DistributeOutputParameter fa10do = StatusForm.Parameter.Slots[slot].FA10DO;
             DistributeOutputStatus status = StatusForm.Parameter.Status.FA10DO[slot];
+            bool reAssign = StatusForm.Parameter.System.SoftVersion < SupportFunction.DualStream;
 
             view = this.tblVideo.GetControlFromPosition(0, 6 + slot * 2) as StatusView;
             if (view != null)
             {
-                view.OutputFormat = status.Output1;
+                view.OutputFormat = reAssign ? status.Output1.ReAssignFormat() : status.Output1;
                 view.CleanSwitch = fa10do.OutputSource1;
                 view.Channel = StatusForm.Parameter.Generic.CrossPointOut[view.CleanSwitch];
-                view.InputFormat = StatusForm.Parameter.Status.InputFormat[view.Channel];
+                view.InputFormat = reAssign ? StatusForm.Parameter.Status.InputFormat[view.Channel].ReAssignFormat() : StatusForm.Parameter.Status.InputFormat[view.Channel];
                 view.SetInputSignal(StatusForm.Parameter.Channels[view.Channel].InputSelect);
             }
 
             view = this.tblVideo.GetControlFromPosition(0, 7 + slot * 2) as StatusView;
             if (view != null)
             {
-                view.OutputFormat = status.Output2;
+                view.OutputFormat = reAssign ? status.Output2.ReAssignFormat() : status.Output2;
                 view.CleanSwitch = fa10do.OutputSource2;
                 view.Channel = StatusForm.Parameter.Generic.CrossPointOut[view.CleanSwitch];
-                view.InputFormat = StatusForm.Parameter.Status.InputFormat[view.Channel];
+                view.InputFormat = reAssign ? StatusForm.Parameter.Status.InputFormat[view.Channel].ReAssignFormat() : StatusForm.Parameter.Status.InputFormat[view.Channel];
                 view.SetInputSignal(StatusForm.Parameter.Channels[view.Channel].InputSelect);
             }
         }
