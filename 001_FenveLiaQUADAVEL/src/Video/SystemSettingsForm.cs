@@ -124,7 +124,6 @@ namespace FenveLia.QUADAVEL.Video
         {
             using (VideoCopyDialog form = new VideoCopyDialog())
             {
-                int selectedCh = this.fsSelector.SelectedChannel;
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     ChannelParameterWrapper source = ControlFormBase.Parameter.Channels[form.Source];
@@ -145,10 +144,8 @@ namespace FenveLia.QUADAVEL.Video
                             channel.FreezeEnable = source.FreezeEnable;
                             channel.FreezeMode = source.FreezeMode;
                             channel.StrobeFreeze = source.StrobeFreeze;
-                            // The 3G output level is taken from the channel shown in the selector,
-                            // not from the dialog's source channel, so it matches the source only
-                            // when both are the same channel.
-                            ControlFormBase.Parameter.Generic.Output3GLevel[i] = ControlFormBase.Parameter.Generic.Output3GLevel[selectedCh];
+                            // The 3G output level is taken from the dialog's source channel.
+                            ControlFormBase.Parameter.Generic.Output3GLevel[i] = ControlFormBase.Parameter.Generic.Output3GLevel[form.Source];
 
                             // The settings are sent twice per target channel: once after the sync,
                             // phase, position and freeze values are copied, and again after the SD
@@ -702,12 +699,11 @@ namespace FenveLia.QUADAVEL.Video
             }
 
             // These enable states are assigned after the sync-mode handling, so the inhibit lock
-            // wins over it. One exception: tblFreeze is turned back on here even when the sync
-            // mode is not Frame.
+            // wins over it. tblFreeze also stays off when the sync mode is not Frame.
             this.tblUhdInput.Enabled = !this.chkLock.Checked;
             this.tblUhdOutput.Enabled = !this.chkLock.Checked;
             this.tblSyncMode.Enabled = !this.chkLock.Checked;
-            this.tblFreeze.Enabled = !this.chkLock.Checked;
+            this.tblFreeze.Enabled = (channel.SyncMode == SyncMode.Frame) && !this.chkLock.Checked;
             this.tblLineMask.Enabled = !this.chkLock.Checked;
             this.tbl3GLevel.Enabled = !this.chkLock.Checked;
             this.tbl3GPayload.Enabled = !this.chkLock.Checked;
