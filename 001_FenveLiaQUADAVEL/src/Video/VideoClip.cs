@@ -209,6 +209,10 @@ namespace FenveLia.QUADAVEL.Video
                     cm = ClipMode.RgbClip;
                     break;
             }
+            if (this.VideoProcess.ClipMode == cm)
+            {
+                return;
+            }
             this.VideoProcess.ClipMode = cm;
 
             // Same link rule as for clip values: other ticked channels follow only when the target
