@@ -438,7 +438,8 @@ namespace FenveLia.QUADAVEL.Video
 				source[i].Enabled = mask[1 << i];
 			}
 			// The mask is never zero, so n is at least 0.
-			int n = Array.FindIndex(source, x => x.Enabled);
+			int n = Array.FindIndex(source, x => x.Enabled && x.Checked);
+			if (n < 0) n = Array.FindIndex(source, x => x.Enabled);
 			source[n].Checked = true;
 			for (int i = 0; i < 5; i++) {
 				destination[i].Enabled = mask[1 << i] && i != n;
