@@ -87,6 +87,7 @@ namespace FenveLia.FA1010
                                 if (this.TcpGetAllInformations())
                                 {
                                     this.ControlState = ControlState.Connected;
+                                    this.OnUnitConnected();
                                 }
                                 else
                                 {
@@ -938,6 +939,12 @@ namespace FenveLia.FA1010
                 // Aborting raises ThreadAbortException in threadClientProc, and that is what ends
                 // its loop.
                 this.threadClient.Abort();
+            }
+            Socket closingSocket = this.socket;
+            if (closingSocket != null)
+            {
+                closingSocket.Close();
+                this.socket = null;
             }
             this.ControlState = ControlState.Disconnected;
             this.UnitType = UnitType.Unknown;
