@@ -61,7 +61,7 @@ namespace FenveLia.QUADAVEL
         Format1080I50 = 4,
         [FieldLabel("2x1080/59i(Level-B)")]
         Format1080I59B2x = 0x18,
-        [FieldLabel("1080/60p")]
+        [FieldLabel("720/60p")]
         Format720P60 = 10,
         [FieldLabel("2x1080/60i(Level-B)")]
         Format1080I60B2x = 0x15,
