@@ -9,9 +9,9 @@ namespace FenveLia.QUADAVEL.Binder
         //-------------------------------------------------------------------------
         //--PrivateField-----------------------------------------------------------
         //-------------------------------------------------------------------------
-        private static Expression<Func<int>> intLamda;
-        private static Expression<Func<decimal>> decimalLamda;
-        private static Expression<Func<int>> pointLamda;
+        private Expression<Func<int>> intLamda;
+        private Expression<Func<decimal>> decimalLamda;
+        private Expression<Func<int>> pointLamda;
 
         private int value;
         private int point;
