@@ -44,6 +44,7 @@ namespace FenveLia.QUADAVEL.Binder
                     // Assigned before raising so handlers read the new value.
                     this.field = value;
                     BinderHelper.Raise(this.PropertyChanged, valueLambda);
+                    BinderHelper.Raise(this.PropertyChanged, () => this.InvertValue);
                 }
             }
         }
@@ -63,9 +64,10 @@ namespace FenveLia.QUADAVEL.Binder
                 {
                     if (invertLambda == null) invertLambda = () => this.InvertValue;
                     this.field = !value;
-                    // Raises only the InvertValue notification; the Value setter likewise raises
-                    // only its own.
+                    // Both views of the field change, so both are notified, as the Value setter
+                    // does.
                     BinderHelper.Raise(this.PropertyChanged, invertLambda);
+                    BinderHelper.Raise(this.PropertyChanged, () => this.Value);
                 }
             }
         }
