@@ -151,6 +151,15 @@ namespace FenveLia.QUADAVEL.Tests
                 gain.Value = 25;
                 Connected.Invoke(window, "agcGain_ValueChanged", gain, new AudioGainControlEventArgs());
                 Holds(c, "slot0.aes.aes_chGain2", 25);
+
+                // The master hidden for the empty slot B comes back for slot A.
+                window.Show();
+                typeof(AudioGainForm).GetField("nSelectedGroup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(window, 6);
+                window.RefreshValue();
+                Assert.False(Field<AudioGainControl>(window, "agcMaster").Visible);
+                Field<RadioButton>(window, "rbOpA").Checked = false;
+                Field<RadioButton>(window, "rbOpA").Checked = true;
+                Assert.True(Field<AudioGainControl>(window, "agcMaster").Visible);
             }
         }
 

@@ -85,5 +85,19 @@ namespace FenveLia.QUADAVEL.Tests
                 Assert.Equal(0, c.ChannelWord(0, "black_r"));
             }
         }
+
+        [Fact]
+        public void SplitModesComeBackWhenBypassReturnsToOperate()
+        {
+            using (var c = new Connected())
+            using (var window = new CorrectionAndClipV2())
+            {
+                window.Show();
+                var split = Find<BypassSplit>(window, "bypassSplitN");
+                Connected.Field<RadioButton>(split, "rbBypass").Checked = true;
+                Connected.Field<RadioButton>(split, "rbOperate").Checked = true;
+                Assert.True(Connected.Field<TableLayoutPanel>(split, "tblSplit").Enabled);
+            }
+        }
     }
 }

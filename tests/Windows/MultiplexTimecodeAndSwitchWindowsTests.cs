@@ -147,6 +147,9 @@ namespace FenveLia.QUADAVEL.Tests
             Connected.Invoke(window, "TakeButtonClick", null, EventArgs.Empty);
             Assert.Equal(2, unit.Word("cross_point_out"));
             Assert.Equal(1, unit.Word("switch_take"));
+            // The taken button is shown on air.
+            var onAir = Field<RadioButton[]>(Field<CleanSwitchControl>(window, "selSource1"), "crossPoints")[2];
+            Assert.Equal(Settings.Default.ButtonActiveBackgroundColor, onAir.BackColor);
         }
 
         [Fact]

@@ -116,6 +116,9 @@ namespace FenveLia.QUADAVEL.Tests
                 Field<ValueControl>(window, "valueHorizontalPhase").Value = 100;
                 Connected.Invoke(window, "HorizontalPhaseValueChanged", null, EventArgs.Empty);
                 Assert.Equal(100, unit.ChannelWord(0, "h_phase"));
+                Field<RadioButton>(window, "radioLevelB").Checked = true;
+                // The selector shows FS 2 while the dialog copies from FS 1.
+                Field<FSSelector>(window, "fsSelector").SelectedIndex = 1;
 
                 timer.Tick += (s, e) =>
                 {
@@ -131,6 +134,19 @@ namespace FenveLia.QUADAVEL.Tests
                 Connected.Invoke(window, "CopyClick", null, EventArgs.Empty);
                 Assert.Equal(100, unit.ChannelWord(2, "h_phase"));
                 Assert.Equal(0, unit.ChannelWord(1, "h_phase"));
+                Assert.Equal((int)Output3GLevel.LevelB, unit.Unit.Words[IndexOf("output_3g_level") + 2]);
+            }
+        }
+
+        [Fact]
+        public void FreezeStaysOffOutsideFrameSyncWhenTheWindowRefreshes()
+        {
+            using (var window = new SystemSettingsForm())
+            {
+                Field<RadioButton>(window, "radioSyncLine").Checked = true;
+                Assert.Equal((int)SyncMode.Line, unit.ChannelWord(0, "sync_mode"));
+                window.RefreshValue();
+                Assert.False(Field<TableLayoutPanel>(window, "tblFreeze").Enabled);
             }
         }
 
