@@ -186,6 +186,12 @@ namespace FenveLia.QUADAVEL.Tests
             Click("RebootClick");
             Assert.Contains(Messages.ProcessingRestart, dialogs.Shown);
             Dialogs.Pump(() => Field<Label>("lblStatus").Text.StartsWith("Connection lost"));
+
+            // With the unit gone, the failure is told after the confirmation, not thrown.
+            unit.Dispose();
+            dialogs.Shown.Clear();
+            Click("RebootClick");
+            Assert.Equal(2, dialogs.Shown.Count);
         }
 
         [Fact]
@@ -265,6 +271,11 @@ namespace FenveLia.QUADAVEL.Tests
             File.WriteAllLines(dialogs.FileName, File.ReadAllLines(dialogs.FileName).Where(x => !x.Contains("<RemotePort>")));
             Connected.Invoke(fresh, "ImportConfigClick", null, EventArgs.Empty);
             Assert.Equal(unit.Port, Settings.Default.PortNumber);
+
+            // A file that is no settings export is refused with a message.
+            File.WriteAllText(dialogs.FileName, "not a settings file");
+            Connected.Invoke(fresh, "ImportConfigClick", null, EventArgs.Empty);
+            Assert.Contains(Messages.InvalidFileType, dialogs.Shown);
 
             // The lock dialog opens, and the locks are kept across a restart: closing saves them where
             // the next start reads them.
