@@ -38,7 +38,6 @@ namespace FenveLia.QUADAVEL.Video
 		{
 			using (var dlg = new VideoCopyDialog())
 			{
-				var target = fsTarget.SelectedChannel;
 				var links = fsLink.CheckedChannels;
 
 				if (dlg.ShowDialog() == DialogResult.OK)

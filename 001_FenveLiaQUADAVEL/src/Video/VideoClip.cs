@@ -65,8 +65,6 @@ namespace FenveLia.QUADAVEL.Video
         {
             using (var dlg = new VideoCopyDialog())
             {
-                int srcChannel = fsTarget.SelectedChannel;
-
                 // The current link ticks are taken before the dialog, so that copied channels can
                 // be unticked afterwards.
                 var dstChannels = fsLink.CheckedChannels;
