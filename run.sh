@@ -8,4 +8,4 @@ out=stubs/UnitStandIn/bin/Debug/net48
 mono "$out/UnitStandIn.exe" 5000 "$out/unit.txt" 80 &
 standin=$!
 trap 'kill $standin' EXIT
-MONO_IOMAP=all mono 001_FenveLiaQUADAVEL/bin/Debug/net48/QUADAVEL.exe
+MONO_IOMAP=all mono FenveLia.QUADAVEL/bin/Debug/net48/QUADAVEL.exe

@@ -1,5 +1,5 @@
 // Stand-in for the converter unit (a device, not rebuilt here). It answers the TCP protocol of
-// 002_FenveLiaFA1010 on 127.0.0.1 from its own parameter memory, so the program's own code runs
+// FenveLia.FA1010 on 127.0.0.1 from its own parameter memory, so the program's own code runs
 // against it. See shared/DEVICE.md for what it must do; README.md names it.
 using System;
 using System.Collections.Generic;
