@@ -84,7 +84,7 @@ namespace FenveLia.QUADAVEL
 				short val;
 				if (value) val = 1;
 				else val = 0;
-				param->aes_fade = (short)val;
+				param->aes_fade = val;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace FenveLia.QUADAVEL
 				short val;
 				if (value) val = 1;
 				else val = 0;
-				param->aes_mute = (short)val;
+				param->aes_mute = val;
 			}
 		}
 	}

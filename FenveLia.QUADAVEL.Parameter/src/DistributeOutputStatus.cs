@@ -17,7 +17,7 @@ namespace FenveLia.QUADAVEL
         /// </summary>
         public VideoFormat Output1
         {
-            get { return Helper.Clip((int)status->out1_fmt, VideoFormat.NoSignal); }
+            get { return Helper.Clip(status->out1_fmt, VideoFormat.NoSignal); }
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace FenveLia.QUADAVEL
         /// </summary>
         public VideoFormat Output2
         {
-            get { return Helper.Clip((int)status->out2_fmt, VideoFormat.NoSignal); }
+            get { return Helper.Clip(status->out2_fmt, VideoFormat.NoSignal); }
         }
     }
 }

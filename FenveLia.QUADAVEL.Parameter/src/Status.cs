@@ -206,7 +206,7 @@ namespace FenveLia.QUADAVEL
                 // Values above VideoFormat.NoSignal are clipped by Helper.Clip, so a raw format
                 // code beyond the enum range still yields a defined value.
                 return Helper.Clip(
-                    (int)status->ref_vd_fmt, VideoFormat.NoSignal);
+                    status->ref_vd_fmt, VideoFormat.NoSignal);
             }
         }
 

@@ -51,7 +51,7 @@ namespace FenveLia.QUADAVEL
         [Category("Common")]
         public unsafe SplitMode SplitMode
         {
-            get { return Helper.Clip<SplitMode>((Int32)((*(Int16*)(((Byte*)param) + 0x46))), SplitMode.Off); }
+            get { return Helper.Clip<SplitMode>((*(Int16*)(((Byte*)param) + 0x46)), SplitMode.Off); }
             set { Helper.TryParse(value, ((Int16*)(((Byte*)param) + 0x46))); }
         }
 
@@ -63,7 +63,7 @@ namespace FenveLia.QUADAVEL
         {
             // Offset 0 of the channel block. Every getter clamps to the range even if native
             // memory holds something outside it, so the grid never shows an invalid value.
-            get { return Helper.Clip((Int32)((*(Int16*)param)), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)param), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)param); }
         }
 
@@ -73,7 +73,7 @@ namespace FenveLia.QUADAVEL
         [Category("Process Amplifier")]
         public unsafe Int32 YLevel
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x8))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x8)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x8)); }
         }
 
@@ -83,7 +83,7 @@ namespace FenveLia.QUADAVEL
         [Category("Process Amplifier")]
         public unsafe Int32 ChromaLevel
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x2))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x2)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x2)); }
         }
 
@@ -94,7 +94,7 @@ namespace FenveLia.QUADAVEL
         public unsafe Int32 BlackLevel
         {
             // Black level alone in this group allows negative values, -200..1000.
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x4))), -200, 1000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x4)), -200, 1000); }
             set { Helper.TryParse(value, -200, 1000, (Int16*)(((Byte*)param) + 0x4)); }
         }
 
@@ -105,7 +105,7 @@ namespace FenveLia.QUADAVEL
         public unsafe Int32 Hue
         {
             // The range -1800..1800 is symmetric; SepiaColor uses the same one.
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x6))), -1800, 1800); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x6)), -1800, 1800); }
             set { Helper.TryParse(value, -1800, 1800, (Int16*)(((Byte*)param) + 0x6)); }
         }
 
@@ -115,7 +115,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe CorrectionMode CorrectionMode
         {
-            get { return Helper.Clip<CorrectionMode>((Int32)((*(Int16*)(((Byte*)param) + 0x34))), CorrectionMode.Balanced); }
+            get { return Helper.Clip<CorrectionMode>((*(Int16*)(((Byte*)param) + 0x34)), CorrectionMode.Balanced); }
             set { Helper.TryParse(value, ((Int16*)(((Byte*)param) + 0x34))); }
         }
 
@@ -125,7 +125,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 WhiteLevelRed
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x20))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x20)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x20)); }
         }
 
@@ -135,7 +135,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 WhiteLevelGreen
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x22))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x22)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x22)); }
         }
         
@@ -145,7 +145,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 WhiteLevelBlue
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x24))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x24)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x24)); }
         }
 
@@ -155,7 +155,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 BlackLevelRed
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x26))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x26)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x26)); }
         }
 
@@ -165,7 +165,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 BlackLevelGreen
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x28))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x28)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x28)); }
         }
 
@@ -175,7 +175,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 BlackLevelBlue
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x2A))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x2A)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x2A)); }
         }
 
@@ -185,7 +185,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe GammaCurve GammaCurve
         {
-            get { return Helper.Clip<GammaCurve>((Int32)((*(Int16*)(((Byte*)param) + 0x32))), GammaCurve.Center); }
+            get { return Helper.Clip<GammaCurve>((*(Int16*)(((Byte*)param) + 0x32)), GammaCurve.Center); }
             set { Helper.TryParse(value, ((Int16*)(((Byte*)param) + 0x32))); }
         }
 
@@ -195,7 +195,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 GammaLevelRed
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x2C))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x2C)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x2C)); }
         }
 
@@ -205,7 +205,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 GammaLevelGreen
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x2E))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x2E)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x2E)); }
         }
 
@@ -215,7 +215,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 GammaLevelBlue
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x30))), 0, 2000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x30)), 0, 2000); }
             set { Helper.TryParse(value, 0, 2000, (Int16*)(((Byte*)param) + 0x30)); }
         }
 
@@ -225,7 +225,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 SepiaLevel
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x36))), 0, 1000); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x36)), 0, 1000); }
             set { Helper.TryParse(value, 0, 1000, (Int16*)(((Byte*)param) + 0x36)); }
         }
 
@@ -235,7 +235,7 @@ namespace FenveLia.QUADAVEL
         [Category("Color Correction")]
         public unsafe Int32 SepiaColor
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x38))), -1800, 1800); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x38)), -1800, 1800); }
             set { Helper.TryParse(value, -1800, 1800, (Int16*)(((Byte*)param) + 0x38)); }
         }
 
@@ -245,7 +245,7 @@ namespace FenveLia.QUADAVEL
         [Category("Video Level Clip")]
         public unsafe ClipMode ClipMode
         {
-            get { return Helper.Clip<ClipMode>((Int32)((*(Int16*)(((Byte*)param) + 0x3A))), ClipMode.Off); }
+            get { return Helper.Clip<ClipMode>((*(Int16*)(((Byte*)param) + 0x3A)), ClipMode.Off); }
             set { Helper.TryParse(value, ((Int16*)(((Byte*)param) + 0x3A))); }
         }
 
@@ -256,7 +256,7 @@ namespace FenveLia.QUADAVEL
         public unsafe Int32 YbrWhiteClip
         {
             // Each YBR clip field has its own range, so 1090 and 1110 are not interchangeable.
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x3C))), 500, 1090); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x3C)), 500, 1090); }
             set { Helper.TryParse(value, 500, 1090, (Int16*)(((Byte*)param) + 0x3C)); }
         }
 
@@ -266,7 +266,7 @@ namespace FenveLia.QUADAVEL
         [Category("Video Level Clip")]
         public unsafe Int32 YbrBlackClip
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x3E))), -75, 500); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x3E)), -75, 500); }
             set { Helper.TryParse(value, -75, 500, (Int16*)(((Byte*)param) + 0x3E)); }
         }
 
@@ -276,7 +276,7 @@ namespace FenveLia.QUADAVEL
         [Category("Video Level Clip")]
         public unsafe Int32 YbrChromaClip
         {
-            get { return Helper.Clip((Int32)((*(Int16*)(((Byte*)param) + 0x40))), 500, 1110); }
+            get { return Helper.Clip((*(Int16*)(((Byte*)param) + 0x40)), 500, 1110); }
             set { Helper.TryParse(value, 500, 1110, (Int16*)(((Byte*)param) + 0x40)); }
         }
 
@@ -355,7 +355,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)ColorSpace.Rec709;
                 if (512 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4A)), ColorSpace.Rec709);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x4A), ColorSpace.Rec709);
                 return (ColorSpace)value;
             }
             set
@@ -377,7 +377,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)GammaFunction.Rec709;
                 if (512 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4E)), GammaFunction.Bypass);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x4E), GammaFunction.Bypass);
                 return (GammaFunction)value;
             }
             set
@@ -397,7 +397,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)ColorSpace.Rec709;
                 if (512 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4C)), ColorSpace.Rec709);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x4C), ColorSpace.Rec709);
                 return (ColorSpace)value;
             }
             set
@@ -417,7 +417,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)GammaFunction.Rec709;
                 if (512 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x50)), GammaFunction.Bypass);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x50), GammaFunction.Bypass);
                 return (GammaFunction)value;
             }
             set
@@ -440,7 +440,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 1000/5*5;
                 if (512 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x52)), 500, RgbWhiteClip);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x52), 500, RgbWhiteClip);
                 return value / 5 * 5;
             }
             // The upper bound is RgbWhiteClip as read at the moment of the write. Set RgbWhiteClip
@@ -462,7 +462,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 0;
                 if (512 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x56)), 0, 15);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x56), 0, 15);
                 return value;
             }
             set
@@ -486,7 +486,7 @@ namespace FenveLia.QUADAVEL
                 Int32 value = 0;
                 if (512 <= version.ToWordValue())
                 {
-                    value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x54)), RgbBlackClip, 500);
+                    value = Helper.Clip(*(Int16*)(((Byte*)param) + 0x54), RgbBlackClip, 500);
                     if (this.version.ToWordValue() < 517)
                         value = (value / 5) * 5;
                 }
@@ -515,7 +515,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 0;
                 if (512 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x58)), 0, 15);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x58), 0, 15);
                 return value;
             }
             set
@@ -538,7 +538,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 640/5*5;
                 if ((512 <= version.ToWordValue()) && (version.ToWordValue() <= 516))
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5A)), 10, 640);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x5A), 10, 640);
                 return value / 5 * 5;
             }
             // Writes are ignored outside 512..516. The value is truncated to a multiple of 5
@@ -566,9 +566,9 @@ namespace FenveLia.QUADAVEL
                 if (512 <= version)
                 {
                     if (517 <= version)
-                        value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5C)), 50, 10000) / 10 * 10;
+                        value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x5C), 50, 10000) / 10 * 10;
                     else
-                        value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5C)), 5, 650) / 5 * 5;
+                        value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x5C), 5, 650) / 5 * 5;
                 }
                 return value;
             }
@@ -597,7 +597,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 1000 / 5 * 5;
                 if (512 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x5E)), 250, 1000);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x5E), 250, 1000);
                 return value / 5 * 5;
             }
             set
@@ -621,9 +621,9 @@ namespace FenveLia.QUADAVEL
                 Int32 value = 1000;
                 Int32 version = this.version.ToWordValue();
                 if (525 <= version)
-                    value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x68)), 5, 1000);
+                    value = Helper.Clip(*(Int16*)(((Byte*)param) + 0x68), 5, 1000);
                 else if (517 <= version)
-                    value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x68)), 500, 1500) / 5 * 5;
+                    value = Helper.Clip(*(Int16*)(((Byte*)param) + 0x68), 500, 1500) / 5 * 5;
                 return value;
             }
             // From 525 on the range is 5..1000 and is not snapped to steps of 5; from 517 up
@@ -650,7 +650,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 0;
                 if (517 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(Int16*)(((Byte*)param) + 0x6A)), -500, 500) / 5 * 5;
+                    value = Helper.Clip(*(Int16*)(((Byte*)param) + 0x6A), -500, 500) / 5 * 5;
                 return value;
             }
             set
@@ -672,7 +672,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)LuminancePeak.Maximum;
                 if (517 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x60)), LuminancePeak.Maximum);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x60), LuminancePeak.Maximum);
                 return (LuminancePeak)value;
             }
             set
@@ -694,7 +694,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 10000;
                 if (517 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x64)), 100, 60000);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x64), 100, 60000);
                 return value;
             }
             set
@@ -714,7 +714,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)LuminancePeak.Maximum;
                 if (517 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x62)), LuminancePeak.Maximum);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x62), LuminancePeak.Maximum);
                 return (LuminancePeak)value;
             }
             set
@@ -735,7 +735,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = 10000;
                 if (517 <= version.ToWordValue())
-                    value = Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x66)), 100, 60000);
+                    value = Helper.Clip(*(UInt16*)(((Byte*)param) + 0x66), 100, 60000);
                 return value;
             }
             set
@@ -758,7 +758,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)GammaFunctionV2.Bypass;
                 if (517 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x4E)), GammaFunctionV2.Bypass);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x4E), GammaFunctionV2.Bypass);
                 return (GammaFunctionV2)value;
             }
             set
@@ -780,7 +780,7 @@ namespace FenveLia.QUADAVEL
             {
                 Int32 value = (int)GammaFunctionV2.Bypass;
                 if (517 <= version.ToWordValue())
-                    value = (int)Helper.Clip((Int32)(*(UInt16*)(((Byte*)param) + 0x50)), GammaFunctionV2.Bypass);
+                    value = (int)Helper.Clip(*(UInt16*)(((Byte*)param) + 0x50), GammaFunctionV2.Bypass);
                 return (GammaFunctionV2)value;
             }
             set
