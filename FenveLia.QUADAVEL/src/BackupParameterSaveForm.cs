@@ -923,10 +923,10 @@ namespace FenveLia.QUADAVEL
             OutputLine(writer, "Slot.AES.MasterDelay." + slot, fa10aes.MasterDelay);
             for (int i = 0; i < fa10aes.ChannelDelay.Count; i++)
                 OutputLine(writer, string.Format("Slot.AES.OutputDelay.{0}.{1}", slot, i), fa10aes.ChannelDelay[i]);
-            var inputstatus = ((AudioStatusWrapper)Parameter.Status.FA10AES[slot]).InputStatus;
+            var inputstatus = Parameter.Status.FA10AES[slot].InputStatus;
             for (int i = 0; i < inputstatus.Count; i++)
                 OutputLine(writer, string.Format("Slot.AES.InputStatus.{0}.{1}", slot, i), inputstatus[i].EnumToString());
-            var outputstatus = ((AudioStatusWrapper)Parameter.Status.FA10AES[slot]).OutputStatus;
+            var outputstatus = Parameter.Status.FA10AES[slot].OutputStatus;
             for (int i = 0; i < outputstatus.Count; i++)
                 OutputLine(writer, string.Format("Slot.AES.OutputStatus.{0}.{1}", slot, i), outputstatus[i].EnumToString());
         }
@@ -991,10 +991,10 @@ namespace FenveLia.QUADAVEL
             for (int i = 0; i < generic.AnalogAudioOutputLevel.Count; i++)
                 OutputLine(writer, "Slot.AnalogAudio.OutputLevel.3." + i, Utility.LineLevelTable[generic.AnalogAudioOutputLevel[i]]);
             OutputLine(writer, "Slot.AnalogAudio.SilenceLevel.3", generic.AnalogSilenceLevel);
-            var inputstatus = ((AudioStatusWrapper)Parameter.Status.FA10ANA).InputStatus;
+            var inputstatus = Parameter.Status.FA10ANA.InputStatus;
             for (int i = 0; i < inputstatus.Count; i++)
                 OutputLine(writer, @"Slot.AnalogAudio.InputStatus.3." + i, inputstatus[i].EnumToString());
-            var outputstatus = ((AudioStatusWrapper)Parameter.Status.FA10ANA).OutputStatus;
+            var outputstatus = Parameter.Status.FA10ANA.OutputStatus;
             for (int i = 0; i < outputstatus.Count; i++)
                 OutputLine(writer, @"Slot.AnalogAudio.OutputStatus.3." + i, outputstatus[i].EnumToString());
         }
@@ -1139,11 +1139,11 @@ namespace FenveLia.QUADAVEL
             OutputLine(writer, "Status.ReferenceFormat", referenceFormat.EnumToString());
             for (int i = 0; i < status.EmbedAudio.Count; i++)
             {
-                for (int j = 0; j < ((AudioStatusWrapper)status.EmbedAudio[0]).InputStatus.Count; j++)
-                    OutputLine(writer, "Status.InputAudio." + i + "." + j, ((AudioStatusWrapper)status.EmbedAudio[i]).InputStatus[j].EnumToString());
+                for (int j = 0; j < status.EmbedAudio[0].InputStatus.Count; j++)
+                    OutputLine(writer, "Status.InputAudio." + i + "." + j, status.EmbedAudio[i].InputStatus[j].EnumToString());
 
-                for (int j = 0; j < ((AudioStatusWrapper)status.EmbedAudio[0]).OutputStatus.Count; j++)
-                    OutputLine(writer, "Status.OutputAudio." + i + "." + j, ((AudioStatusWrapper)status.EmbedAudio[i]).OutputStatus[j].EnumToString());
+                for (int j = 0; j < status.EmbedAudio[0].OutputStatus.Count; j++)
+                    OutputLine(writer, "Status.OutputAudio." + i + "." + j, status.EmbedAudio[i].OutputStatus[j].EnumToString());
             }
             OutputLine(writer, "Status.LTC Input", status.TimeCodeDetected);
         }

@@ -134,19 +134,19 @@ namespace FenveLia.QUADAVEL.Audio
                     case ((int)DOWN_MIX_CH.Ls):
                         // The stored value is used directly as a list index, so a value above 16
                         // throws here.
-                        NewValue = alsbCh[ch].Items[(int)down.LeftSurround].ToString();
+                        NewValue = alsbCh[ch].Items[down.LeftSurround].ToString();
                         break;
                     case ((int)DOWN_MIX_CH.Lf):
-                        NewValue = alsbCh[ch].Items[(int)down.Left].ToString();
+                        NewValue = alsbCh[ch].Items[down.Left].ToString();
                         break;
                     case ((int)DOWN_MIX_CH.Cf):
-                        NewValue = alsbCh[ch].Items[(int)down.Center].ToString();
+                        NewValue = alsbCh[ch].Items[down.Center].ToString();
                         break;
                     case ((int)DOWN_MIX_CH.Rf):
-                        NewValue = alsbCh[ch].Items[(int)down.Right].ToString();
+                        NewValue = alsbCh[ch].Items[down.Right].ToString();
                         break;
                     case ((int)DOWN_MIX_CH.Rs):
-                        NewValue = alsbCh[ch].Items[(int)down.RightSurround].ToString();
+                        NewValue = alsbCh[ch].Items[down.RightSurround].ToString();
                         break;
                     default:
                         NewValue = "---";

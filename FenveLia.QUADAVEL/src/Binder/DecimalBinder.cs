@@ -40,7 +40,7 @@ namespace FenveLia.QUADAVEL.Binder
 
         public decimal DecimalValue
         {
-            get { return ((decimal)value) * shift; }
+            get { return value * shift; }
             set
             {
                 // Dividing by shift undoes the scaling, and ToInt32 truncates toward zero: 12.345

@@ -6531,7 +6531,7 @@ namespace FenveLia.QUADAVEL.UIControls {
             {
                 // A known name gives -1 if it is not allowed in this direction. For example, an
                 // input-only item typed in the output table gives -1.
-                return isOutput ? (row.IsOutputPort ? (int)row.Id : -1) : (row.IsInputPort ? (int)row.Id : -1);
+                return isOutput ? (row.IsOutputPort ? row.Id : -1) : (row.IsInputPort ? row.Id : -1);
             }
 
             // 該当なし

@@ -567,7 +567,7 @@ namespace FenveLia.QUADAVEL.Video
         private void DynamicRangeTrackValueChanged(object sender, EventArgs e)
         {
             // The trackbar holds twice the extent, so a trackbar value of 7 shows 3.5.
-            this.nudDynamicRangeControl.Value = (decimal)this.trkDynamicRangeControl.Value * (decimal)0.5;
+            this.nudDynamicRangeControl.Value = this.trkDynamicRangeControl.Value * (decimal)0.5;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -910,7 +910,7 @@ namespace FenveLia.QUADAVEL.Video
             int nTrackBarMin = this.trkDynamicRangeControl.Minimum;
 
             // マーカー移動ロジック
-            marker.Left = Decimal.ToInt32((value * 2 - (decimal)nTrackBarMin) * 203m / (decimal)nTrancBarWidth + 14);
+            marker.Left = Decimal.ToInt32((value * 2 - nTrackBarMin) * 203m / nTrancBarWidth + 14);
         }
 
         #endregion
