@@ -176,14 +176,14 @@ namespace FenveLia.QUADAVEL.Audio
 
         private void GroupButtonInit()
         {
-            RadioButton[] arbOption = new RadioButton[4];
+            RadioButton[] arbOption = new RadioButton[MAX_SLOTS];
 
             arbOption[0] = rbOpA;
             arbOption[1] = rbOpB;
             arbOption[2] = rbOpC;
             arbOption[3] = rbOpD;
 
-            string[] szOptName = new string[4];
+            string[] szOptName = new string[MAX_SLOTS];
             szOptName[0] = "Op. A";
             szOptName[1] = "Op. B";
             szOptName[2] = "Op. C";
@@ -191,7 +191,7 @@ namespace FenveLia.QUADAVEL.Audio
 
             // Slot buttons are enabled only fenvelia recognised audio card. An empty or unknown slot
             // is disabled and keeps whatever text it had before.
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < MAX_SLOTS; i++)
             {
                 RadioButton rb = arbOption[i];
                 switch (Parameter.Status.Slots[i].OptionType)
