@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FenveLia.QUADAVEL.Binder;
@@ -154,7 +155,7 @@ namespace FenveLia.QUADAVEL.Video
                 var optionType = StatusForm.Parameter.Status.Slots[i].OptionType;
                 if (optionType == OptionType.FA10DO)
                 {
-                    DisplayUpdateFA10DO(i);
+                    DisplayUpdateFA10DO(i, inputVideo);
                 }
             }
 
@@ -172,7 +173,7 @@ namespace FenveLia.QUADAVEL.Video
         /// <summary>
         /// FA-10DO表示更新
         /// </summary>
-        private void DisplayUpdateFA10DO(int slot)
+        private void DisplayUpdateFA10DO(int slot, IList<VideoFormat> inputVideo)
         {
             StatusView view;
             DistributeOutputParameter fa10do = StatusForm.Parameter.Slots[slot].FA10DO;
@@ -185,7 +186,7 @@ namespace FenveLia.QUADAVEL.Video
                 view.OutputFormat = reAssign ? status.Output1.ReAssignFormat() : status.Output1;
                 view.CleanSwitch = fa10do.OutputSource1;
                 view.Channel = StatusForm.Parameter.Generic.CrossPointOut[view.CleanSwitch];
-                view.InputFormat = reAssign ? StatusForm.Parameter.Status.InputFormat[view.Channel].ReAssignFormat() : StatusForm.Parameter.Status.InputFormat[view.Channel];
+                view.InputFormat = inputVideo[view.Channel];
                 view.SetInputSignal(StatusForm.Parameter.Channels[view.Channel].InputSelect);
             }
 
@@ -195,7 +196,7 @@ namespace FenveLia.QUADAVEL.Video
                 view.OutputFormat = reAssign ? status.Output2.ReAssignFormat() : status.Output2;
                 view.CleanSwitch = fa10do.OutputSource2;
                 view.Channel = StatusForm.Parameter.Generic.CrossPointOut[view.CleanSwitch];
-                view.InputFormat = reAssign ? StatusForm.Parameter.Status.InputFormat[view.Channel].ReAssignFormat() : StatusForm.Parameter.Status.InputFormat[view.Channel];
+                view.InputFormat = inputVideo[view.Channel];
                 view.SetInputSignal(StatusForm.Parameter.Channels[view.Channel].InputSelect);
             }
         }
