@@ -123,6 +123,28 @@ namespace FenveLia.QUADAVEL.Tests
         }
 
         [Fact]
+        public void TimecodeRefreshShowsTheSourcesAndSendsNothing()
+        {
+            var window = new TimecodeForm();
+            foreach (string name in new[] { "Vitc", "Ltc" })
+            {
+                var sources = name == "Vitc" ? ControlFormBase.Parameter.Generic.VitcOutputSource : ControlFormBase.Parameter.Generic.LtcOutputSource;
+                int sent = sources[1];
+                sources[1] = (int)FenveLia.QUADAVEL.TimeCodeSource.DVitc;
+                try
+                {
+                    window.RefreshValue();
+                    Assert.Equal(sources[1], Field<Video.TimeCodeSource>(window, "tcSource" + name + "2").SourceSelect);
+                    Assert.Equal(sent, unit.Unit.Words[IndexOf(name.ToLower() + "_output_source") + 1]);
+                }
+                finally
+                {
+                    sources[1] = sent;
+                }
+            }
+        }
+
+        [Fact]
         public void TimecodePresetKeepsTheDropFrameFlag()
         {
             TimeCode tc = ControlFormBase.Parameter.Generic.GeneratorTime;

@@ -283,8 +283,10 @@ namespace FenveLia.QUADAVEL.Video {
             int index = Array.IndexOf(sourceVitc, btn);
             if (btn != null && index != -1) {
                 UpdateButtonStyle(btn.Controls);
-                Parameter.Generic.VitcOutputSource[index] = btn.SourceSelect;
-                SendCommand();
+                if (!bEventDisable) {
+                    Parameter.Generic.VitcOutputSource[index] = btn.SourceSelect;
+                    SendCommand();
+                }
             }
         }
 
@@ -299,8 +301,10 @@ namespace FenveLia.QUADAVEL.Video {
             int index = Array.IndexOf(sourceLtc, btn);
             if (btn != null && index != -1) {
                 UpdateButtonStyle(btn.Controls);
-                Parameter.Generic.LtcOutputSource[index] = btn.SourceSelect;
-                SendCommand();
+                if (!bEventDisable) {
+                    Parameter.Generic.LtcOutputSource[index] = btn.SourceSelect;
+                    SendCommand();
+                }
             }
         }
         #endregion
