@@ -6394,6 +6394,7 @@ namespace FenveLia.QUADAVEL.UIControls {
             }
             else
             {
+                this.PageNumber = number;
                 // Only this slot's settings are kept. Apply writes back into this same object.
                 this.param = Parameter.Slots[number].FA10GPI;
                 this.DisplayReset();
