@@ -34,6 +34,8 @@ namespace FenveLia.QUADAVEL.Binder
                     this.value = value;
                     BinderHelper.Raise(PropertyChanged, intLamda
                         ?? (intLamda = () => Int32Value));
+                    BinderHelper.Raise(PropertyChanged, decimalLamda
+                        ?? (decimalLamda = () => DecimalValue));
                 }
             }
         }
@@ -51,6 +53,8 @@ namespace FenveLia.QUADAVEL.Binder
                     this.value = buffer;
                     BinderHelper.Raise(PropertyChanged, decimalLamda
                         ?? (decimalLamda = () => DecimalValue));
+                    BinderHelper.Raise(PropertyChanged, intLamda
+                        ?? (intLamda = () => Int32Value));
                 }
             }
         }
@@ -72,6 +76,9 @@ namespace FenveLia.QUADAVEL.Binder
                     shift = new decimal(1, 0, 0, false, unchecked((byte)point));
                     BinderHelper.Raise(PropertyChanged, pointLamda
                         ?? (pointLamda = () => DecimalPlaces));
+                    // The stored value now reads at the new scale.
+                    BinderHelper.Raise(PropertyChanged, decimalLamda
+                        ?? (decimalLamda = () => DecimalValue));
                 }
             }
         }
